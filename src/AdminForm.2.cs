@@ -1,5 +1,3 @@
-using MelnoLor.helper;
-using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

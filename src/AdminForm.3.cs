@@ -1,23 +1,10 @@
-using MelnoLor.Arranz;
-using MelnoLor.Create;
-using MelnoLor.Update;
-using MelnoLor.View;
-using MelnoLor.View.ViewVendorSales;
 using FontAwesome.Sharp;
 using System;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
-using MelnoLor.Create;
-using MelnoLor.Update;
-using MelnoLor.View;
 using Guna.UI2.WinForms;
-using MelnoLor.View.ViewSales;
-using MelnoLor.View.ViewOrderSales;
 using System.Management;
-using MelnoLor.View.ViewVendorPurchase;
-using Document = iTextSharp.text.Document;
-using RFusionBackRes;
 
 namespace MelnoLor
 {

@@ -685,59 +685,5 @@ namespace MelnoLor
         }
 
 
-        public Guna.UI2.WinForms.Guna2TextBox Place_txt;
-        public Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
-        public Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
-        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
-        public Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
-        public Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
-        public Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
-        public Guna.UI2.WinForms.Guna2TextBox Contact_txt;
-        public Guna.UI2.WinForms.Guna2TextBox DlNo_txt;
-        public Guna.UI2.WinForms.Guna2TextBox GST_txt;
-        public Guna.UI2.WinForms.Guna2TextBox Addres_txt;
-        public Guna.UI2.WinForms.Guna2TextBox ShopName_txt;
-        /// <summary>
-        /// Both charts name their area ChartArea1 and their legend Legend1, and each series finds
-        /// them by those names, so renaming one means renaming the series' references too.
-        /// </summary>
-        private System.Windows.Forms.DataVisualization.Charting.Chart Income_chart;
-        private System.Windows.Forms.DataVisualization.Charting.Chart Expense_chart;
-        public Guna.UI2.WinForms.Guna2GradientButton Theme;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox1;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel13;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label11;
-        public System.Windows.Forms.Label Time_lbl;
-        public System.Windows.Forms.Label Date_lbl;
-        public Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel7;
-        /// <summary>
-        /// Holds only the amount. The rupee sign is label15, placed just to its left.
-        /// </summary>
-        public System.Windows.Forms.Label OutGo_lbl;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label16;
-        public System.Windows.Forms.Label label14;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox9;
-        private FontAwesome.Sharp.IconPictureBox help_pic;
-        private FontAwesome.Sharp.IconPictureBox Setting_pic;
-        private FontAwesome.Sharp.IconPictureBox iconPictureBox10;
-        /// <summary>
-        /// These are docked to the top of one panel, so their stacking follows the order they are
-        /// added there. Top1 is added last and sits at the top.
-        /// </summary>
-        public Guna.UI2.WinForms.Guna2GradientButton Top1_btn;
-        public Guna.UI2.WinForms.Guna2GradientButton Top2_btn;
-        public Guna.UI2.WinForms.Guna2GradientButton Top3_btn;
-        public Guna.UI2.WinForms.Guna2GradientButton Top4_btn;
-        public Guna.UI2.WinForms.Guna2GradientButton Top5_btn;
-        public Guna.UI2.WinForms.Guna2GradientButton Top6_btn;
-        public Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel10;
-        public Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel11;
-        public Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel12;
-        public Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel9;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private System.Windows.Forms.Label label22;
-        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel18;
     }
 }

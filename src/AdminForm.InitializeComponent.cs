@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Management;
 using System.Windows;
 using FontAwesome.Sharp;
-using Guna.UI2.AnimatorNS;
 using Padding = System.Windows.Forms.Padding;
 using Color = System.Drawing.Color;
 using Font = System.Drawing.Font;
@@ -33,8 +32,6 @@ using System.IO;
 using FluentFTP;
 using System.Net.NetworkInformation;
 using FontAwesome.Sharp;
-using Guna.UI2.AnimatorNS;
-using RFusionPrinter;
 using QRCoder;
 using System.Security.Authentication;
 using System.Security.Cryptography;
@@ -159,20 +156,20 @@ public partial class AdminForm
             this.TechPartner_txt.TabIndex = 0;
             this.TechPartner_txt.TabStop = false;
             // 
-            // BuypLogo_pic
+            // VelnomexLogo_pic
             // 
-            this.BuypLogo_pic.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BuypLogo_pic.BackColor = System.Drawing.Color.Transparent;
-            this.BuypLogo_pic.ForeColor = System.Drawing.Color.DimGray;
-            this.BuypLogo_pic.IconChar = FontAwesome.Sharp.IconChar.CircleQuestion;
-            this.BuypLogo_pic.IconColor = System.Drawing.Color.DimGray;
-            this.BuypLogo_pic.IconFont = FontAwesome.Sharp.IconFont.Auto;
-            this.BuypLogo_pic.IconSize = 75;
-            this.BuypLogo_pic.Location = new System.Drawing.Point(138, 13);
-            this.BuypLogo_pic.Name = "BuypLogo_pic";
-            this.BuypLogo_pic.Size = new System.Drawing.Size(75, 75);
-            this.BuypLogo_pic.TabIndex = 55;
-            this.BuypLogo_pic.TabStop = false;
+            this.VelnomexLogo_pic.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.VelnomexLogo_pic.BackColor = System.Drawing.Color.Transparent;
+            this.VelnomexLogo_pic.ForeColor = System.Drawing.Color.DimGray;
+            this.VelnomexLogo_pic.IconChar = FontAwesome.Sharp.IconChar.CircleQuestion;
+            this.VelnomexLogo_pic.IconColor = System.Drawing.Color.DimGray;
+            this.VelnomexLogo_pic.IconFont = FontAwesome.Sharp.IconFont.Auto;
+            this.VelnomexLogo_pic.IconSize = 75;
+            this.VelnomexLogo_pic.Location = new System.Drawing.Point(138, 13);
+            this.VelnomexLogo_pic.Name = "VelnomexLogo_pic";
+            this.VelnomexLogo_pic.Size = new System.Drawing.Size(75, 75);
+            this.VelnomexLogo_pic.TabIndex = 55;
+            this.VelnomexLogo_pic.TabStop = false;
             // 
             // CompanyAddress_txt
             // 

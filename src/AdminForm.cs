@@ -2,8 +2,6 @@ using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
-using RFusionBackRes;
-using RFusionExport;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -138,6 +136,10 @@ namespace MelnoLor
         private Guna2TextBox Search_txt;
         private Label label17;
         private Guna2CustomGradientPanel Desktop;
+        /// <summary>
+        /// Both charts name their area ChartArea1 and their legend Legend1, and each series finds
+        /// them by those names, so renaming one means renaming the series' references too.
+        /// </summary>
         private System.Windows.Forms.DataVisualization.Charting.Chart Income_chart;
         private Guna2CustomGradientPanel Closing_pnlguna2CustomGradientPanel21;
         private Guna2GradientButton Noclose_btn;
@@ -152,6 +154,10 @@ namespace MelnoLor
         private Label label14;
         private Guna2CustomGradientPanel guna2CustomGradientPanel10;
         private Guna2CustomGradientPanel guna2CustomGradientPanel11;
+        /// <summary>
+        /// These are docked to the top of one panel, so their stacking follows the order they are
+        /// added there. Top1 is added last and sits at the top.
+        /// </summary>
         private Guna2GradientButton Top6_btn;
         private Guna2GradientButton Top5_btn;
         private Guna2GradientButton Top4_btn;
@@ -166,6 +172,9 @@ namespace MelnoLor
         private Label label18;
         private Label label19;
         private Guna2CustomGradientPanel guna2CustomGradientPanel7;
+        /// <summary>
+        /// Holds only the amount. The rupee sign is label15, placed just to its left.
+        /// </summary>
         private Label OutGo_lbl;
         private Label label15;
         private Label label16;

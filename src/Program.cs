@@ -3,10 +3,7 @@ using System.Threading;
 using MelnoLor.Setting;
 using System;
 using System.Windows.Forms;
-using MelnoLor.Admin;
-using MelnoLor.Common;
 using MelnoLor.Setting;
-using MelnoLor.Subadmin;
 using System.Windows.Forms;
 
 namespace MelnoLor

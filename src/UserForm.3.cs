@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using System.Security.Cryptography;
 using System.Management;
 using FontAwesome.Sharp;
-using HardwareManagement;
 
 namespace MelnoLor
 {
@@ -827,6 +826,7 @@ namespace MelnoLor
             {
                 DisableSubSubButton();
                 currentSubSubBtn = (IconButton)senderBtn;
+                currentSubSubIcon = currentSubSubBtn.IconChar;
                 currentSubSubBtn.TextAlign = ContentAlignment.MiddleCenter;
                 // The sub-sub button gets a down-angle icon, placed to the right of its centred
                 // text.

@@ -1,9 +1,5 @@
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using MelnoLor.Properties;
 using QRCoder;
-using RFusionBackRes;
-using RFusionExport;
 using System;
 using System.Data.OleDb;
 using System.Drawing;
@@ -20,12 +16,9 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
-using SeleniumExtras.WaitHelpers;
 
 
 namespace MelnoLor

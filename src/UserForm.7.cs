@@ -1,5 +1,4 @@
 using MelnoLor;
-using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms;
 using System;
 using System.ComponentModel;

@@ -131,7 +131,6 @@ namespace MelnoLor
         string recno = "";
 
         #region Controls
-        private IContainer components = null;
         private Guna2CustomGradientPanel guna2CustomGradientPanel6;
         private Label SalesAmnt_lbl;
         private Label label12;

@@ -1,6 +1,5 @@
 #pragma warning disable
 
-using RFus.RBackUpRes;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -14,9 +14,7 @@ using Guna.UI2.WinForms;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using Guna.UI2.WinForms.Enums;
-using SeleniumExtras.WaitHelpers;
 using Newtonsoft.Json.Linq;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace MelnoLor.Purchase
 {

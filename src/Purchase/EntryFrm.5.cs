@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using MelnoLor.Communication;
 using System.Drawing.Drawing2D;
-using MelnoLor.LocalMaster;
-using MelnoLor.OwnerCompany;
-using RFusionBackRes;
 
 namespace MelnoLor.Purchase
 {

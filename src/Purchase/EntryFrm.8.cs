@@ -1,5 +1,4 @@
 using MelnoLor.Setting;
-using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms;
 using System;
 using System.Data.SqlClient;
@@ -400,6 +399,10 @@ namespace MelnoLor.Purchase
 
         private void dataGridView3_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.F1)
+            {
+                close_btn_Click(sender, e);
+            }
         }
 
         private void catadd_btn_Click(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Data.SqlClient;
 using System.Drawing.Design;
-using MelnoLor.Master;
 using MelnoLor.Setting;
 using FontAwesome.Sharp;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using MelnoLor;
-using RFusion;
 using System.Diagnostics;
 using System.Linq;
 using FontAwesome.Sharp;

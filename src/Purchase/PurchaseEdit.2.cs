@@ -126,7 +126,7 @@ namespace MelnoLor.Purchase
 
         private void button3_Click(object sender, EventArgs e)
         {
-            ProductSetting product = new ProductSetting(login, role, username);
+            SearchProduct_check product = new SearchProduct_check(login, role, username);
             product.Show();
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data.SqlClient;
-using System.Windows;
 using System.Windows.Forms;
 namespace MelnoLor.Purchase
 {

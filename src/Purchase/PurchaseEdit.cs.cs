@@ -600,8 +600,8 @@ namespace MelnoLor.Purchase
 
 
                 // The header is updated last because it is matched on the old date, which every
-                // step above also relies on. remaining is set to the same final amount as amount.
-                string query0 = "update PurchaseRound_tbl set dt=@newdt,name=@name,count=@count,netamount=@netamount,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,discount=@discount,transport=@transport,others=@others,amount=@amount,remaining=@amount,invoice=@invoice,login=@login,role=@role,username=@username,taxable=@taxable,gstmethod=@gstmethod,finaltaxable=@finaltaxable,disperc=@disperc,proddis=@proddis,totqty=@totqty,transportstatus=@transportstatus where docno = @docno and dt=@olddt ";
+                // step above also relies on. remaining is the final amount less what is paid.
+                string query0 = "update PurchaseRound_tbl set dt=@newdt,name=@name,count=@count,netamount=@netamount,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,discount=@discount,transport=@transport,others=@others,amount=@amount,remaining=@remaining,invoice=@invoice,login=@login,role=@role,username=@username,taxable=@taxable,gstmethod=@gstmethod,finaltaxable=@finaltaxable,disperc=@disperc,proddis=@proddis,totqty=@totqty,transportstatus=@transportstatus where docno = @docno and dt=@olddt ";
                 SqlCommand cmd0 = new SqlCommand(query0, Database.con);
                 cmd0.Parameters.AddWithValue("@newdt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                 cmd0.Parameters.AddWithValue("@name", Name_txt.Text);
@@ -614,6 +614,7 @@ namespace MelnoLor.Purchase
                 cmd0.Parameters.AddWithValue("@transport", Transport_txt.Text);
                 cmd0.Parameters.AddWithValue("@others", Others_txt.Text);
                 cmd0.Parameters.AddWithValue("@amount", FinalAmount_txt.Text);
+                cmd0.Parameters.AddWithValue("@remaining", Convert.ToDecimal(FinalAmount_txt.Text) - Convert.ToDecimal(get_paid));
                 cmd0.Parameters.AddWithValue("@invoice", InvoiceNo_txt.Text);
                 cmd0.Parameters.AddWithValue("@login", login);
                 cmd0.Parameters.AddWithValue("@role", role);

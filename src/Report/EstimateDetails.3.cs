@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Dynamic;
 using System.Drawing.Imaging;
 using System.Management;
-using RFusionExport;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
-using Microsoft.Web.WebView2.Core;
 
 namespace MelnoLor.Report
 {

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using MelnoLor.Master;
 
 namespace MelnoLor.Report
 {

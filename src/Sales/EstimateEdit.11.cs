@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Web.WebView2.WinForms;
 using QRCoder;
 using System.Drawing.Imaging;
 using Guna.UI2.WinForms;

@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using MelnoLor.Databasefun;
 using System;
 using System.ComponentModel;
 using System.Data;

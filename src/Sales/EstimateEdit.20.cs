@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using System.Management;
 using Guna.UI2.WinForms;
 using System.Data.SqlClient;
-using MelnoLor.Configuration;
-using MelnoLor.Security;
-using GenerateAndUploadUtil;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using System.Net.Http;
 using Newtonsoft.Json;
 

@@ -1,4 +1,3 @@
-using MelnoLor.Manufacture;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;

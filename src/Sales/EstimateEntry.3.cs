@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MelnoLor.Properties;
-using MelnoLor.OldForm.Sales;
 
 namespace MelnoLor.Sales
 {

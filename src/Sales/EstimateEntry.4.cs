@@ -5,8 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using MelnoLor.Setting;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 
 namespace MelnoLor.Sales
 {

@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using RFusionExport;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -43,7 +42,6 @@ namespace MelnoLor.Sales
         decimal StockQty = 0.0m;
         int pg = 1;
 
-        private IContainer components = null;
         private TextBox DiscountTotal_txt;
         private Label label49;
         private TextBox Address_txt;

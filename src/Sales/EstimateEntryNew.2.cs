@@ -5,9 +5,6 @@ using System.Drawing.Printing;
 using System.Diagnostics;
 using System.Linq;
 using System.ComponentModel;
-using RFusion_Retail_Billing;
-using RFusionBackRes.Models;
-using OfflineBillManagement.WINFORMS;
 
 
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net.Mail;
-using W10;
 using System.Management;
 
 namespace MelnoLor.Sales

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Guna.UI2.WinForms;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System.Configuration;

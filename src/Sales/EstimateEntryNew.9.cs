@@ -1,8 +1,5 @@
-using MelnoLor.FinancialAccounting;
-using MelnoLor.Masters;
 using MelnoLor.Purchase;
 using MelnoLor.Properties;
-using MelnoLor.Service;
 using Guna.UI2.WinForms;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
@@ -11,8 +8,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Media;
 using System.Windows.Forms;
-using static MelnoLor.GridViewCustomizations;
-using static MelnoLor.Global;
 using static System.Net.Mime.MediaTypeNames;
 using ToolTip = Guna.UI2.WinForms.Guna2ToolTip;
 

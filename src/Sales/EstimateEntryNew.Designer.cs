@@ -115,13 +115,5 @@ namespace MelnoLor.Sales
                 MessageBox.Show(es.Message);
             }
         }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -5,10 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using MelnoLor.Services;
-using MelnoLor.DashBoard;
-using MelnoLor.ChatList;
-using MelnoLor.ControlHelpers;
 using Font = System.Drawing.Font;
 
 namespace MelnoLor.Sales

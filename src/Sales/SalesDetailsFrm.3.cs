@@ -6,8 +6,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static MelnoLor.common;
-using static MelnoLor.Sales.SalesFrm;
 using Guna.UI2.WinForms;
 using DataTable = System.Data.DataTable;
 using DateTimePicker = System.Windows.Forms.DateTimePicker;

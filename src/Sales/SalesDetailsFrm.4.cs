@@ -10,10 +10,6 @@ using System.Windows.Forms;
 using MelnoLor.Sales;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using HandlerLib;
-using Microsoft.Web.WebView2.WinForms;
-using RFusionExport;
-using RFusionLicense;
 
 namespace MelnoLor.Sales
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MelnoLor.Common;
-using MelnoLor.DB;
 using MelnoLor.Setting;
 using System.Drawing.Printing;
 

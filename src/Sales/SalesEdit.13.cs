@@ -1,6 +1,3 @@
-using MelnoLor.BasicMasters;
-using MelnoLor.Masters.Banks;
-using MelnoLor.NewFolder4;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -9,12 +9,7 @@ using Guna.UI2.WinForms;
 using System.IO;
 using MelnoLor.Purchase;
 using MelnoLor.Report;
-using MelnoLor.Reports;
-using MelnoLor.Statements;
-using Valnenor;
 using Newtonsoft.Json;
-using MelnoLor.Reports.PackageReports;
-using MelnoLor.Dashboard;
 
 namespace MelnoLor.Sales
 {

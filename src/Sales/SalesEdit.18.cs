@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using System.Data.SqlClient;
-using ExportReport;
-using MelnoLor.General;
-using RFusion;
 using System.Runtime.InteropServices;
 
 namespace MelnoLor.Sales

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
-using MelnoLor.Backup;
 
 namespace MelnoLor.Sales
 {

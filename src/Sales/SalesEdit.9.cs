@@ -1,5 +1,3 @@
-using MelnoLor.Repair;
-using MelnoLor.Stone;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using System;

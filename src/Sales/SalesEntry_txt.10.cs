@@ -1,7 +1,5 @@
-using MelnoLor.FileConvertor;
 using MelnoLor.Purchase;
 using Guna.UI2.WinForms;
-using HardwareManagement.ClassLib;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Support.UI;
 using System;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace MelnoLor.Sales
 {

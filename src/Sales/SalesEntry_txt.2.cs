@@ -208,9 +208,8 @@ namespace MelnoLor.Sales
                     Number();
                 }
             }
-            // The comparison is exact, trailing space included, so only that precise string
-            // enables the PDF save.
-            if (pdf == "True ")
+            // Default_tbl's PDF row ('True'/'False') enables the PDF save.
+            if (pdf == "True")
             {
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
@@ -238,7 +237,6 @@ namespace MelnoLor.Sales
                                     RFusionExport.RFusionExport ex = new RFusionExport.RFusionExport();
                                     ex.ToPDF(A4Print, outputFilePath);
 
-                                    pdfDocument.Save(outputFilePath);
                                 }
                                 else
                                 {
@@ -247,7 +245,6 @@ namespace MelnoLor.Sales
                                     RFusionExport.RFusionExport ex = new RFusionExport.RFusionExport();
                                     ex.ToPDF(A4Print, outputFilePath);
 
-                                    pdfDocument.Save(outputFilePath);
                                 }
                             }
                             else if (printstatus == "A5")
@@ -257,7 +254,6 @@ namespace MelnoLor.Sales
                                 RFusionExport.RFusionExport ex = new RFusionExport.RFusionExport();
                                 ex.ToPDF(A5Print, outputFilePath);
 
-                                pdfDocument.Save(outputFilePath);
                             }
                         }
                     }

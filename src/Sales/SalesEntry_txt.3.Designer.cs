@@ -322,7 +322,7 @@ public partial class SalesEntry_txt : Form
 		((ToolStrip)contextMenuStrip1).Items.AddRange((ToolStripItem[])(object)new ToolStripItem[1] { (ToolStripItem)deleteToolStripMenuItem });
 		((Control)contextMenuStrip1).Name = "contextMenuStrip1";
 		((ToolStrip)contextMenuStrip1).Size = new Size(108, 26);
-		((ToolStrip)contextMenuStrip1).Opening += contextMenuStrip1_Opening;
+		contextMenuStrip1.Opening += contextMenuStrip1_Opening;
 		((Control)contextMenuStrip1).Click += contextMenuStrip1_Click;
 		((ToolStripItem)deleteToolStripMenuItem).Name = "deleteToolStripMenuItem";
 		((ToolStripItem)deleteToolStripMenuItem).Size = new Size(107, 22);
@@ -337,7 +337,7 @@ public partial class SalesEntry_txt : Form
 		label49.TabIndex = 96;
 		label49.Text = " ProdDiscAmount";
 		((Control)panel7).Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-		((Control)panel7).BorderStyle = BorderStyle.FixedSingle;
+		panel7.BorderStyle = BorderStyle.FixedSingle;
 		((Control)panel7).Controls.Add((Control)(object)guna2GradientButton1);
 		((Control)panel7).Controls.Add((Control)(object)guna2HtmlLabel22);
 		((Control)panel7).Controls.Add((Control)(object)BillNo_txt);
@@ -644,7 +644,7 @@ public partial class SalesEntry_txt : Form
 		((Control)label43).TabIndex = 210;
 		((Control)label43).Text = "Press Enter To Select a Product";
 		((Control)panel8).Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-		((Control)panel8).BorderStyle = BorderStyle.FixedSingle;
+		panel8.BorderStyle = BorderStyle.FixedSingle;
 		((Control)panel8).Controls.Add((Control)(object)guna2GradientButton2);
 		((Control)panel8).Controls.Add((Control)(object)label20);
 		((Control)panel8).Controls.Add((Control)(object)FinalTaxable_txt);

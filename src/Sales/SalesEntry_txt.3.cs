@@ -5,10 +5,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using MelnoLor.Properties;
 using System.Windows.Forms;
-using MelnoLor.Masters;
 using System.IO;
 using System.Windows.Forms.DataVisualization.Charting;
-using MelnoLor.MasterReport;
 
 namespace MelnoLor.Sales
 {

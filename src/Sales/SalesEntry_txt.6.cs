@@ -1,4 +1,3 @@
-using F024_agent;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using RFusionExport;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -9,7 +8,6 @@ using System.Linq;
 using System.Management;
 using System.Windows.Forms;
 using System.IO;
-using System.Windows;
 using System.Data.OleDb;
 
 namespace MelnoLor.Sales

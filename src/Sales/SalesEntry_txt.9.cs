@@ -350,6 +350,7 @@ namespace MelnoLor.Sales
 
                     dataGridView1.Rows.Clear();
                     IGST_Check.Checked = false;
+                    recno = "";
                     CustomerName_txt.Focus();
                     Number();
 

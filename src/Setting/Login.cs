@@ -8,8 +8,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using System.Globalization;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using FluentFTP;
 using System.Net.Http;
 

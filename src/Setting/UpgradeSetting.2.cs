@@ -1,4 +1,3 @@
-using MelnoLor.HtmlFiles;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 using System;

@@ -1,0 +1,102 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace MelnoLor.Setting
+{
+    /// <summary>
+    /// Backup Path: the one DatabasePath_tbl row: getpath, the folder the database backup is
+    /// written to, and storepath, a second folder that keeps a copy of it.
+    /// </summary>
+    public partial class BackupPath : Form
+    {
+        string login;
+        string role;
+        string username;
+        string getid = "";
+
+        public BackupPath(string login, string role, string username)
+        {
+            InitializeComponent();
+            Database DB = new Database();
+            DB.db();
+            this.login = login;
+            this.role = role;
+            this.username = username;
+            details();
+        }
+
+        private void details()
+        {
+            try
+            {
+                string query = "select * from DatabasePath_tbl ";
+                SqlCommand cmd = new SqlCommand(query, Database.con);
+                SqlDataReader dr = cmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    getid = dr["id"].ToString();
+                    GetPath_txt.Text = dr["getpath"].ToString();
+                    StorePath_txt.Text = dr["storepath"].ToString();
+                }
+                dr.Close();
+            }
+            catch (Exception ec)
+            {
+                MessageBox.Show(ec.Message);
+            }
+        }
+
+        private void GetPath_btn_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog dialog = new FolderBrowserDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                GetPath_txt.Text = dialog.SelectedPath;
+            }
+        }
+
+        private void StorePath_btn_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog dialog = new FolderBrowserDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                StorePath_txt.Text = dialog.SelectedPath;
+            }
+        }
+
+        private void Save_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (GetPath_txt.Text == "")
+                {
+                    MessageBox.Show("Kindly fill your backup path..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                string query = getid == ""
+                    ? "insert into DatabasePath_tbl(getpath,storepath) values(@getpath,@storepath)"
+                    : "update DatabasePath_tbl set getpath=@getpath,storepath=@storepath where id=@id";
+                SqlCommand cmd = new SqlCommand(query, Database.con);
+                cmd.Parameters.AddWithValue("@getpath", GetPath_txt.Text);
+                cmd.Parameters.AddWithValue("@storepath", StorePath_txt.Text);
+                if (getid != "")
+                {
+                    cmd.Parameters.AddWithValue("@id", getid);
+                }
+                cmd.ExecuteNonQuery();
+                MessageBox.Show("Successfully saved your backup path..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                details();
+            }
+            catch (Exception ec)
+            {
+                MessageBox.Show(ec.Message);
+            }
+        }
+
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
