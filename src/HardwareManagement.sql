@@ -107,6 +107,10 @@ CREATE TABLE GstSetting_tbl (
     status nvarchar(max) NULL,
     method nvarchar(max) NULL
 );
+CREATE TABLE IncomeCategory_tbl (
+    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    category nvarchar(max) NULL
+);
 CREATE TABLE Income_tbl (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     dt date NULL,
@@ -157,6 +161,10 @@ CREATE TABLE Measurement_tbl (
     measure nvarchar(max) NULL
 );
 CREATE TABLE OtherSetting_tbl (
+    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    category nvarchar(max) NULL
+);
+CREATE TABLE OutGoCategory_tbl (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     category nvarchar(max) NULL
 );

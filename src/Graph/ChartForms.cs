@@ -328,6 +328,161 @@ namespace MelnoLor.Graph
     }
 
     // ---------------------------------------------------------
+    // YearGraph
+    // ---------------------------------------------------------
+    public class YearGraph : Form
+    {
+        private Chart chart1;
+        private Guna2HtmlLabel guna2HtmlLabel15;
+        private Guna2GradientButton Close_btn;
+        private IContainer components = null;
+
+        public YearGraph()
+        {
+            InitializeComponent();
+            new Database().db();
+        }
+
+        private void fillChart()
+        {
+            try
+            {
+                chart1.Series["SalesAmount"].BorderWidth = 2;
+
+                // The twelve calendar months before the current one, one point per month, labelled
+                // "mon-yy" as in PurchaseGraph.
+                SqlCommand sc = new SqlCommand(
+                    "SELECT replace(right(convert(varchar(9), dt, 6), 6), ' ', '-') as month, SUM(final) as amount FROM SalesRound_tbl " +
+                    "WHERE DATEDIFF(m, dt, getdate()) between 1 and 12 " +
+                    "GROUP BY replace(right(convert(varchar(9), dt, 6), 6), ' ', '-') " +
+                    "order by  AVG(DATEPART(year, dt)), AVG(DATEPART(MONTH, dt)) ", Database.con);
+                SqlDataAdapter ad = new SqlDataAdapter(sc);
+                System.Data.DataSet ds = new System.Data.DataSet();
+                ad.Fill(ds, "amount");
+
+                chart1.DataSource = ds.Tables["amount"];
+                chart1.Series["SalesAmount"].XValueMember = "Month";
+                chart1.Series["SalesAmount"].YValueMembers = "amount";
+                chart1.Series["SalesAmount"].IsValueShownAsLabel = true;
+                chart1.Series["SalesAmount"].LabelForeColor = Color.Red;
+
+                if (ds.Tables["amount"].Rows.Count > 1)
+                {
+                    chart1.DataSource = ds.Tables["amount"];
+                    chart1.ChartAreas[0].AxisX.Title = "Month";
+                    chart1.ChartAreas[0].AxisY.Title = "Amount";
+                    chart1.ChartAreas[0].AxisX.TitleFont = new Font("Verdana", 11, FontStyle.Bold);
+                    chart1.ChartAreas[0].AxisY.TitleFont = new Font("Verdana", 11, FontStyle.Bold);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("exception :" + ex);
+            }
+        }
+
+        private void YearGraph_Load(object sender, EventArgs e)
+        {
+            fillChart();
+        }
+
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            ChartArea chartArea1 = new ChartArea();
+            Legend legend1 = new Legend();
+            Series series1 = new Series();
+            Title title1 = new Title();
+            chart1 = new Chart();
+            guna2HtmlLabel15 = new Guna2HtmlLabel();
+            Close_btn = new Guna2GradientButton();
+            ((ISupportInitialize)chart1).BeginInit();
+            SuspendLayout();
+            // chart1
+            chart1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            chart1.BackColor = Color.Transparent;
+            chartArea1.Name = "ChartArea1";
+            chart1.ChartAreas.Add(chartArea1);
+            legend1.Name = "Legend1";
+            chart1.Legends.Add(legend1);
+            chart1.Location = new Point(64, 91);
+            chart1.Name = "chart1";
+            series1.ChartArea = "ChartArea1";
+            series1.ChartType = SeriesChartType.Line;
+            series1.Font = new Font("Cambria", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            series1.Legend = "Legend1";
+            series1.Name = "SalesAmount";
+            series1.YValuesPerPoint = 2;
+            chart1.Series.Add(series1);
+            chart1.Size = new Size(662, 335);
+            chart1.TabIndex = 35;
+            chart1.Text = "chart1";
+            title1.Font = new Font("Cambria", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            title1.ForeColor = Color.DodgerBlue;
+            title1.Name = "chart1";
+            title1.Text = "Sales Chart for One Year";
+            chart1.Titles.Add(title1);
+            // guna2HtmlLabel15
+            guna2HtmlLabel15.BackColor = Color.Transparent;
+            guna2HtmlLabel15.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            guna2HtmlLabel15.ForeColor = SystemColors.ActiveCaptionText;
+            guna2HtmlLabel15.Location = new Point(23, 21);
+            guna2HtmlLabel15.Name = "guna2HtmlLabel15";
+            guna2HtmlLabel15.Size = new Size(241, 41);
+            guna2HtmlLabel15.TabIndex = 320;
+            guna2HtmlLabel15.TabStop = false;
+            guna2HtmlLabel15.Text = "Yearly Sales Graph";
+            // Close_btn
+            Close_btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            Close_btn.BackColor = Color.Transparent;
+            Close_btn.BorderRadius = 10;
+            Close_btn.DisabledState.BorderColor = Color.DarkGray;
+            Close_btn.DisabledState.CustomBorderColor = Color.DarkGray;
+            Close_btn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            Close_btn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+            Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+            Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Close_btn.ForeColor = Color.White;
+            Close_btn.Location = new Point(672, 396);
+            Close_btn.Name = "Close_btn";
+            Close_btn.Padding = new Padding(0, 0, 0, 3);
+            Close_btn.Size = new Size(89, 30);
+            Close_btn.TabIndex = 321;
+            Close_btn.Text = "Close";
+            Close_btn.Click += new EventHandler(Close_btn_Click);
+            // YearGraph
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(800, 450);
+            Controls.Add(Close_btn);
+            Controls.Add(guna2HtmlLabel15);
+            Controls.Add(chart1);
+            Name = "YearGraph";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "YearGraph";
+            Load += new EventHandler(YearGraph_Load);
+            ((ISupportInitialize)chart1).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+
+    // ---------------------------------------------------------
     // PurchaseGraph
     // ---------------------------------------------------------
     public class PurchaseGraph : Form

@@ -127,7 +127,7 @@ namespace MelnoLor.Report
                 // Invoices of this buyer that have status 'Process'. Each one becomes a head row
                 // with an invoice number, date, value, place of supply "33" and reverse charge
                 // "N".
-                string qry1 = "select  serialno,dt,finalamount ,convert(varchar,dt,105) as Date from SalesRound_tbl where dt between @fromdt and  @todt  and gstno = @gstno  and status = 'Process' ";
+                string qry1 = "select  docno,dt,final ,convert(varchar,dt,105) as Date from SalesRound_tbl where dt between @fromdt and  @todt  and gstno = @gstno  and status = 'Process' ";
                 SqlCommand com1 = new SqlCommand(qry1, Database.con);
                 com1.Parameters.AddWithValue("@fromdt", Convert.ToDateTime(dateTimePicker1.Text).Date);
                 com1.Parameters.AddWithValue("@todt", Convert.ToDateTime(dateTimePicker2.Text).Date);
@@ -156,7 +156,7 @@ namespace MelnoLor.Report
                         dataGridView1.Rows[n].Cells[14].Value = dr1[0].ToString();
                         // One pass for each distinct SGST rate on the invoice, highest rate first,
                         // so the first item line is the highest rate.
-                        string qry2 = "select distinct sgstperc from SalesDetails_tbl where dt = @dt and   serialno = @serialno and status = 'Process'   order by sgstperc desc ";
+                        string qry2 = "select distinct sgstperc from SalesDetails_tbl where dt = @dt and   docno = @serialno and status = 'Process'   order by sgstperc desc ";
                         SqlCommand com2 = new SqlCommand(qry2, Database.con);
                         com2.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                         com2.Parameters.AddWithValue("@serialno", serialno);
@@ -168,7 +168,7 @@ namespace MelnoLor.Report
                             // Counts the distinct SGST rates on this invoice, and cell 12 stores
                             // the count. GetInvoice reads it as ab, and a value of "1" means a
                             // single-rate invoice.
-                            string qry3 = "select count (distinct sgstperc) from SalesDetails_tbl where dt = @dt and   serialno = @serialno and status = 'Process'  ";
+                            string qry3 = "select count (distinct sgstperc) from SalesDetails_tbl where dt = @dt and   docno = @serialno and status = 'Process'  ";
                             SqlCommand com3 = new SqlCommand(qry3, Database.con);
                             com3.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                             com3.Parameters.AddWithValue("@serialno", serialno);
@@ -185,7 +185,7 @@ namespace MelnoLor.Report
                                 // Cell 8 is the combined rate, sgstperc + cgstperc, for example 9
                                 // + 9 gives "18". Cells 9 and 10 take the two tax sums in the
                                 // order the query returns them.
-                                string qry4 = "select sum(taxable),(sgstperc+cgstperc) as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   serialno = @serialno and sgstperc = @sgstperc  and status = 'Process'  group by  sgstperc ,cgstperc ";
+                                string qry4 = "select sum(taxable),(sgstperc+cgstperc) as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   docno = @serialno and sgstperc = @sgstperc  and status = 'Process'  group by  sgstperc ,cgstperc ";
                                 SqlCommand com4 = new SqlCommand(qry4, Database.con);
                                 com4.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                                 com4.Parameters.AddWithValue("@serialno", serialno);
@@ -214,7 +214,7 @@ namespace MelnoLor.Report
                             }
                             else
                             {
-                                string qry4 = "select sum(taxable),(sgstperc+cgstperc)as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   serialno = @serialno and sgstperc = @sgstperc and status = 'Process'   group by  sgstperc ,cgstperc  ";
+                                string qry4 = "select sum(taxable),(sgstperc+cgstperc)as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   docno = @serialno and sgstperc = @sgstperc and status = 'Process'   group by  sgstperc ,cgstperc  ";
                                 SqlCommand com4 = new SqlCommand(qry4, Database.con);
                                 com4.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                                 com4.Parameters.AddWithValue("@serialno", serialno);
@@ -260,7 +260,7 @@ namespace MelnoLor.Report
                         dataGridView1.Rows[n1].Cells[5].Value = "N";
                         
                         dataGridView1.Rows[n1].Cells[14].Value = dr1[0].ToString();
-                        string qry2 = "select distinct sgstperc from SalesDetails_tbl where dt = @dt and   serialno = @serialno and status = 'Process'   order by sgstperc desc ";
+                        string qry2 = "select distinct sgstperc from SalesDetails_tbl where dt = @dt and   docno = @serialno and status = 'Process'   order by sgstperc desc ";
                         SqlCommand com2 = new SqlCommand(qry2, Database.con);
                         com2.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                         com2.Parameters.AddWithValue("@serialno", serialno);
@@ -269,7 +269,7 @@ namespace MelnoLor.Report
                         {
                             string stgstperc = dr2[0].ToString();
                             string cgstperc = "";
-                            string qry3 = "select count (distinct sgstperc) from SalesDetails_tbl where dt = @dt and   serialno = @serialno and status = 'Process'  ";
+                            string qry3 = "select count (distinct sgstperc) from SalesDetails_tbl where dt = @dt and   docno = @serialno and status = 'Process'  ";
                             SqlCommand com3 = new SqlCommand(qry3, Database.con);
                             com3.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                             com3.Parameters.AddWithValue("@serialno", serialno);
@@ -280,7 +280,7 @@ namespace MelnoLor.Report
                             }
                             if (cst == 0)
                             {
-                                string qry4 = "select sum(taxable),(sgstperc+cgstperc) as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   serialno = @serialno and sgstperc = @sgstperc  and status = 'Process'  group by  sgstperc ,cgstperc ";
+                                string qry4 = "select sum(taxable),(sgstperc+cgstperc) as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   docno = @serialno and sgstperc = @sgstperc  and status = 'Process'  group by  sgstperc ,cgstperc ";
                                 SqlCommand com4 = new SqlCommand(qry4, Database.con);
                                 com4.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                                 com4.Parameters.AddWithValue("@serialno", serialno);
@@ -309,7 +309,7 @@ namespace MelnoLor.Report
                             }
                             else
                             {
-                                string qry4 = "select sum(taxable),(sgstperc+cgstperc)as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   serialno = @serialno and sgstperc = @sgstperc and status = 'Process'   group by  sgstperc ,cgstperc  ";
+                                string qry4 = "select sum(taxable),(sgstperc+cgstperc)as GstPerc,sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt = @dt and   docno = @serialno and sgstperc = @sgstperc and status = 'Process'   group by  sgstperc ,cgstperc  ";
                                 SqlCommand com4 = new SqlCommand(qry4, Database.con);
                                 com4.Parameters.AddWithValue("@dt", Convert.ToDateTime(dative).Date);
                                 com4.Parameters.AddWithValue("@serialno", serialno);

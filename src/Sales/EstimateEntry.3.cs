@@ -419,6 +419,11 @@ namespace MelnoLor.Sales
             serialno = 1;
         }
 
+        private void printDocument3_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+
+        }
+
         /// <summary>
         /// Works in Indian grouping for crore, but the Million and Billion steps still apply. For
         /// example, 2,500,000 reads as "Two Million Five Hundred Thousand". "And" is added only

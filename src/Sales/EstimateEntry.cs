@@ -27,7 +27,7 @@ namespace MelnoLor.Sales
             , Cgettotvat0 = 0.0m, Cgettotvat5 = 0.0m, Cgettotvat12 = 0.0m, Cgettotvat18 = 0.0m, Cgettotvat28 = 0.0m;
         decimal Isumvat0 = 0.0m, Isumvat5 = 0.0m, Isumvat12 = 0.0m, Isumvat18 = 0.0m, Isumvat28 = 0.0m
            , Igettotvat0 = 0.0m, Igettotvat5 = 0.0m, Igettotvat12 = 0.0m, Igettotvat18 = 0.0m, Igettotvat28 = 0.0m;
-        int i = 0, j = 0, k = 0, m = 0;
+        int i = 0, j = 0, k = 0, m = 0, l = 0;
         /// <summary>
         /// Starts at 1, so the first row added is numbered 1.
         /// </summary>

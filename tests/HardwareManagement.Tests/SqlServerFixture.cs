@@ -58,6 +58,10 @@ namespace HardwareManagement.Tests
                 }
                 Thread.Sleep(100);
             }
+            // Prepares the database as Login_Load does on the first start.
+            new MelnoLor.Database().db();
+            try { new MelnoLor.Script().Scripts(); } catch (InvalidOperationException) { } // its last block reads con1 (PLAN §5)
+            new MelnoLor.StateScript().StateScripts();
         }
 
         static bool Listening(int port)

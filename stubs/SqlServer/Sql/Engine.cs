@@ -110,7 +110,6 @@ namespace SqlServerStandIn.Sql
                     {
                         functionError = null;
                         var plan = new Translator(Table, args).Translate(st);
-                        if (Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") == "1") Console.Error.WriteLine("[sql] " + string.Join(" ;; ", plan.Sql));
                         try { results.Add(Run(plan, args, ref fmtOnly)); }
                         catch (SqliteException e) { throw Map(e); }
                     }

@@ -191,8 +191,9 @@ namespace SqlServerStandIn.Sql
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         static readonly ConcurrentDictionary<string, Regex> LikeCache = new ConcurrentDictionary<string, Regex>();
 
+        // The database's collation: case-insensitive, trailing spaces not significant (as SQL Server's default).
         public static int CompareText(string a, string b) =>
-            string.Compare(a, b, CultureInfo.InvariantCulture, CompareOptions.IgnoreCase);
+            string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase);
 
         static object Nul(object v) => v is DBNull ? null : v;
 

@@ -425,6 +425,7 @@ namespace SqlServerStandIn.Sql
                 {
                     int rp = Close(t, i);
                     var vals = Split(t, i + 1, rp);
+                    foreach (var (va, vb) in vals) if (vb <= va) throw Syntax(va < t.Count ? t[va].Text : ")");
                     if (vals.Count != cols.Count)
                     {
                         if (!listed) throw new SqlServerError(213, "Column name or number of supplied values does not match table definition.");
@@ -437,7 +438,6 @@ namespace SqlServerStandIn.Sql
                     sb.Append('(');
                     for (int k = 0; k < vals.Count; k++)
                     {
-                        if (vals[k].b <= vals[k].a) throw Syntax(",");
                         writing = true;
                         string v = Emit(t, vals[k].a, vals[k].b);
                         writing = false;
@@ -474,7 +474,7 @@ namespace SqlServerStandIn.Sql
             {
                 var refs = FromRefs(t, from + 1, where >= 0 ? where : t.Count);
                 var me = refs.FirstOrDefault(r => string.Equals(r.alias, target, StringComparison.OrdinalIgnoreCase))
-                         ?? refs.FirstOrDefault(r => r.alias == null && string.Equals(r.table, target, StringComparison.OrdinalIgnoreCase));
+                         ?? refs.FirstOrDefault(r => string.Equals(r.table, target, StringComparison.OrdinalIgnoreCase));
                 ti = table(me?.table ?? target) ?? throw NoTable(me?.table ?? target);
                 alias = me?.alias;
                 var others = refs.Where(r => r != me).ToList();
@@ -524,7 +524,7 @@ namespace SqlServerStandIn.Sql
                 case "money": case "smallmoney": return ("DECIMAL(19,4)", SqlType.Decimal, 4);
                 case "date": return ("DATE", SqlType.Date, 0);
                 case "datetime": case "datetime2": case "smalldatetime": case "datetimeoffset": return ("DATETIME", SqlType.DateTime, 0);
-                case "image": case "varbinary": case "binary": case "timestamp": case "rowversion": return ("VARBINARY", SqlType.VarBinary, 0);
+                case "image": case "varbinary": case "binary": case "timestamp": case "rowversion": return (name.ToUpperInvariant(), SqlType.VarBinary, 0);
                 case "nvarchar": case "varchar": case "nchar": case "char": case "text": case "ntext": case "uniqueidentifier":
                 case "xml": case "sysname":
                     return ("NVARCHAR", SqlType.NVarChar, 0);

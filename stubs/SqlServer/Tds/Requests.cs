@@ -15,7 +15,7 @@ namespace SqlServerStandIn.Tds
         static long nextTransaction;
         static readonly Regex SetOption = new Regex(@"\bSET\s+(FMTONLY|NO_BROWSETABLE)\s+(ON|OFF)\b", RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
-        static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") == "1";
+        public static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") == "1";
 
         public Requests(TdsConnection connection, Engine engine) { this.connection = connection; this.engine = engine; }
 
@@ -68,8 +68,9 @@ namespace SqlServerStandIn.Tds
             try
             {
                 results = engine.Execute(fmtOnly ? "SET FMTONLY ON;\r\n" + text : text, parameters, keyInfo);
+                if (Trace) Console.WriteLine("[" + s.Id + "] done: " + results.Count + " results");
             }
-            catch (SqlServerError e) { error = e; }
+            catch (SqlServerError e) { error = e; if (Trace) Console.WriteLine("[" + s.Id + "] error " + e.Number + ": " + e.Message); }
             catch (Exception e)
             {
                 Console.Error.WriteLine("engine: " + e);

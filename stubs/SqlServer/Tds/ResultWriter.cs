@@ -40,11 +40,16 @@ namespace SqlServerStandIn.Tds
             }
 
             // layout: nvarchar(4000) unless a value is longer (then nvarchar(max)); decimal(18,s) unless a value needs 38
+            // a NOT NULL int/bigint/float/bit/datetime column goes in its fixed-length form (SqlClient reads it so)
             var plp = new bool[n];
             var wide = new bool[n];
+            var fix = new bool[n];
+            for (int c = 0; c < n; c++)
+                fix[c] = !cols[c].Nullable && cols[c].Type is SqlType.Int or SqlType.BigInt or SqlType.Float or SqlType.Bit or SqlType.DateTime;
             foreach (var row in rows)
                 for (int c = 0; c < n; c++)
                 {
+                    if (row[c] == null) fix[c] = false;
                     if (row[c] is string s && s.Length > 4000) plp[c] = true;
                     if (row[c] is decimal d && BigInteger.Abs(Unscaled(d, cols[c].Scale)) >= Max18) wide[c] = true;
                 }
@@ -61,13 +66,13 @@ namespace SqlServerStandIn.Tds
             {
                 var col = cols[c];
                 bool based = col.BaseTable != null && col.BaseColumn != null;
-                int flags = col.Nullable ? 0x0001 : 0;
+                int flags = col.Nullable || rows.Exists(row => row[c] == null) ? 0x0001 : 0;
                 if (based && !col.IsIdentity) flags |= 0x0008;        // updatability 'unknown' (SqlClient reads 0 as read-only)
                 if (col.IsIdentity) flags |= 0x0010;
                 if (keyInfo && col.IsKey) flags |= 0x4000;
                 w.UInt(0);                                            // user type
                 w.UShort(flags);
-                TypeInfo(w, col, plp[c], wide[c]);
+                TypeInfo(w, col, plp[c], wide[c], fix[c]);
                 w.BVarChar(col.Name ?? "");
             }
             if (keyInfo)
@@ -91,13 +96,18 @@ namespace SqlServerStandIn.Tds
             foreach (var row in rows)
             {
                 w.Byte(0xD1);                                         // ROW
-                for (int c = 0; c < n; c++) Value(w, cols[c], row[c], plp[c], wide[c]);
+                for (int c = 0; c < n; c++) Value(w, cols[c], row[c], plp[c], wide[c], fix[c]);
             }
             return rows.Count;
         }
 
-        static void TypeInfo(TdsWriter w, ResultColumn col, bool plp, bool wide)
+        static void TypeInfo(TdsWriter w, ResultColumn col, bool plp, bool wide, bool fix)
         {
+            if (fix)
+            {
+                w.Byte(col.Type switch { SqlType.Int => 0x38, SqlType.BigInt => 0x7F, SqlType.Float => 0x3E, SqlType.Bit => 0x32, _ => 0x3D });
+                return;
+            }
             switch (col.Type)
             {
                 case SqlType.Int: w.Byte(0x26); w.Byte(4); break;
@@ -112,21 +122,21 @@ namespace SqlServerStandIn.Tds
             }
         }
 
-        static void Value(TdsWriter w, ResultColumn col, object v, bool plp, bool wide)
+        static void Value(TdsWriter w, ResultColumn col, object v, bool plp, bool wide, bool fix)
         {
             switch (col.Type)
             {
                 case SqlType.Int:
-                    if (v == null) w.Byte(0); else { w.Byte(4); w.Int((int)v); }
+                    if (v == null) w.Byte(0); else { if (!fix) w.Byte(4); w.Int((int)v); }
                     break;
                 case SqlType.BigInt:
-                    if (v == null) w.Byte(0); else { w.Byte(8); w.ULong((ulong)(long)v); }
+                    if (v == null) w.Byte(0); else { if (!fix) w.Byte(8); w.ULong((ulong)(long)v); }
                     break;
                 case SqlType.Float:
-                    if (v == null) w.Byte(0); else { w.Byte(8); w.ULong((ulong)BitConverter.DoubleToInt64Bits((double)v)); }
+                    if (v == null) w.Byte(0); else { if (!fix) w.Byte(8); w.ULong((ulong)BitConverter.DoubleToInt64Bits((double)v)); }
                     break;
                 case SqlType.Bit:
-                    if (v == null) w.Byte(0); else { w.Byte(1); w.Byte((bool)v ? 1 : 0); }
+                    if (v == null) w.Byte(0); else { if (!fix) w.Byte(1); w.Byte((bool)v ? 1 : 0); }
                     break;
                 case SqlType.Decimal:
                     if (v == null) { w.Byte(0); break; }
@@ -160,7 +170,8 @@ namespace SqlServerStandIn.Tds
                     int d = (int)(dt.Date - Day1900).TotalDays;
                     long ticks = (long)(dt.TimeOfDay.Ticks / (double)TimeSpan.TicksPerMillisecond * 0.3 + 0.5);
                     if (ticks >= 300L * 86400) { d++; ticks = 0; }
-                    w.Byte(8); w.Int(d); w.UInt((uint)ticks);
+                    if (!fix) w.Byte(8);
+                    w.Int(d); w.UInt((uint)ticks);
                     break;
                 }
             }

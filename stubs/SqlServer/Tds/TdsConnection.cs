@@ -244,6 +244,7 @@ namespace SqlServerStandIn.Tds
                 int start = p + 16, count = len - 16;
                 p += len;
                 sessions.TryGetValue(sid, out var s);
+                if (Requests.Trace) Console.WriteLine("smp in: flags " + flags + " sid " + sid + " len " + len + " seq " + seq + " wnd " + window);
                 if (flags == SYN)
                 {
                     sessions[sid] = new Session(this, sid) { PeerHighwater = window };
@@ -284,6 +285,7 @@ namespace SqlServerStandIn.Tds
             BitConverter.TryWriteBytes(new Span<byte>(h, 8, 4), flags == DATA ? s.SendSeq : s.SendSeq == 0 ? 0 : s.SendSeq - 1);
             BitConverter.TryWriteBytes(new Span<byte>(h, 12, 4), s.RecvHighwater);
             s.Advertised = s.RecvHighwater;
+            if (Requests.Trace) Console.WriteLine("smp out: flags " + flags + " sid " + s.Id + " len " + (16 + (body?.Length ?? 0)) + " seq " + BitConverter.ToUInt32(h, 8) + " wnd " + s.RecvHighwater);
             net.Write(h, 0, 16);
             if (body != null) net.Write(body, 0, body.Length);
         }
