@@ -1936,12 +1936,72 @@ namespace MelnoLor
         }
 
         // Backup and Restore of the Backup menu (the backup action and the restore of a .bak).
+        /// <summary>
+        /// Backup: writes a dated .bak of the shop database to the folder Backup Path set
+        /// (DatabasePath_tbl.getpath), then deletes the .bak files there older than three days.
+        /// </summary>
         private void iconButton45_Click(object sender, EventArgs e)
         {
+            try
+            {
+                string path = "";
+                SqlCommand cmd = new SqlCommand("select getpath from DatabasePath_tbl", Database.con);
+                SqlDataReader dr = cmd.ExecuteReader();
+                if (dr.Read())
+                {
+                    path = dr["getpath"].ToString();
+                }
+                dr.Close();
+                if (path == "")
+                {
+                    MessageBox.Show("Kindly set your backup path..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                string file = System.IO.Path.Combine(path, DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " " + Database.con.Database + ".bak");
+                SqlCommand cmd1 = new SqlCommand("Backup database [" + Database.con.Database + "] to disk=@disk", Database.con);
+                cmd1.Parameters.AddWithValue("@disk", file);
+                cmd1.CommandTimeout = 200;
+                cmd1.ExecuteNonQuery();
+                foreach (System.IO.FileInfo old in new System.IO.DirectoryInfo(path).GetFiles("*.bak"))
+                {
+                    if (DateTime.Today.AddDays(-3) > old.LastWriteTime)
+                    {
+                        try
+                        {
+                            old.Delete();
+                        }
+                        catch { }
+                    }
+                }
+                MessageBox.Show("Successfully backed up your database..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ec)
+            {
+                MessageBox.Show(ec.Message);
+            }
         }
 
+        /// <summary>Restore: puts back the database from a .bak the user picks, then asks for a restart.</summary>
         private void iconButton52_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenFileDialog dialog = new OpenFileDialog();
+                dialog.Filter = "Backup files (*.bak)|*.bak";
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                SqlCommand cmd = new SqlCommand("Restore database [" + Database.con.Database + "] from disk=@disk with replace", Database.con);
+                cmd.Parameters.AddWithValue("@disk", dialog.FileName);
+                cmd.CommandTimeout = 200;
+                cmd.ExecuteNonQuery();
+                MessageBox.Show("Successfully restored your database.. Kindly restart the software..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ec)
+            {
+                MessageBox.Show(ec.Message);
+            }
         }
 
         private void iconButton40_Click(object sender, EventArgs e)

@@ -311,6 +311,16 @@ CREATE TABLE PurchaseRound_tbl (
     taxable float NULL,
     gstmethod nvarchar(max) NULL
 );
+CREATE TABLE PurchasePayment_tbl (
+    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    dt date NULL,
+    name nvarchar(max) NULL,
+    docno nvarchar(max) NULL,
+    purid bigint NULL,
+    method nvarchar(max) NULL,
+    remark nvarchar(max) NULL,
+    amount float NULL
+);
 CREATE TABLE PurchaserInfo_tbl (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     cusid nvarchar(max) NULL,
@@ -474,6 +484,12 @@ CREATE TABLE StockMng_tbl (
     measure nvarchar(max) NULL,
     purrate float NULL,
     salesrate float NULL
+);
+CREATE TABLE StockRange_tbl (
+    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    item nvarchar(max) NULL,
+    minqty float NULL,
+    maxqty float NULL
 );
 CREATE TABLE TempPurchaseDetails_tbl (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -292,7 +292,7 @@ namespace MelnoLor.Purchase
                     // to 12 depend on the column order of PurchaseRound_tbl.
                     DocNo_txt.Text = dr[1].ToString();
                     date=dr["dt"].ToString();
-                    dateTimePicker1.Text = dr[2].ToString();
+                    dateTimePicker1.Value = Convert.ToDateTime(dr[2]);
                     PurchaserName= dr["name"].ToString();
                     Name_txt.Text = dr[3].ToString();
                     InvoiceNo_txt.Text = dr["invoice"].ToString();

@@ -468,7 +468,7 @@ namespace MelnoLor.Report
                     // The file name has the GSTIN and the From month written as "MMMM_yyyy". The
                     // month name follows the current culture. An existing file with the same name
                     // is overwritten.
-                    using (StreamWriter file = new StreamWriter(folderDialog.SelectedPath+ @"\GSTR-1_" + shopgstno + "_"+ Convert.ToDateTime(dateTimePicker1.Text).ToString("MMMM_yyyy") + ".json"))
+                    using (StreamWriter file = new StreamWriter(Path.Combine(folderDialog.SelectedPath, "GSTR-1_" + shopgstno + "_"+ Convert.ToDateTime(dateTimePicker1.Text).ToString("MMMM_yyyy") + ".json")))
                     using (JsonWriter writer = new JsonTextWriter(file))
                     {
                         serializer.Serialize(writer, report);
@@ -1190,7 +1190,6 @@ namespace MelnoLor.Report
             // 
             // dateTimePicker2
             // 
-            this.dateTimePicker2.CalendarMonthBackground = Color.Transparent;
             this.dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker2.Location = new Point(218, 36);
             this.dateTimePicker2.Name = "dateTimePicker2";
@@ -1199,7 +1198,6 @@ namespace MelnoLor.Report
             // 
             // dateTimePicker1
             // 
-            this.dateTimePicker1.CalendarMonthBackground = Color.Transparent;
             this.dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.dateTimePicker1.Location = new Point(13, 36);
             this.dateTimePicker1.Name = "dateTimePicker1";

@@ -2,6 +2,7 @@ using Guna.UI2.WinForms;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -555,7 +556,7 @@ namespace MelnoLor.Sales
             // the last one wins, but ProdKeyDown runs for each. The product box is set first so
             // ProdKeyDown sees the chosen name. Setting it also raises TextChanged, which queries
             // the database again.
-            foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
+            foreach (DataGridViewRow row in this.guna2DataGridView1.Rows.Cast<DataGridViewRow>().ToArray())
             {
                 if ((bool)row.Cells[0].Selected == true)
                 {
@@ -573,7 +574,7 @@ namespace MelnoLor.Sales
             // Enter in the suggestion grid picks the selected product, the same way a click does.
             if (e.KeyData == Keys.Return)
             {
-                foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
+                foreach (DataGridViewRow row in this.guna2DataGridView1.Rows.Cast<DataGridViewRow>().ToArray())
                 {
                     if ((bool)row.Cells[0].Selected == true)
                     {

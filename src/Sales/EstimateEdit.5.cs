@@ -391,7 +391,7 @@ namespace MelnoLor.Sales
                 if (e.KeyData == Keys.Return)
                 {
 
-                    foreach (DataGridViewRow y in this.dataGridView3.Rows)
+                    foreach (DataGridViewRow y in this.dataGridView3.Rows.Cast<DataGridViewRow>().ToArray())
                     {
                         if (y.Cells[0].Selected == true)
                         {

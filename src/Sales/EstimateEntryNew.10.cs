@@ -1360,7 +1360,7 @@ namespace MelnoLor.Sales
                 if (e.KeyData == Keys.Return)
                 {
 
-                    foreach (DataGridViewRow y in this.dataGridView3.Rows)
+                    foreach (DataGridViewRow y in this.dataGridView3.Rows.Cast<DataGridViewRow>().ToArray())
                     {
                         if (y.Cells[0].Selected == true)
                         {
@@ -2254,7 +2254,7 @@ namespace MelnoLor.Sales
             // the last one wins, but ProdKeyDown runs for each. The product box is set first so
             // ProdKeyDown sees the chosen name. Setting it also raises TextChanged, which queries
             // the database again.
-            foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
+            foreach (DataGridViewRow row in this.guna2DataGridView1.Rows.Cast<DataGridViewRow>().ToArray())
             {
                 if ((bool)row.Cells[0].Selected == true)
                 {
@@ -2272,7 +2272,7 @@ namespace MelnoLor.Sales
             // Enter in the suggestion grid picks the selected product, the same way a click does.
             if (e.KeyData == Keys.Return)
             {
-                foreach (DataGridViewRow row in this.guna2DataGridView1.Rows)
+                foreach (DataGridViewRow row in this.guna2DataGridView1.Rows.Cast<DataGridViewRow>().ToArray())
                 {
                     if ((bool)row.Cells[0].Selected == true)
                     {

@@ -12,6 +12,9 @@ namespace MelnoLor.Sales
         /// </summary>
         private void InitializeComponentPart3()
         {
+            this.guna2HtmlLabel32.TabIndex = 326;
+            this.guna2HtmlLabel32.TabStop = false;
+            this.guna2HtmlLabel32.Text = "Estimate Entry";
             // 
             // dataGridView1
             // 

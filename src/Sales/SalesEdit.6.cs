@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 

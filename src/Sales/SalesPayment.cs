@@ -127,7 +127,7 @@ namespace MelnoLor.Sales
                 // The same payment is written to SalesPayment_tbl and to Income_tbl as two
                 // separate commands. If the second one throws, the payment row stays without its
                 // income entry.
-                string query = @"insert into SalesPayment_tbl values('0',@dt,@name,@method,@remark,@amount)";
+                string query = @"insert into SalesPayment_tbl (docno,dt,name,method,remark,amount) values('0',@dt,@name,@method,@remark,@amount)";
                 SqlCommand cmd = new SqlCommand(query, Database.con);
                 cmd.Parameters.AddWithValue("@dt", DateTime.Now.ToString("yyyy-MM-dd"));
                 cmd.Parameters.AddWithValue("@name", SalesName_combo.Text);
@@ -137,7 +137,7 @@ namespace MelnoLor.Sales
                 cmd.ExecuteNonQuery();
 
                 string hed = SalesName_combo.Text + " - Payment";
-                string query1 = @"insert into Income_tbl values(@dt,@method,@head,@amount)";
+                string query1 = @"insert into Income_tbl (dt,cat,des,amount) values(@dt,@method,@head,@amount)";
                 SqlCommand cmd1 = new SqlCommand(query1, Database.con);
                 cmd1.Parameters.AddWithValue("@dt", DateTime.Now.ToString("yyyy-MM-dd"));
                 cmd1.Parameters.AddWithValue("@method", PaymentMethod_combo.Text);

@@ -72,7 +72,7 @@ namespace MelnoLor.Setting
             this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Count_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
             this.Count_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Count_txt.Location = new System.Drawing.Point(8, 26);
             this.Count_txt.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -247,7 +247,7 @@ namespace MelnoLor.Setting
             this.Role_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Role_combo.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Role_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Role_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Role_combo.ForeColor = System.Drawing.Color.Black;
             this.Role_combo.IntegralHeight = false;
             this.Role_combo.ItemHeight = 22;
             this.Role_combo.Location = new System.Drawing.Point(15, 39);
@@ -281,7 +281,7 @@ namespace MelnoLor.Setting
             this.UserName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.UserName_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.UserName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.UserName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserName_txt.ForeColor = System.Drawing.Color.Black;
             this.UserName_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.UserName_txt.Location = new System.Drawing.Point(15, 109);
             this.UserName_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -318,7 +318,7 @@ namespace MelnoLor.Setting
             this.Password_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Password_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Password_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Password_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_txt.ForeColor = System.Drawing.Color.Black;
             this.Password_txt.HoverState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Password_txt.Location = new System.Drawing.Point(15, 179);
             this.Password_txt.Margin = new System.Windows.Forms.Padding(4);
@@ -352,7 +352,7 @@ namespace MelnoLor.Setting
             this.Warehouse_combo.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Warehouse_combo.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Warehouse_combo.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Warehouse_combo.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Warehouse_combo.ForeColor = System.Drawing.Color.Black;
             this.Warehouse_combo.IntegralHeight = false;
             this.Warehouse_combo.ItemHeight = 22;
             this.Warehouse_combo.Location = new System.Drawing.Point(15, 249);

@@ -1,0 +1,350 @@
+using Guna.UI2.WinForms;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MelnoLor.Stock
+{
+    /// <summary>
+    /// Shows, per product that was bought or sold between the two dates, the quantity purchased
+    /// (PurchaseDetails_tbl) and sold (SalesDetails_tbl) in that range, and its current stock (StockMng_tbl).
+    /// </summary>
+    public class StockAnalysis : Form
+    {
+        private string login;
+        private string role;
+        private string username;
+        private DateTimePicker dateTimePicker1;
+        private DateTimePicker dateTimePicker2;
+        private Guna2HtmlLabel guna2HtmlLabel3;
+        private Guna2HtmlLabel guna2HtmlLabel4;
+        private Panel panel1;
+        private Panel panel4;
+        private Guna2DataGridView dataGridView1;
+        private Guna2GradientButton Search_btn;
+        private Guna2GradientButton Close_btn;
+        private Guna2HtmlLabel guna2HtmlLabel9;
+        private Guna2TextBox Count_txt;
+        private Guna2HtmlLabel guna2HtmlLabel10;
+        private Guna2TextBox Purchased_txt;
+        private Guna2HtmlLabel guna2HtmlLabel11;
+        private Guna2TextBox Sold_txt;
+        private Guna2HtmlLabel guna2HtmlLabel12;
+        private System.ComponentModel.IContainer components = null;
+
+        public StockAnalysis(string login, string role, string username)
+        {
+            InitializeComponent();
+            Database database = new Database();
+            database.db();
+            this.login = login;
+            this.role = role;
+            this.username = username;
+        }
+
+        private void Search_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string fromDate = dateTimePicker1.Value.ToString("yyyy-MM-dd");
+                string toDate = dateTimePicker2.Value.ToString("yyyy-MM-dd");
+                string query = "select i.item as Item,coalesce((select sum(p.qty) from PurchaseDetails_tbl p where p.item=i.item and p.status='Process' and p.dt between @from and @to),0.0) as Purchased,coalesce((select sum(d.qty) from SalesDetails_tbl d where d.item=i.item and d.status='Process' and d.dt between @from and @to),0.0) as Sold,coalesce((select sum(s.curqty) from StockMng_tbl s where s.item=i.item),0.0) as CurrentQty from (select distinct item from ItemInfo_tbl) i where i.item in (select item from PurchaseDetails_tbl where status='Process' and dt between @from and @to) or i.item in (select item from SalesDetails_tbl where status='Process' and dt between @from and @to) order by i.item asc";
+                SqlDataAdapter adapter = new SqlDataAdapter(query, Database.con);
+                adapter.SelectCommand.Parameters.AddWithValue("@from", fromDate);
+                adapter.SelectCommand.Parameters.AddWithValue("@to", toDate);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
+                dataGridView1.DataSource = table;
+                Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
+                Purchased_txt.Text = table.Compute("Sum(Purchased)", "").ToString();
+                Sold_txt.Text = table.Compute("Sum(Sold)", "").ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle alternatingStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle cellStyle = new DataGridViewCellStyle();
+            this.dateTimePicker1 = new DateTimePicker();
+            this.dateTimePicker2 = new DateTimePicker();
+            this.guna2HtmlLabel3 = new Guna2HtmlLabel();
+            this.guna2HtmlLabel4 = new Guna2HtmlLabel();
+            this.panel1 = new Panel();
+            this.panel4 = new Panel();
+            this.dataGridView1 = new Guna2DataGridView();
+            this.Search_btn = new Guna2GradientButton();
+            this.Close_btn = new Guna2GradientButton();
+            this.guna2HtmlLabel9 = new Guna2HtmlLabel();
+            this.Count_txt = new Guna2TextBox();
+            this.guna2HtmlLabel10 = new Guna2HtmlLabel();
+            this.Purchased_txt = new Guna2TextBox();
+            this.guna2HtmlLabel11 = new Guna2HtmlLabel();
+            this.Sold_txt = new Guna2TextBox();
+            this.guna2HtmlLabel12 = new Guna2HtmlLabel();
+            this.panel1.SuspendLayout();
+            this.panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.panel1.BorderStyle = BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.guna2HtmlLabel3);
+            this.panel1.Controls.Add(this.dateTimePicker1);
+            this.panel1.Controls.Add(this.guna2HtmlLabel4);
+            this.panel1.Controls.Add(this.dateTimePicker2);
+            this.panel1.Controls.Add(this.Search_btn);
+            this.panel1.Location = new Point(12, 80);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(930, 76);
+            // 
+            // guna2HtmlLabel3
+            // 
+            this.guna2HtmlLabel3.BackColor = Color.Transparent;
+            this.guna2HtmlLabel3.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel3.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel3.Location = new Point(8, 3);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new Size(40, 25);
+            this.guna2HtmlLabel3.TabStop = false;
+            this.guna2HtmlLabel3.Text = "From";
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.dateTimePicker1.Format = DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new Point(8, 32);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new Size(150, 26);
+            // 
+            // guna2HtmlLabel4
+            // 
+            this.guna2HtmlLabel4.BackColor = Color.Transparent;
+            this.guna2HtmlLabel4.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel4.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel4.Location = new Point(165, 3);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new Size(21, 25);
+            this.guna2HtmlLabel4.TabStop = false;
+            this.guna2HtmlLabel4.Text = "To";
+            // 
+            // dateTimePicker2
+            // 
+            this.dateTimePicker2.Font = new Font("Cambria", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
+            this.dateTimePicker2.Location = new Point(165, 32);
+            this.dateTimePicker2.Name = "dateTimePicker2";
+            this.dateTimePicker2.Size = new Size(150, 26);
+            // 
+            // Search_btn
+            // 
+            this.Search_btn.BackColor = Color.Transparent;
+            this.Search_btn.BorderRadius = 10;
+            this.Search_btn.FillColor = Color.FromArgb(0, 151, 220);
+            this.Search_btn.FillColor2 = Color.FromArgb(0, 151, 220);
+            this.Search_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Search_btn.ForeColor = Color.White;
+            this.Search_btn.Location = new Point(322, 28);
+            this.Search_btn.Name = "Search_btn";
+            this.Search_btn.Padding = new Padding(0, 0, 0, 3);
+            this.Search_btn.Size = new Size(89, 30);
+            this.Search_btn.Text = "Search";
+            this.Search_btn.Click += new EventHandler(this.Search_btn_Click);
+            // 
+            // panel4
+            // 
+            this.panel4.Anchor = ((AnchorStyles)(((AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.panel4.BorderStyle = BorderStyle.FixedSingle;
+            this.panel4.Controls.Add(this.guna2HtmlLabel10);
+            this.panel4.Controls.Add(this.Count_txt);
+            this.panel4.Controls.Add(this.guna2HtmlLabel11);
+            this.panel4.Controls.Add(this.Purchased_txt);
+            this.panel4.Controls.Add(this.guna2HtmlLabel12);
+            this.panel4.Controls.Add(this.Sold_txt);
+            this.panel4.Controls.Add(this.Close_btn);
+            this.panel4.Location = new Point(12, 578);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new Size(930, 65);
+            // 
+            // guna2HtmlLabel10
+            // 
+            this.guna2HtmlLabel10.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.guna2HtmlLabel10.BackColor = Color.Transparent;
+            this.guna2HtmlLabel10.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel10.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel10.Location = new Point(13, -1);
+            this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
+            this.guna2HtmlLabel10.Size = new Size(120, 25);
+            this.guna2HtmlLabel10.TabStop = false;
+            this.guna2HtmlLabel10.Text = "Count";
+            // 
+            // Count_txt
+            // 
+            this.Count_txt.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.Count_txt.BackColor = SystemColors.Control;
+            this.Count_txt.BorderColor = Color.DimGray;
+            this.Count_txt.BorderRadius = 5;
+            this.Count_txt.DefaultText = "";
+            this.Count_txt.FillColor = SystemColors.Control;
+            this.Count_txt.Font = new Font("Cambria", 11.25F);
+            this.Count_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.Count_txt.Location = new Point(13, 27);
+            this.Count_txt.Name = "Count_txt";
+            this.Count_txt.ReadOnly = true;
+            this.Count_txt.Size = new Size(160, 26);
+            // 
+            // guna2HtmlLabel11
+            // 
+            this.guna2HtmlLabel11.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.guna2HtmlLabel11.BackColor = Color.Transparent;
+            this.guna2HtmlLabel11.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel11.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel11.Location = new Point(181, -1);
+            this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
+            this.guna2HtmlLabel11.Size = new Size(120, 25);
+            this.guna2HtmlLabel11.TabStop = false;
+            this.guna2HtmlLabel11.Text = "Purchased";
+            // 
+            // Purchased_txt
+            // 
+            this.Purchased_txt.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.Purchased_txt.BackColor = SystemColors.Control;
+            this.Purchased_txt.BorderColor = Color.DimGray;
+            this.Purchased_txt.BorderRadius = 5;
+            this.Purchased_txt.DefaultText = "";
+            this.Purchased_txt.FillColor = SystemColors.Control;
+            this.Purchased_txt.Font = new Font("Cambria", 11.25F);
+            this.Purchased_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.Purchased_txt.Location = new Point(181, 27);
+            this.Purchased_txt.Name = "Purchased_txt";
+            this.Purchased_txt.ReadOnly = true;
+            this.Purchased_txt.Size = new Size(160, 26);
+            // 
+            // guna2HtmlLabel12
+            // 
+            this.guna2HtmlLabel12.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.guna2HtmlLabel12.BackColor = Color.Transparent;
+            this.guna2HtmlLabel12.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel12.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel12.Location = new Point(349, -1);
+            this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
+            this.guna2HtmlLabel12.Size = new Size(120, 25);
+            this.guna2HtmlLabel12.TabStop = false;
+            this.guna2HtmlLabel12.Text = "Sold";
+            // 
+            // Sold_txt
+            // 
+            this.Sold_txt.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
+            this.Sold_txt.BackColor = SystemColors.Control;
+            this.Sold_txt.BorderColor = Color.DimGray;
+            this.Sold_txt.BorderRadius = 5;
+            this.Sold_txt.DefaultText = "";
+            this.Sold_txt.FillColor = SystemColors.Control;
+            this.Sold_txt.Font = new Font("Cambria", 11.25F);
+            this.Sold_txt.ForeColor = SystemColors.ActiveCaptionText;
+            this.Sold_txt.Location = new Point(349, 27);
+            this.Sold_txt.Name = "Sold_txt";
+            this.Sold_txt.ReadOnly = true;
+            this.Sold_txt.Size = new Size(160, 26);
+            // 
+            // Close_btn
+            // 
+            this.Close_btn.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right));
+            this.Close_btn.BackColor = Color.Transparent;
+            this.Close_btn.BorderRadius = 10;
+            this.Close_btn.FillColor = Color.FromArgb(128, 53, 136);
+            this.Close_btn.FillColor2 = Color.FromArgb(128, 53, 136);
+            this.Close_btn.Font = new Font("Sitka Display", 12.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Close_btn.ForeColor = Color.White;
+            this.Close_btn.Location = new Point(822, 23);
+            this.Close_btn.Name = "Close_btn";
+            this.Close_btn.Padding = new Padding(0, 0, 0, 3);
+            this.Close_btn.Size = new Size(89, 30);
+            this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new EventHandler(this.Close_btn_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            alternatingStyle.BackColor = Color.White;
+            this.dataGridView1.AlternatingRowsDefaultCellStyle = alternatingStyle;
+            this.dataGridView1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.BackgroundColor = Color.Gainsboro;
+            headerStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            headerStyle.BackColor = Color.FromArgb(0, 151, 220);
+            headerStyle.Font = new Font("Sitka Display", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            headerStyle.ForeColor = Color.White;
+            this.dataGridView1.ColumnHeadersDefaultCellStyle = headerStyle;
+            this.dataGridView1.ColumnHeadersHeight = 27;
+            cellStyle.BackColor = Color.White;
+            cellStyle.Font = new Font("Cambria", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            cellStyle.ForeColor = Color.Black;
+            cellStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
+            cellStyle.SelectionForeColor = Color.Black;
+            this.dataGridView1.DefaultCellStyle = cellStyle;
+            this.dataGridView1.EnableHeadersVisualStyles = false;
+            this.dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
+            this.dataGridView1.Location = new Point(12, 163);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.Size = new Size(930, 409);
+            this.dataGridView1.TabStop = false;
+            // 
+            // guna2HtmlLabel9
+            // 
+            this.guna2HtmlLabel9.BackColor = Color.Transparent;
+            this.guna2HtmlLabel9.Font = new Font("Sitka Display", 20.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.guna2HtmlLabel9.ForeColor = SystemColors.ActiveCaptionText;
+            this.guna2HtmlLabel9.Location = new Point(12, 32);
+            this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
+            this.guna2HtmlLabel9.Size = new Size(400, 41);
+            this.guna2HtmlLabel9.TabStop = false;
+            this.guna2HtmlLabel9.Text = "Stock Analysis";
+            // 
+            // StockAnalysis
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(954, 655);
+            this.Controls.Add(this.guna2HtmlLabel9);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.panel4);
+            this.Controls.Add(this.panel1);
+            this.Name = "StockAnalysis";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "Stock Analysis";
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.panel4.ResumeLayout(false);
+            this.panel4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
