@@ -56,7 +56,7 @@ namespace MelnoLor.Report
                 adapter.Fill(table);
                 dataGridView1.DataSource = table;
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Qty_txt.Text = table.Compute("Sum(CurrentQty)", "").ToString();
+                Qty_txt.Text = table.Compute("Sum([CurrentQty])", "").ToString();
             }
             catch (Exception ex)
             {

@@ -85,8 +85,8 @@ namespace MelnoLor.Report
                 }
                 dataGridView1.DataSource = table;
                 dataGridView1.Columns[0].DefaultCellStyle.Format = "dd/MM/yyyy";
-                Sales_txt.Text = table.Compute("Sum(Sales)", "").ToString();
-                Purchase_txt.Text = table.Compute("Sum(Purchase)", "").ToString();
+                Sales_txt.Text = table.Compute("Sum([Sales])", "").ToString();
+                Purchase_txt.Text = table.Compute("Sum([Purchase])", "").ToString();
                 Balance_txt.Text = balance.ToString();
             }
             catch (Exception ex)

@@ -110,8 +110,8 @@ namespace MelnoLor.Report
                 }
                 dataGridView1.DataSource = table;
                 dataGridView1.Columns[0].DefaultCellStyle.Format = "dd/MM/yyyy";
-                In_txt.Text = table.Compute("Sum(In)", "").ToString();
-                Out_txt.Text = table.Compute("Sum(Out)", "").ToString();
+                In_txt.Text = table.Compute("Sum([In])", "").ToString();
+                Out_txt.Text = table.Compute("Sum([Out])", "").ToString();
                 Balance_txt.Text = balance.ToString();
             }
             catch (Exception ex)

@@ -110,8 +110,8 @@ namespace MelnoLor.Report
                 }
                 dataGridView1.DataSource = table;
                 dataGridView1.Columns[0].DefaultCellStyle.Format = "dd/MM/yyyy";
-                Purchase_txt.Text = table.Compute("Sum(Purchase)", "").ToString();
-                Paid_txt.Text = table.Compute("Sum(Paid)", "").ToString();
+                Purchase_txt.Text = table.Compute("Sum([Purchase])", "").ToString();
+                Paid_txt.Text = table.Compute("Sum([Paid])", "").ToString();
                 Balance_txt.Text = balance.ToString();
             }
             catch (Exception ex)

@@ -60,8 +60,8 @@ namespace MelnoLor.Report
                 dataGridView1.DataSource = table;
                 dataGridView1.Columns[1].DefaultCellStyle.Format = "dd/MM/yyyy";
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Total_txt.Text = table.Compute("Sum(Amount)", "").ToString();
-                Balance_txt.Text = table.Compute("Sum(Balance)", "").ToString();
+                Total_txt.Text = table.Compute("Sum([Amount])", "").ToString();
+                Balance_txt.Text = table.Compute("Sum([Balance])", "").ToString();
             }
             catch (Exception ex)
             {

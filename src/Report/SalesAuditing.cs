@@ -53,8 +53,8 @@ namespace MelnoLor.Report
                 dataGridView1.DataSource = table;
                 dataGridView1.Columns[1].DefaultCellStyle.Format = "dd/MM/yyyy";
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Total_txt.Text = table.Compute("Sum(Amount)", "Status='Process'").ToString();
-                Deleted_txt.Text = table.Compute("Sum(Amount)", "Status='Deleted'").ToString();
+                Total_txt.Text = table.Compute("Sum([Amount])", "Status='Process'").ToString();
+                Deleted_txt.Text = table.Compute("Sum([Amount])", "Status='Deleted'").ToString();
             }
             catch (Exception ex)
             {

@@ -52,8 +52,8 @@ namespace MelnoLor.Report
                 adapter.Fill(table);
                 dataGridView1.DataSource = table;
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Qty_txt.Text = table.Compute("Sum(Qty)", "").ToString();
-                Total_txt.Text = table.Compute("Sum(Amount)", "").ToString();
+                Qty_txt.Text = table.Compute("Sum([Qty])", "").ToString();
+                Total_txt.Text = table.Compute("Sum([Amount])", "").ToString();
             }
             catch (Exception ex)
             {

@@ -50,8 +50,8 @@ namespace MelnoLor.Stock
                 adapter.Fill(table);
                 dataGridView1.DataSource = table;
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Qty_txt.Text = table.Compute("Sum(CurrentQty)", "").ToString();
-                Total_txt.Text = table.Compute("Sum(StockValue)", "").ToString();
+                Qty_txt.Text = table.Compute("Sum([CurrentQty])", "").ToString();
+                Total_txt.Text = table.Compute("Sum([StockValue])", "").ToString();
             }
             catch (Exception ex)
             {

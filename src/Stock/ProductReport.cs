@@ -9,7 +9,7 @@ namespace MelnoLor.Stock
 {
     /// <summary>
     /// Lists the products (ItemInfo_tbl) with their rates and their current stock over all warehouses;
-    /// with a product picked, only that product.
+    /// with a product picked, only that product (an empty pick matches every product).
     /// </summary>
     public class ProductReport : Form
     {
@@ -66,14 +66,14 @@ namespace MelnoLor.Stock
         {
             try
             {
-                string query = "select i.item as Item,i.hsn as HSN,i.category as Category,i.subcategory as SubCategory,i.brand as Brand,i.measurement as Measure,i.purchaseamount as PurRate,i.amount as SalesRate,coalesce((select sum(s.curqty) from StockMng_tbl s where s.item=i.item),0.0) as CurrentQty from ItemInfo_tbl i where (@item = '' or i.item = @item) order by i.item asc";
+                string query = "select x.Item as Item,x.HSN as HSN,x.Category as Category,x.SubCategory as SubCategory,x.Brand as Brand,x.Measure as Measure,x.PurRate as PurRate,x.SalesRate as SalesRate,x.CurrentQty as CurrentQty from (select i.item as Item,i.hsn as HSN,i.category as Category,i.subcategory as SubCategory,i.brand as Brand,i.measurement as Measure,i.purchaseamount as PurRate,i.amount as SalesRate,coalesce((select sum(s.curqty) from StockMng_tbl s where s.item=i.item),0.0) as CurrentQty from ItemInfo_tbl i where i.item like @item) x order by Item asc";
                 SqlDataAdapter adapter = new SqlDataAdapter(query, Database.con);
-                adapter.SelectCommand.Parameters.AddWithValue("@item", Name_combo.Text);
+                adapter.SelectCommand.Parameters.AddWithValue("@item", Name_combo.Text == "" ? "%" : Name_combo.Text);
                 DataTable table = new DataTable();
                 adapter.Fill(table);
                 dataGridView1.DataSource = table;
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Qty_txt.Text = table.Compute("Sum(CurrentQty)", "").ToString();
+                Qty_txt.Text = table.Compute("Sum([CurrentQty])", "").ToString();
             }
             catch (Exception ex)
             {

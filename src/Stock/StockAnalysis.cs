@@ -50,7 +50,7 @@ namespace MelnoLor.Stock
             {
                 string fromDate = dateTimePicker1.Value.ToString("yyyy-MM-dd");
                 string toDate = dateTimePicker2.Value.ToString("yyyy-MM-dd");
-                string query = "select i.item as Item,coalesce((select sum(p.qty) from PurchaseDetails_tbl p where p.item=i.item and p.status='Process' and p.dt between @from and @to),0.0) as Purchased,coalesce((select sum(d.qty) from SalesDetails_tbl d where d.item=i.item and d.status='Process' and d.dt between @from and @to),0.0) as Sold,coalesce((select sum(s.curqty) from StockMng_tbl s where s.item=i.item),0.0) as CurrentQty from (select distinct item from ItemInfo_tbl) i where i.item in (select item from PurchaseDetails_tbl where status='Process' and dt between @from and @to) or i.item in (select item from SalesDetails_tbl where status='Process' and dt between @from and @to) order by i.item asc";
+                string query = "select x.Item as Item,x.Purchased as Purchased,x.Sold as Sold,x.CurrentQty as CurrentQty from (select i.item as Item,coalesce((select sum(p.qty) from PurchaseDetails_tbl p where p.item=i.item and p.status='Process' and p.dt between @from and @to),0.0) as Purchased,coalesce((select sum(d.qty) from SalesDetails_tbl d where d.item=i.item and d.status='Process' and d.dt between @from and @to),0.0) as Sold,coalesce((select sum(s.curqty) from StockMng_tbl s where s.item=i.item),0.0) as CurrentQty from (select distinct item from ItemInfo_tbl) i where i.item in (select item from PurchaseDetails_tbl where status='Process' and dt between @from and @to) or i.item in (select item from SalesDetails_tbl where status='Process' and dt between @from and @to)) x order by Item asc";
                 SqlDataAdapter adapter = new SqlDataAdapter(query, Database.con);
                 adapter.SelectCommand.Parameters.AddWithValue("@from", fromDate);
                 adapter.SelectCommand.Parameters.AddWithValue("@to", toDate);
@@ -58,8 +58,8 @@ namespace MelnoLor.Stock
                 adapter.Fill(table);
                 dataGridView1.DataSource = table;
                 Count_txt.Text = dataGridView1.Rows.Count.ToString("0");
-                Purchased_txt.Text = table.Compute("Sum(Purchased)", "").ToString();
-                Sold_txt.Text = table.Compute("Sum(Sold)", "").ToString();
+                Purchased_txt.Text = table.Compute("Sum([Purchased])", "").ToString();
+                Sold_txt.Text = table.Compute("Sum([Sold])", "").ToString();
             }
             catch (Exception ex)
             {

@@ -663,8 +663,11 @@ namespace SqlServerStandIn.Sql
             if (t.Count < 3 || !t[1].Is("DATABASE")) throw new SqlServerError(3013, t[0].Text.ToUpperInvariant() + " is only supported for DATABASE here.");
             plan.Database = t[2].Text;
             int disk = Find(t, 3, t.Count, "DISK");
-            if (disk < 0 || disk + 2 >= t.Count || !t[disk + 1].IsOp("=") || t[disk + 2].Kind != K.Str) throw Syntax(t[t.Count - 1].Text);
-            plan.Path = t[disk + 2].Text;
+            if (disk < 0 || disk + 2 >= t.Count || !t[disk + 1].IsOp("=")) throw Syntax(t[t.Count - 1].Text);
+            Tok path = t[disk + 2];
+            if (path.Kind == K.Param && args.TryGetValue(path.Text.Substring(1), out object value) && value is string) plan.Path = (string)value;
+            else if (path.Kind == K.Str) plan.Path = path.Text;
+            else throw Syntax(path.Text);
         }
 
         // ---- result types of expressions in a select list ----
@@ -722,7 +725,7 @@ namespace SqlServerStandIn.Sql
                 else if (i < b && t[i].Kind == K.RP) d--;
                 else if (i == b || (d == 0 && t[i].Kind == K.Op && "+-*/%".Contains(t[i].Text) && i > start))
                 {
-                    if (i == start) return (null, 0);
+                    if (i == start || (i == b && start == a)) return (null, 0); // no operator: a subquery or other form, typed from its values
                     var r = TypeOf(t, start, i, p);
                     if (r.type == null) return (null, 0);
                     types.Add(r.type.Value);
