@@ -1,4 +1,3 @@
-#if DASHBOARD_HANDLERS
 using System;
 using System.Data;
 using System.Drawing;
@@ -1776,8 +1775,7 @@ namespace MelnoLor
         private void NewVendorSales_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Transfer.TransferEntry TE = new MelnoLor.Transfer.TransferEntry(login, role, username);
-            TE.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void iconButton47_Click(object sender, EventArgs e)
@@ -1818,15 +1816,13 @@ namespace MelnoLor
         private void iconButton4_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            LocationwiseCheckStockReport LOCS = new LocationwiseCheckStockReport(login, role, username);
-            LOCS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void iconButton5_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            CheckStockReport CS = new CheckStockReport(login, role, username);
-            CS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void iconButton2_Click(object sender, EventArgs e)
@@ -1846,15 +1842,13 @@ namespace MelnoLor
         private void EditStock_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Stock.TransferStock TS = new MelnoLor.Stock.TransferStock(login, role, username);
-            TS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void NewStock_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Stock.ReceivedStock RS = new MelnoLor.Stock.ReceivedStock(login, role, username);
-            RS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         #endregion
@@ -1884,8 +1878,7 @@ namespace MelnoLor
         private void GstSalesDetailsReport_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Report.SalesCreditDebit SCD = new MelnoLor.Report.SalesCreditDebit(login, role, username);
-            SCD.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void DeleteBillDetailsReport_btn_Click(object sender, EventArgs e)
@@ -1926,8 +1919,7 @@ namespace MelnoLor
         private void iconButton10_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Report.PurchaseCreditDebit PCD = new MelnoLor.Report.PurchaseCreditDebit(login, role, username);
-            PCD.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void ProductStockReport_btn_Click(object sender, EventArgs e)
@@ -2228,8 +2220,7 @@ namespace MelnoLor
         private void AddSalesPoint_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            WareHouseSetting WH = new WareHouseSetting(login, role, username);
-            WH.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void ProductDetails_btn_Click(object sender, EventArgs e)
@@ -2249,4 +2240,3 @@ namespace MelnoLor
         #endregion
     }
 }
-#endif

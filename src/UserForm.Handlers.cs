@@ -1,4 +1,3 @@
-#if DASHBOARD_HANDLERS
 using System;
 using System.Drawing;
 using System.Linq;
@@ -884,8 +883,7 @@ namespace MelnoLor
         private void NewVendorSales_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Transfer.TransferEntry TE = new MelnoLor.Transfer.TransferEntry(login, role, username);
-            TE.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void VendorCustomer_btn_Click(object sender, EventArgs e)
@@ -924,15 +922,13 @@ namespace MelnoLor
         private void iconButton4_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            LocationwiseCheckStockReport LOCS = new LocationwiseCheckStockReport(login, role, username);
-            LOCS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void iconButton5_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            CheckStockReport CS = new CheckStockReport(login, role, username);
-            CS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void iconButton2_Click(object sender, EventArgs e)
@@ -959,15 +955,13 @@ namespace MelnoLor
         private void EditStock_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Stock.TransferStock TS = new MelnoLor.Stock.TransferStock(login, role, username);
-            TS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void NewStock_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Stock.ReceivedStock RS = new MelnoLor.Stock.ReceivedStock(login, role, username);
-            RS.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         #endregion
@@ -1018,8 +1012,7 @@ namespace MelnoLor
         private void GstSalesDetailsReport_btn_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Report.SalesCreditDebit SCD = new MelnoLor.Report.SalesCreditDebit(login, role, username);
-            SCD.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void DeleteBillDetailsReport_btn_Click(object sender, EventArgs e)
@@ -1081,8 +1074,7 @@ namespace MelnoLor
         private void iconButton10_Click(object sender, EventArgs e)
         {
             ActivateSubButton(sender, Color.FromArgb(0, 151, 220));
-            MelnoLor.Report.PurchaseCreditDebit PCD = new MelnoLor.Report.PurchaseCreditDebit(login, role, username);
-            PCD.Show();
+            // A hidden button: its screen exists nowhere (see the README).
         }
 
         private void ProductStockReport_btn_Click(object sender, EventArgs e)
@@ -1525,4 +1517,3 @@ namespace MelnoLor
         #endregion
     }
 }
-#endif

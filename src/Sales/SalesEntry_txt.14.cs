@@ -846,6 +846,7 @@ namespace MelnoLor.Sales
                                     Category_Combo.Visible = true;
                                 }
                             }
+                            break;
                         }
                     }
                 }
@@ -1477,6 +1478,7 @@ namespace MelnoLor.Sales
                     guna2DataGridView1.Visible = false;
 
                     ProdKeyDown();
+                    break;
                 }
             }
         }
@@ -1524,6 +1526,7 @@ namespace MelnoLor.Sales
                         Product_combo.Text = name;
                         guna2DataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
                     }
                 }
             }

@@ -34,7 +34,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(176, 41);
@@ -59,7 +59,7 @@ namespace MelnoLor.Setting
             // 
             this.GetPath_lbl.BackColor = System.Drawing.Color.Transparent;
             this.GetPath_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.GetPath_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GetPath_lbl.ForeColor = System.Drawing.Color.Black;
             this.GetPath_lbl.Location = new System.Drawing.Point(15, 8);
             this.GetPath_lbl.Name = "GetPath_lbl";
             this.GetPath_lbl.Size = new System.Drawing.Size(112, 26);
@@ -71,7 +71,7 @@ namespace MelnoLor.Setting
             this.GetPath_txt.BorderRadius = 5;
             this.GetPath_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GetPath_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GetPath_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GetPath_txt.ForeColor = System.Drawing.Color.Black;
             this.GetPath_txt.Location = new System.Drawing.Point(15, 37);
             this.GetPath_txt.Name = "GetPath_txt";
             this.GetPath_txt.Size = new System.Drawing.Size(300, 28);
@@ -81,7 +81,7 @@ namespace MelnoLor.Setting
             // 
             this.StorePath_lbl.BackColor = System.Drawing.Color.Transparent;
             this.StorePath_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.StorePath_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.StorePath_lbl.ForeColor = System.Drawing.Color.Black;
             this.StorePath_lbl.Location = new System.Drawing.Point(15, 68);
             this.StorePath_lbl.Name = "StorePath_lbl";
             this.StorePath_lbl.Size = new System.Drawing.Size(94, 26);
@@ -93,7 +93,7 @@ namespace MelnoLor.Setting
             this.StorePath_txt.BorderRadius = 5;
             this.StorePath_txt.FillColor = System.Drawing.SystemColors.Control;
             this.StorePath_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.StorePath_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.StorePath_txt.ForeColor = System.Drawing.Color.Black;
             this.StorePath_txt.Location = new System.Drawing.Point(15, 97);
             this.StorePath_txt.Name = "StorePath_txt";
             this.StorePath_txt.Size = new System.Drawing.Size(300, 28);

@@ -36,7 +36,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(192, 41);
@@ -63,7 +63,7 @@ namespace MelnoLor.Setting
             // 
             this.BankName_lbl.BackColor = System.Drawing.Color.Transparent;
             this.BankName_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.BankName_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BankName_lbl.ForeColor = System.Drawing.Color.Black;
             this.BankName_lbl.Location = new System.Drawing.Point(15, 8);
             this.BankName_lbl.Name = "BankName_lbl";
             this.BankName_lbl.Size = new System.Drawing.Size(94, 26);
@@ -75,7 +75,7 @@ namespace MelnoLor.Setting
             this.BankName_txt.BorderRadius = 5;
             this.BankName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.BankName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.BankName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.BankName_txt.ForeColor = System.Drawing.Color.Black;
             this.BankName_txt.Location = new System.Drawing.Point(15, 37);
             this.BankName_txt.Name = "BankName_txt";
             this.BankName_txt.Size = new System.Drawing.Size(230, 28);
@@ -85,7 +85,7 @@ namespace MelnoLor.Setting
             // 
             this.AccHolderName_lbl.BackColor = System.Drawing.Color.Transparent;
             this.AccHolderName_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.AccHolderName_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AccHolderName_lbl.ForeColor = System.Drawing.Color.Black;
             this.AccHolderName_lbl.Location = new System.Drawing.Point(15, 68);
             this.AccHolderName_lbl.Name = "AccHolderName_lbl";
             this.AccHolderName_lbl.Size = new System.Drawing.Size(175, 26);
@@ -97,7 +97,7 @@ namespace MelnoLor.Setting
             this.AccHolderName_txt.BorderRadius = 5;
             this.AccHolderName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.AccHolderName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.AccHolderName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AccHolderName_txt.ForeColor = System.Drawing.Color.Black;
             this.AccHolderName_txt.Location = new System.Drawing.Point(15, 97);
             this.AccHolderName_txt.Name = "AccHolderName_txt";
             this.AccHolderName_txt.Size = new System.Drawing.Size(230, 28);
@@ -107,7 +107,7 @@ namespace MelnoLor.Setting
             // 
             this.AccNo_lbl.BackColor = System.Drawing.Color.Transparent;
             this.AccNo_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.AccNo_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AccNo_lbl.ForeColor = System.Drawing.Color.Black;
             this.AccNo_lbl.Location = new System.Drawing.Point(15, 128);
             this.AccNo_lbl.Name = "AccNo_lbl";
             this.AccNo_lbl.Size = new System.Drawing.Size(103, 26);
@@ -119,7 +119,7 @@ namespace MelnoLor.Setting
             this.AccNo_txt.BorderRadius = 5;
             this.AccNo_txt.FillColor = System.Drawing.SystemColors.Control;
             this.AccNo_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.AccNo_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.AccNo_txt.ForeColor = System.Drawing.Color.Black;
             this.AccNo_txt.Location = new System.Drawing.Point(15, 157);
             this.AccNo_txt.Name = "AccNo_txt";
             this.AccNo_txt.Size = new System.Drawing.Size(230, 28);
@@ -129,7 +129,7 @@ namespace MelnoLor.Setting
             // 
             this.IFSCCode_lbl.BackColor = System.Drawing.Color.Transparent;
             this.IFSCCode_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.IFSCCode_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.IFSCCode_lbl.ForeColor = System.Drawing.Color.Black;
             this.IFSCCode_lbl.Location = new System.Drawing.Point(15, 188);
             this.IFSCCode_lbl.Name = "IFSCCode_lbl";
             this.IFSCCode_lbl.Size = new System.Drawing.Size(85, 26);
@@ -141,7 +141,7 @@ namespace MelnoLor.Setting
             this.IFSCCode_txt.BorderRadius = 5;
             this.IFSCCode_txt.FillColor = System.Drawing.SystemColors.Control;
             this.IFSCCode_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.IFSCCode_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.IFSCCode_txt.ForeColor = System.Drawing.Color.Black;
             this.IFSCCode_txt.Location = new System.Drawing.Point(15, 217);
             this.IFSCCode_txt.Name = "IFSCCode_txt";
             this.IFSCCode_txt.Size = new System.Drawing.Size(230, 28);

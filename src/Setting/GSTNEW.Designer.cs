@@ -42,7 +42,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(176, 41);
@@ -71,7 +71,7 @@ namespace MelnoLor.Setting
             // 
             this.Type_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Type_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Type_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Type_lbl.ForeColor = System.Drawing.Color.Black;
             this.Type_lbl.Location = new System.Drawing.Point(15, 8);
             this.Type_lbl.Name = "Type_lbl";
             this.Type_lbl.Size = new System.Drawing.Size(49, 26);
@@ -101,7 +101,7 @@ namespace MelnoLor.Setting
             // 
             this.Status_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Status_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Status_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Status_lbl.ForeColor = System.Drawing.Color.Black;
             this.Status_lbl.Location = new System.Drawing.Point(15, 68);
             this.Status_lbl.Name = "Status_lbl";
             this.Status_lbl.Size = new System.Drawing.Size(40, 26);
@@ -130,7 +130,7 @@ namespace MelnoLor.Setting
             // 
             this.Method_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Method_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Method_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Method_lbl.ForeColor = System.Drawing.Color.Black;
             this.Method_lbl.Location = new System.Drawing.Point(15, 128);
             this.Method_lbl.Name = "Method_lbl";
             this.Method_lbl.Size = new System.Drawing.Size(67, 26);
@@ -160,7 +160,7 @@ namespace MelnoLor.Setting
             // 
             this.Transport_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Transport_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Transport_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Transport_lbl.ForeColor = System.Drawing.Color.Black;
             this.Transport_lbl.Location = new System.Drawing.Point(15, 188);
             this.Transport_lbl.Name = "Transport_lbl";
             this.Transport_lbl.Size = new System.Drawing.Size(94, 26);
@@ -189,7 +189,7 @@ namespace MelnoLor.Setting
             // 
             this.GstPrint_lbl.BackColor = System.Drawing.Color.Transparent;
             this.GstPrint_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.GstPrint_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GstPrint_lbl.ForeColor = System.Drawing.Color.Black;
             this.GstPrint_lbl.Location = new System.Drawing.Point(15, 248);
             this.GstPrint_lbl.Name = "GstPrint_lbl";
             this.GstPrint_lbl.Size = new System.Drawing.Size(94, 26);

@@ -42,7 +42,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(160, 41);
@@ -71,7 +71,7 @@ namespace MelnoLor.Setting
             // 
             this.Path_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Path_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Path_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Path_lbl.ForeColor = System.Drawing.Color.Black;
             this.Path_lbl.Location = new System.Drawing.Point(15, 8);
             this.Path_lbl.Name = "Path_lbl";
             this.Path_lbl.Size = new System.Drawing.Size(49, 26);
@@ -83,7 +83,7 @@ namespace MelnoLor.Setting
             this.Path_txt.BorderRadius = 5;
             this.Path_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Path_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Path_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Path_txt.ForeColor = System.Drawing.Color.Black;
             this.Path_txt.ReadOnly = true;
             this.Path_txt.Location = new System.Drawing.Point(15, 37);
             this.Path_txt.Name = "Path_txt";
@@ -94,7 +94,7 @@ namespace MelnoLor.Setting
             // 
             this.Width_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Width_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Width_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Width_lbl.ForeColor = System.Drawing.Color.Black;
             this.Width_lbl.Location = new System.Drawing.Point(15, 68);
             this.Width_lbl.Name = "Width_lbl";
             this.Width_lbl.Size = new System.Drawing.Size(58, 26);
@@ -106,7 +106,7 @@ namespace MelnoLor.Setting
             this.Width_txt.BorderRadius = 5;
             this.Width_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Width_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Width_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Width_txt.ForeColor = System.Drawing.Color.Black;
             this.Width_txt.Location = new System.Drawing.Point(15, 97);
             this.Width_txt.Name = "Width_txt";
             this.Width_txt.Size = new System.Drawing.Size(230, 28);
@@ -117,7 +117,7 @@ namespace MelnoLor.Setting
             // 
             this.Height_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Height_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Height_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Height_lbl.ForeColor = System.Drawing.Color.Black;
             this.Height_lbl.Location = new System.Drawing.Point(15, 128);
             this.Height_lbl.Name = "Height_lbl";
             this.Height_lbl.Size = new System.Drawing.Size(67, 26);
@@ -129,7 +129,7 @@ namespace MelnoLor.Setting
             this.Height_txt.BorderRadius = 5;
             this.Height_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Height_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Height_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Height_txt.ForeColor = System.Drawing.Color.Black;
             this.Height_txt.Location = new System.Drawing.Point(15, 157);
             this.Height_txt.Name = "Height_txt";
             this.Height_txt.Size = new System.Drawing.Size(230, 28);
@@ -140,7 +140,7 @@ namespace MelnoLor.Setting
             // 
             this.ShopNameWithLogo_lbl.BackColor = System.Drawing.Color.Transparent;
             this.ShopNameWithLogo_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.ShopNameWithLogo_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.ShopNameWithLogo_lbl.ForeColor = System.Drawing.Color.Black;
             this.ShopNameWithLogo_lbl.Location = new System.Drawing.Point(15, 188);
             this.ShopNameWithLogo_lbl.Name = "ShopNameWithLogo_lbl";
             this.ShopNameWithLogo_lbl.Size = new System.Drawing.Size(166, 26);
@@ -169,7 +169,7 @@ namespace MelnoLor.Setting
             // 
             this.Adjust_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Adjust_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Adjust_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Adjust_lbl.ForeColor = System.Drawing.Color.Black;
             this.Adjust_lbl.Location = new System.Drawing.Point(15, 248);
             this.Adjust_lbl.Name = "Adjust_lbl";
             this.Adjust_lbl.Size = new System.Drawing.Size(121, 26);
@@ -181,7 +181,7 @@ namespace MelnoLor.Setting
             this.Adjust_txt.BorderRadius = 5;
             this.Adjust_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Adjust_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Adjust_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Adjust_txt.ForeColor = System.Drawing.Color.Black;
             this.Adjust_txt.Location = new System.Drawing.Point(15, 277);
             this.Adjust_txt.Name = "Adjust_txt";
             this.Adjust_txt.Size = new System.Drawing.Size(230, 28);

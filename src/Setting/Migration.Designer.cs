@@ -42,7 +42,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(144, 41);
@@ -69,7 +69,7 @@ namespace MelnoLor.Setting
             // 
             this.Template_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Template_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Template_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Template_lbl.ForeColor = System.Drawing.Color.Black;
             this.Template_lbl.Location = new System.Drawing.Point(15, 8);
             this.Template_lbl.Name = "Template_lbl";
             this.Template_lbl.Size = new System.Drawing.Size(85, 26);
@@ -81,7 +81,7 @@ namespace MelnoLor.Setting
             this.Template_txt.BorderRadius = 5;
             this.Template_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Template_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Template_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Template_txt.ForeColor = System.Drawing.Color.Black;
             this.Template_txt.Location = new System.Drawing.Point(15, 37);
             this.Template_txt.Name = "Template_txt";
             this.Template_txt.Size = new System.Drawing.Size(230, 28);
@@ -91,7 +91,7 @@ namespace MelnoLor.Setting
             // 
             this.Path_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Path_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Path_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Path_lbl.ForeColor = System.Drawing.Color.Black;
             this.Path_lbl.Location = new System.Drawing.Point(15, 68);
             this.Path_lbl.Name = "Path_lbl";
             this.Path_lbl.Size = new System.Drawing.Size(49, 26);
@@ -103,7 +103,7 @@ namespace MelnoLor.Setting
             this.Path_txt.BorderRadius = 5;
             this.Path_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Path_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Path_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Path_txt.ForeColor = System.Drawing.Color.Black;
             this.Path_txt.ReadOnly = true;
             this.Path_txt.Location = new System.Drawing.Point(15, 97);
             this.Path_txt.Name = "Path_txt";
@@ -114,7 +114,7 @@ namespace MelnoLor.Setting
             // 
             this.Status_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Status_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Status_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Status_lbl.ForeColor = System.Drawing.Color.Black;
             this.Status_lbl.Location = new System.Drawing.Point(15, 128);
             this.Status_lbl.Name = "Status_lbl";
             this.Status_lbl.Size = new System.Drawing.Size(67, 26);
@@ -143,7 +143,7 @@ namespace MelnoLor.Setting
             // 
             this.Date_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Date_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Date_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Date_lbl.ForeColor = System.Drawing.Color.Black;
             this.Date_lbl.Location = new System.Drawing.Point(15, 188);
             this.Date_lbl.Name = "Date_lbl";
             this.Date_lbl.Size = new System.Drawing.Size(40, 26);

@@ -43,7 +43,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(208, 41);
@@ -70,7 +70,7 @@ namespace MelnoLor.Setting
             // 
             this.Role_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Role_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Role_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Role_lbl.ForeColor = System.Drawing.Color.Black;
             this.Role_lbl.Location = new System.Drawing.Point(15, 8);
             this.Role_lbl.Name = "Role_lbl";
             this.Role_lbl.Size = new System.Drawing.Size(49, 26);
@@ -96,7 +96,7 @@ namespace MelnoLor.Setting
             // 
             this.Warehouse_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Warehouse_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Warehouse_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Warehouse_lbl.ForeColor = System.Drawing.Color.Black;
             this.Warehouse_lbl.Location = new System.Drawing.Point(15, 68);
             this.Warehouse_lbl.Name = "Warehouse_lbl";
             this.Warehouse_lbl.Size = new System.Drawing.Size(94, 26);
@@ -122,7 +122,7 @@ namespace MelnoLor.Setting
             // 
             this.UserName_lbl.BackColor = System.Drawing.Color.Transparent;
             this.UserName_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.UserName_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserName_lbl.ForeColor = System.Drawing.Color.Black;
             this.UserName_lbl.Location = new System.Drawing.Point(15, 128);
             this.UserName_lbl.Name = "UserName_lbl";
             this.UserName_lbl.Size = new System.Drawing.Size(94, 26);
@@ -134,7 +134,7 @@ namespace MelnoLor.Setting
             this.UserName_txt.BorderRadius = 5;
             this.UserName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.UserName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.UserName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserName_txt.ForeColor = System.Drawing.Color.Black;
             this.UserName_txt.Location = new System.Drawing.Point(15, 157);
             this.UserName_txt.Name = "UserName_txt";
             this.UserName_txt.Size = new System.Drawing.Size(230, 28);
@@ -144,7 +144,7 @@ namespace MelnoLor.Setting
             // 
             this.Password_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Password_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Password_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_lbl.ForeColor = System.Drawing.Color.Black;
             this.Password_lbl.Location = new System.Drawing.Point(15, 188);
             this.Password_lbl.Name = "Password_lbl";
             this.Password_lbl.Size = new System.Drawing.Size(85, 26);
@@ -156,7 +156,7 @@ namespace MelnoLor.Setting
             this.Password_txt.BorderRadius = 5;
             this.Password_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Password_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Password_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_txt.ForeColor = System.Drawing.Color.Black;
             this.Password_txt.PasswordChar = '*';
             this.Password_txt.Location = new System.Drawing.Point(15, 217);
             this.Password_txt.Name = "Password_txt";

@@ -35,7 +35,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(224, 41);
@@ -56,7 +56,7 @@ namespace MelnoLor.Setting
             // 
             this.Type_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Type_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Type_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Type_lbl.ForeColor = System.Drawing.Color.Black;
             this.Type_lbl.Location = new System.Drawing.Point(15, 8);
             this.Type_lbl.Name = "Type_lbl";
             this.Type_lbl.Size = new System.Drawing.Size(139, 26);
@@ -68,7 +68,7 @@ namespace MelnoLor.Setting
             this.Type_txt.BorderRadius = 5;
             this.Type_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Type_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Type_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Type_txt.ForeColor = System.Drawing.Color.Black;
             this.Type_txt.Location = new System.Drawing.Point(15, 37);
             this.Type_txt.Name = "Type_txt";
             this.Type_txt.Size = new System.Drawing.Size(230, 28);

@@ -38,7 +38,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(192, 41);
@@ -63,7 +63,7 @@ namespace MelnoLor.Setting
             // 
             this.PcName_lbl.BackColor = System.Drawing.Color.Transparent;
             this.PcName_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.PcName_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PcName_lbl.ForeColor = System.Drawing.Color.Black;
             this.PcName_lbl.Location = new System.Drawing.Point(15, 8);
             this.PcName_lbl.Name = "PcName_lbl";
             this.PcName_lbl.Size = new System.Drawing.Size(67, 26);
@@ -75,7 +75,7 @@ namespace MelnoLor.Setting
             this.PcName_txt.BorderRadius = 5;
             this.PcName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.PcName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.PcName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PcName_txt.ForeColor = System.Drawing.Color.Black;
             this.PcName_txt.ReadOnly = true;
             this.PcName_txt.Location = new System.Drawing.Point(15, 37);
             this.PcName_txt.Name = "PcName_txt";
@@ -86,7 +86,7 @@ namespace MelnoLor.Setting
             // 
             this.LastBill_lbl.BackColor = System.Drawing.Color.Transparent;
             this.LastBill_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.LastBill_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.LastBill_lbl.ForeColor = System.Drawing.Color.Black;
             this.LastBill_lbl.Location = new System.Drawing.Point(15, 68);
             this.LastBill_lbl.Name = "LastBill_lbl";
             this.LastBill_lbl.Size = new System.Drawing.Size(112, 26);
@@ -98,7 +98,7 @@ namespace MelnoLor.Setting
             this.LastBill_txt.BorderRadius = 5;
             this.LastBill_txt.FillColor = System.Drawing.SystemColors.Control;
             this.LastBill_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.LastBill_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.LastBill_txt.ForeColor = System.Drawing.Color.Black;
             this.LastBill_txt.ReadOnly = true;
             this.LastBill_txt.Location = new System.Drawing.Point(15, 97);
             this.LastBill_txt.Name = "LastBill_txt";
@@ -109,7 +109,7 @@ namespace MelnoLor.Setting
             // 
             this.LastSno_lbl.BackColor = System.Drawing.Color.Transparent;
             this.LastSno_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.LastSno_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.LastSno_lbl.ForeColor = System.Drawing.Color.Black;
             this.LastSno_lbl.Location = new System.Drawing.Point(15, 128);
             this.LastSno_lbl.Name = "LastSno_lbl";
             this.LastSno_lbl.Size = new System.Drawing.Size(130, 26);
@@ -121,7 +121,7 @@ namespace MelnoLor.Setting
             this.LastSno_txt.BorderRadius = 5;
             this.LastSno_txt.FillColor = System.Drawing.SystemColors.Control;
             this.LastSno_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.LastSno_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.LastSno_txt.ForeColor = System.Drawing.Color.Black;
             this.LastSno_txt.ReadOnly = true;
             this.LastSno_txt.Location = new System.Drawing.Point(15, 157);
             this.LastSno_txt.Name = "LastSno_txt";

@@ -53,7 +53,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(352, 41);
@@ -88,7 +88,7 @@ namespace MelnoLor.Setting
             // 
             this.cusid_lbl.BackColor = System.Drawing.Color.Transparent;
             this.cusid_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.cusid_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.cusid_lbl.ForeColor = System.Drawing.Color.Black;
             this.cusid_lbl.Location = new System.Drawing.Point(15, 8);
             this.cusid_lbl.Name = "cusid_lbl";
             this.cusid_lbl.Size = new System.Drawing.Size(49, 26);
@@ -100,7 +100,7 @@ namespace MelnoLor.Setting
             this.cusid_txt.BorderRadius = 5;
             this.cusid_txt.FillColor = System.Drawing.SystemColors.Control;
             this.cusid_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.cusid_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.cusid_txt.ForeColor = System.Drawing.Color.Black;
             this.cusid_txt.ReadOnly = true;
             this.cusid_txt.Location = new System.Drawing.Point(15, 37);
             this.cusid_txt.Name = "cusid_txt";
@@ -111,7 +111,7 @@ namespace MelnoLor.Setting
             // 
             this.Name_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Name_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Name_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Name_lbl.ForeColor = System.Drawing.Color.Black;
             this.Name_lbl.Location = new System.Drawing.Point(15, 68);
             this.Name_lbl.Name = "Name_lbl";
             this.Name_lbl.Size = new System.Drawing.Size(49, 26);
@@ -123,7 +123,7 @@ namespace MelnoLor.Setting
             this.Name_txt.BorderRadius = 5;
             this.Name_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Name_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Name_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Name_txt.ForeColor = System.Drawing.Color.Black;
             this.Name_txt.Location = new System.Drawing.Point(15, 97);
             this.Name_txt.Name = "Name_txt";
             this.Name_txt.Size = new System.Drawing.Size(230, 28);
@@ -134,7 +134,7 @@ namespace MelnoLor.Setting
             // 
             this.Address_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Address_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Address_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Address_lbl.ForeColor = System.Drawing.Color.Black;
             this.Address_lbl.Location = new System.Drawing.Point(15, 128);
             this.Address_lbl.Name = "Address_lbl";
             this.Address_lbl.Size = new System.Drawing.Size(67, 26);
@@ -146,7 +146,7 @@ namespace MelnoLor.Setting
             this.Address_txt.BorderRadius = 5;
             this.Address_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Address_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Address_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Address_txt.ForeColor = System.Drawing.Color.Black;
             this.Address_txt.Multiline = true;
             this.Address_txt.Location = new System.Drawing.Point(15, 157);
             this.Address_txt.Name = "Address_txt";
@@ -158,7 +158,7 @@ namespace MelnoLor.Setting
             // 
             this.Contact_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Contact_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Contact_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_lbl.ForeColor = System.Drawing.Color.Black;
             this.Contact_lbl.Location = new System.Drawing.Point(15, 287);
             this.Contact_lbl.Name = "Contact_lbl";
             this.Contact_lbl.Size = new System.Drawing.Size(76, 26);
@@ -170,7 +170,7 @@ namespace MelnoLor.Setting
             this.Contact_txt.BorderRadius = 5;
             this.Contact_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Contact_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Contact_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Contact_txt.ForeColor = System.Drawing.Color.Black;
             this.Contact_txt.Location = new System.Drawing.Point(15, 316);
             this.Contact_txt.Name = "Contact_txt";
             this.Contact_txt.Size = new System.Drawing.Size(230, 28);
@@ -182,7 +182,7 @@ namespace MelnoLor.Setting
             // 
             this.PAN_lbl.BackColor = System.Drawing.Color.Transparent;
             this.PAN_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.PAN_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PAN_lbl.ForeColor = System.Drawing.Color.Black;
             this.PAN_lbl.Location = new System.Drawing.Point(15, 347);
             this.PAN_lbl.Name = "PAN_lbl";
             this.PAN_lbl.Size = new System.Drawing.Size(40, 26);
@@ -194,7 +194,7 @@ namespace MelnoLor.Setting
             this.PAN_Txt.BorderRadius = 5;
             this.PAN_Txt.FillColor = System.Drawing.SystemColors.Control;
             this.PAN_Txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.PAN_Txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PAN_Txt.ForeColor = System.Drawing.Color.Black;
             this.PAN_Txt.Location = new System.Drawing.Point(15, 376);
             this.PAN_Txt.Name = "PAN_Txt";
             this.PAN_Txt.Size = new System.Drawing.Size(230, 28);
@@ -205,7 +205,7 @@ namespace MelnoLor.Setting
             // 
             this.Athar_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Athar_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Athar_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Athar_lbl.ForeColor = System.Drawing.Color.Black;
             this.Athar_lbl.Location = new System.Drawing.Point(15, 407);
             this.Athar_lbl.Name = "Athar_lbl";
             this.Athar_lbl.Size = new System.Drawing.Size(76, 26);
@@ -217,7 +217,7 @@ namespace MelnoLor.Setting
             this.Athar_Txt.BorderRadius = 5;
             this.Athar_Txt.FillColor = System.Drawing.SystemColors.Control;
             this.Athar_Txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Athar_Txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Athar_Txt.ForeColor = System.Drawing.Color.Black;
             this.Athar_Txt.Location = new System.Drawing.Point(15, 436);
             this.Athar_Txt.Name = "Athar_Txt";
             this.Athar_Txt.Size = new System.Drawing.Size(230, 28);
@@ -228,7 +228,7 @@ namespace MelnoLor.Setting
             // 
             this.GST_lbl.BackColor = System.Drawing.Color.Transparent;
             this.GST_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.GST_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GST_lbl.ForeColor = System.Drawing.Color.Black;
             this.GST_lbl.Location = new System.Drawing.Point(15, 467);
             this.GST_lbl.Name = "GST_lbl";
             this.GST_lbl.Size = new System.Drawing.Size(58, 26);
@@ -240,7 +240,7 @@ namespace MelnoLor.Setting
             this.GST_txt.BorderRadius = 5;
             this.GST_txt.FillColor = System.Drawing.SystemColors.Control;
             this.GST_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.GST_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.GST_txt.ForeColor = System.Drawing.Color.Black;
             this.GST_txt.Location = new System.Drawing.Point(15, 496);
             this.GST_txt.Name = "GST_txt";
             this.GST_txt.Size = new System.Drawing.Size(230, 28);
@@ -251,7 +251,7 @@ namespace MelnoLor.Setting
             // 
             this.OpeningBalance_lbl.BackColor = System.Drawing.Color.Transparent;
             this.OpeningBalance_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.OpeningBalance_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.OpeningBalance_lbl.ForeColor = System.Drawing.Color.Black;
             this.OpeningBalance_lbl.Location = new System.Drawing.Point(15, 527);
             this.OpeningBalance_lbl.Name = "OpeningBalance_lbl";
             this.OpeningBalance_lbl.Size = new System.Drawing.Size(139, 26);
@@ -263,7 +263,7 @@ namespace MelnoLor.Setting
             this.OpeningBalance_txt.BorderRadius = 5;
             this.OpeningBalance_txt.FillColor = System.Drawing.SystemColors.Control;
             this.OpeningBalance_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.OpeningBalance_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.OpeningBalance_txt.ForeColor = System.Drawing.Color.Black;
             this.OpeningBalance_txt.Location = new System.Drawing.Point(15, 556);
             this.OpeningBalance_txt.Name = "OpeningBalance_txt";
             this.OpeningBalance_txt.Size = new System.Drawing.Size(230, 28);
@@ -320,7 +320,7 @@ namespace MelnoLor.Setting
             // 
             this.Count_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Count_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Count_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_lbl.ForeColor = System.Drawing.Color.Black;
             this.Count_lbl.Location = new System.Drawing.Point(8, -2);
             this.Count_lbl.Name = "Count_lbl";
             this.Count_lbl.Size = new System.Drawing.Size(47, 26);
@@ -332,7 +332,7 @@ namespace MelnoLor.Setting
             this.Count_txt.BorderRadius = 5;
             this.Count_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Count_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Count_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Count_txt.ForeColor = System.Drawing.Color.Black;
             this.Count_txt.ReadOnly = true;
             this.Count_txt.Location = new System.Drawing.Point(8, 26);
             this.Count_txt.Name = "Count_txt";

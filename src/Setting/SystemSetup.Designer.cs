@@ -38,7 +38,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(192, 41);
@@ -63,7 +63,7 @@ namespace MelnoLor.Setting
             // 
             this.PcName_lbl.BackColor = System.Drawing.Color.Transparent;
             this.PcName_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.PcName_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PcName_lbl.ForeColor = System.Drawing.Color.Black;
             this.PcName_lbl.Location = new System.Drawing.Point(15, 8);
             this.PcName_lbl.Name = "PcName_lbl";
             this.PcName_lbl.Size = new System.Drawing.Size(76, 26);
@@ -75,7 +75,7 @@ namespace MelnoLor.Setting
             this.PcName_txt.BorderRadius = 5;
             this.PcName_txt.FillColor = System.Drawing.SystemColors.Control;
             this.PcName_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.PcName_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.PcName_txt.ForeColor = System.Drawing.Color.Black;
             this.PcName_txt.Location = new System.Drawing.Point(15, 37);
             this.PcName_txt.Name = "PcName_txt";
             this.PcName_txt.Size = new System.Drawing.Size(230, 28);
@@ -86,7 +86,7 @@ namespace MelnoLor.Setting
             // 
             this.Code_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Code_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Code_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Code_lbl.ForeColor = System.Drawing.Color.Black;
             this.Code_lbl.Location = new System.Drawing.Point(15, 68);
             this.Code_lbl.Name = "Code_lbl";
             this.Code_lbl.Size = new System.Drawing.Size(94, 26);
@@ -98,7 +98,7 @@ namespace MelnoLor.Setting
             this.Code_txt.BorderRadius = 5;
             this.Code_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Code_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Code_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Code_txt.ForeColor = System.Drawing.Color.Black;
             this.Code_txt.Location = new System.Drawing.Point(15, 97);
             this.Code_txt.Name = "Code_txt";
             this.Code_txt.Size = new System.Drawing.Size(230, 28);
@@ -108,7 +108,7 @@ namespace MelnoLor.Setting
             // 
             this.Machine_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Machine_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Machine_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Machine_lbl.ForeColor = System.Drawing.Color.Black;
             this.Machine_lbl.Location = new System.Drawing.Point(15, 128);
             this.Machine_lbl.Name = "Machine_lbl";
             this.Machine_lbl.Size = new System.Drawing.Size(67, 26);
@@ -120,7 +120,7 @@ namespace MelnoLor.Setting
             this.Machine_txt.BorderRadius = 5;
             this.Machine_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Machine_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Machine_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Machine_txt.ForeColor = System.Drawing.Color.Black;
             this.Machine_txt.ReadOnly = true;
             this.Machine_txt.Location = new System.Drawing.Point(15, 157);
             this.Machine_txt.Name = "Machine_txt";

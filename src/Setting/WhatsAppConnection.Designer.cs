@@ -40,7 +40,7 @@ namespace MelnoLor.Setting
             // 
             this.Title_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Title_lbl.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Title_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Title_lbl.ForeColor = System.Drawing.Color.Black;
             this.Title_lbl.Location = new System.Drawing.Point(21, 22);
             this.Title_lbl.Name = "Title_lbl";
             this.Title_lbl.Size = new System.Drawing.Size(128, 41);
@@ -71,7 +71,7 @@ namespace MelnoLor.Setting
             // 
             this.Status_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Status_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Status_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Status_lbl.ForeColor = System.Drawing.Color.Black;
             this.Status_lbl.Location = new System.Drawing.Point(15, 8);
             this.Status_lbl.Name = "Status_lbl";
             this.Status_lbl.Size = new System.Drawing.Size(139, 26);
@@ -100,7 +100,7 @@ namespace MelnoLor.Setting
             // 
             this.UserId_lbl.BackColor = System.Drawing.Color.Transparent;
             this.UserId_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.UserId_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserId_lbl.ForeColor = System.Drawing.Color.Black;
             this.UserId_lbl.Location = new System.Drawing.Point(15, 68);
             this.UserId_lbl.Name = "UserId_lbl";
             this.UserId_lbl.Size = new System.Drawing.Size(103, 26);
@@ -112,7 +112,7 @@ namespace MelnoLor.Setting
             this.UserId_txt.BorderRadius = 5;
             this.UserId_txt.FillColor = System.Drawing.SystemColors.Control;
             this.UserId_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.UserId_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.UserId_txt.ForeColor = System.Drawing.Color.Black;
             this.UserId_txt.Location = new System.Drawing.Point(15, 97);
             this.UserId_txt.Name = "UserId_txt";
             this.UserId_txt.Size = new System.Drawing.Size(230, 28);
@@ -122,7 +122,7 @@ namespace MelnoLor.Setting
             // 
             this.Password_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Password_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Password_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_lbl.ForeColor = System.Drawing.Color.Black;
             this.Password_lbl.Location = new System.Drawing.Point(15, 128);
             this.Password_lbl.Name = "Password_lbl";
             this.Password_lbl.Size = new System.Drawing.Size(112, 26);
@@ -134,7 +134,7 @@ namespace MelnoLor.Setting
             this.Password_txt.BorderRadius = 5;
             this.Password_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Password_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Password_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Password_txt.ForeColor = System.Drawing.Color.Black;
             this.Password_txt.PasswordChar = '*';
             this.Password_txt.Location = new System.Drawing.Point(15, 157);
             this.Password_txt.Name = "Password_txt";
@@ -145,7 +145,7 @@ namespace MelnoLor.Setting
             // 
             this.Host_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Host_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Host_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Host_lbl.ForeColor = System.Drawing.Color.Black;
             this.Host_lbl.Location = new System.Drawing.Point(15, 188);
             this.Host_lbl.Name = "Host_lbl";
             this.Host_lbl.Size = new System.Drawing.Size(76, 26);
@@ -157,7 +157,7 @@ namespace MelnoLor.Setting
             this.Host_txt.BorderRadius = 5;
             this.Host_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Host_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Host_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Host_txt.ForeColor = System.Drawing.Color.Black;
             this.Host_txt.Location = new System.Drawing.Point(15, 217);
             this.Host_txt.Name = "Host_txt";
             this.Host_txt.Size = new System.Drawing.Size(230, 28);
@@ -167,7 +167,7 @@ namespace MelnoLor.Setting
             // 
             this.Folder_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Folder_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Folder_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Folder_lbl.ForeColor = System.Drawing.Color.Black;
             this.Folder_lbl.Location = new System.Drawing.Point(15, 248);
             this.Folder_lbl.Name = "Folder_lbl";
             this.Folder_lbl.Size = new System.Drawing.Size(94, 26);
@@ -179,7 +179,7 @@ namespace MelnoLor.Setting
             this.Folder_txt.BorderRadius = 5;
             this.Folder_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Folder_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Folder_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Folder_txt.ForeColor = System.Drawing.Color.Black;
             this.Folder_txt.Location = new System.Drawing.Point(15, 277);
             this.Folder_txt.Name = "Folder_txt";
             this.Folder_txt.Size = new System.Drawing.Size(230, 28);
@@ -189,7 +189,7 @@ namespace MelnoLor.Setting
             // 
             this.Url_lbl.BackColor = System.Drawing.Color.Transparent;
             this.Url_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.Url_lbl.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Url_lbl.ForeColor = System.Drawing.Color.Black;
             this.Url_lbl.Location = new System.Drawing.Point(15, 308);
             this.Url_lbl.Name = "Url_lbl";
             this.Url_lbl.Size = new System.Drawing.Size(94, 26);
@@ -201,7 +201,7 @@ namespace MelnoLor.Setting
             this.Url_txt.BorderRadius = 5;
             this.Url_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Url_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.Url_txt.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.Url_txt.ForeColor = System.Drawing.Color.Black;
             this.Url_txt.Location = new System.Drawing.Point(15, 337);
             this.Url_txt.Name = "Url_txt";
             this.Url_txt.Size = new System.Drawing.Size(230, 28);
