@@ -1055,12 +1055,20 @@ namespace MelnoLor
 
         private void Upgrade_btn_Click(object sender, EventArgs e)
         {
-            // Any status but "Expiry": with "Expiry", closing UpgradeSetting ends the program.
-            MelnoLor.Setting.UpgradeSetting upgrade = new MelnoLor.Setting.UpgradeSetting("Upgrade");
-            // UpgradeSetting closes itself in its constructor when no network is available.
-            if (!upgrade.IsDisposed)
+            try
             {
-                upgrade.Show();
+                // Any status but "Expiry": with "Expiry", closing UpgradeSetting ends the program.
+                MelnoLor.Setting.UpgradeSetting upgrade = new MelnoLor.Setting.UpgradeSetting("Upgrade");
+                // UpgradeSetting closes itself in its constructor when no network is available.
+                if (!upgrade.IsDisposed)
+                {
+                    upgrade.Show();
+                }
+            }
+            catch (Exception ec)
+            {
+                // The upgrade screen reads the registration server while it is built.
+                MessageBox.Show(ec.Message);
             }
         }
 
