@@ -107,6 +107,11 @@ CREATE TABLE GstSetting_tbl (
     status nvarchar(max) NULL,
     method nvarchar(max) NULL
 );
+CREATE TABLE PaymentType_tbl (
+    id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    type nvarchar(max) NULL
+);
+
 CREATE TABLE IncomeCategory_tbl (
     id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     category nvarchar(max) NULL

@@ -533,6 +533,10 @@ namespace MelnoLor
             // The close time is sent only when some network interface is up; GetIsNetworkAvailable
             // does not prove the registration database on Database.con1 can be reached.
             bool isOnline = NetworkInterface.GetIsNetworkAvailable();
+            // As in AdminForm.CloseDate: a registration server that cannot be reached must not stop
+            // the dashboard from opening.
+            try
+            {
             if (isOnline)
             {
                 string query = "select * from Amc_tbl ";
@@ -572,6 +576,10 @@ namespace MelnoLor
                     }
 
                 }
+            }
+            }
+            catch (Exception)
+            {
             }
         }
     }

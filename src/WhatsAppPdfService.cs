@@ -124,7 +124,7 @@ namespace MelnoLor
 
         public async Task SendPdfViaWhatsApp(string phoneNumber, string pdfUrl, string cusname, string billno, string amount, string shopname, string messages)
         {
-            string apiUrl = "https://wa.messaging-gateway.example/api/send";
+            string apiUrl = System.Configuration.ConfigurationManager.AppSettings["WhatsAppGateway"];
             string instanceId = Instance;
             string accessToken = token;
 
@@ -197,7 +197,7 @@ namespace MelnoLor
             // the FTP settings.
             instance();
 
-            string apiUrl = "https://wa.messaging-gateway.example/api/send";
+            string apiUrl = System.Configuration.ConfigurationManager.AppSettings["WhatsAppGateway"];
             string instanceId = Instance;
             string accessToken = token;
 

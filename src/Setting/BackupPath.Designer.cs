@@ -19,10 +19,7 @@ namespace MelnoLor.Setting
             this.panel2 = new System.Windows.Forms.Panel();
             this.GetPath_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.GetPath_txt = new Guna.UI2.WinForms.Guna2TextBox();
-            this.StorePath_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            this.StorePath_txt = new Guna.UI2.WinForms.Guna2TextBox();
             this.GetPath_btn = new Guna.UI2.WinForms.Guna2GradientButton();
-            this.StorePath_btn = new Guna.UI2.WinForms.Guna2GradientButton();
             this.panel5 = new System.Windows.Forms.Panel();
             this.Save_btn = new Guna.UI2.WinForms.Guna2GradientButton();
             this.Close_btn = new Guna.UI2.WinForms.Guna2GradientButton();
@@ -42,16 +39,13 @@ namespace MelnoLor.Setting
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.StorePath_btn);
             this.panel2.Controls.Add(this.GetPath_btn);
-            this.panel2.Controls.Add(this.StorePath_txt);
-            this.panel2.Controls.Add(this.StorePath_lbl);
             this.panel2.Controls.Add(this.GetPath_txt);
             this.panel2.Controls.Add(this.GetPath_lbl);
             this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel2.Location = new System.Drawing.Point(21, 73);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(420, 130);
+            this.panel2.Size = new System.Drawing.Size(420, 70);
             this.panel2.TabIndex = 1;
             this.panel2.TabStop = false;
             // 
@@ -77,28 +71,6 @@ namespace MelnoLor.Setting
             this.GetPath_txt.Size = new System.Drawing.Size(300, 28);
             this.GetPath_txt.TabIndex = 3;
             // 
-            // StorePath_lbl
-            // 
-            this.StorePath_lbl.BackColor = System.Drawing.Color.Transparent;
-            this.StorePath_lbl.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.StorePath_lbl.ForeColor = System.Drawing.Color.Black;
-            this.StorePath_lbl.Location = new System.Drawing.Point(15, 68);
-            this.StorePath_lbl.Name = "StorePath_lbl";
-            this.StorePath_lbl.Size = new System.Drawing.Size(94, 26);
-            this.StorePath_lbl.Text = "Store Path";
-            // 
-            // StorePath_txt
-            // 
-            this.StorePath_txt.BorderColor = System.Drawing.Color.DimGray;
-            this.StorePath_txt.BorderRadius = 5;
-            this.StorePath_txt.FillColor = System.Drawing.SystemColors.Control;
-            this.StorePath_txt.Font = new System.Drawing.Font("Cambria", 11.25F);
-            this.StorePath_txt.ForeColor = System.Drawing.Color.Black;
-            this.StorePath_txt.Location = new System.Drawing.Point(15, 97);
-            this.StorePath_txt.Name = "StorePath_txt";
-            this.StorePath_txt.Size = new System.Drawing.Size(300, 28);
-            this.StorePath_txt.TabIndex = 5;
-            // 
             // GetPath_btn
             // 
             this.GetPath_btn.BackColor = System.Drawing.Color.Transparent;
@@ -110,34 +82,19 @@ namespace MelnoLor.Setting
             this.GetPath_btn.Location = new System.Drawing.Point(320, 36);
             this.GetPath_btn.Name = "GetPath_btn";
             this.GetPath_btn.Size = new System.Drawing.Size(89, 30);
-            this.GetPath_btn.TabIndex = 6;
+            this.GetPath_btn.TabIndex = 4;
             this.GetPath_btn.Text = "Browse";
             this.GetPath_btn.Click += new System.EventHandler(this.GetPath_btn_Click);
-            // 
-            // StorePath_btn
-            // 
-            this.StorePath_btn.BackColor = System.Drawing.Color.Transparent;
-            this.StorePath_btn.BorderRadius = 10;
-            this.StorePath_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
-            this.StorePath_btn.FillColor2 = System.Drawing.Color.FromArgb(0, 151, 220);
-            this.StorePath_btn.Font = new System.Drawing.Font("Sitka Display", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.StorePath_btn.ForeColor = System.Drawing.Color.White;
-            this.StorePath_btn.Location = new System.Drawing.Point(320, 96);
-            this.StorePath_btn.Name = "StorePath_btn";
-            this.StorePath_btn.Size = new System.Drawing.Size(89, 30);
-            this.StorePath_btn.TabIndex = 7;
-            this.StorePath_btn.Text = "Browse";
-            this.StorePath_btn.Click += new System.EventHandler(this.StorePath_btn_Click);
             // 
             // panel5
             // 
             this.panel5.Controls.Add(this.Close_btn);
             this.panel5.Controls.Add(this.Save_btn);
             this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel5.Location = new System.Drawing.Point(21, 209);
+            this.panel5.Location = new System.Drawing.Point(21, 149);
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(420, 54);
-            this.panel5.TabIndex = 8;
+            this.panel5.TabIndex = 5;
             this.panel5.TabStop = false;
             // 
             // Save_btn
@@ -151,7 +108,7 @@ namespace MelnoLor.Setting
             this.Save_btn.Location = new System.Drawing.Point(230, 12);
             this.Save_btn.Name = "Save_btn";
             this.Save_btn.Size = new System.Drawing.Size(89, 30);
-            this.Save_btn.TabIndex = 9;
+            this.Save_btn.TabIndex = 6;
             this.Save_btn.Text = "Save";
             this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
             // 
@@ -166,7 +123,7 @@ namespace MelnoLor.Setting
             this.Close_btn.Location = new System.Drawing.Point(325, 12);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Size = new System.Drawing.Size(89, 30);
-            this.Close_btn.TabIndex = 10;
+            this.Close_btn.TabIndex = 7;
             this.Close_btn.Text = "Close";
             this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
             // 
@@ -175,7 +132,7 @@ namespace MelnoLor.Setting
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
-            this.ClientSize = new System.Drawing.Size(463, 280);
+            this.ClientSize = new System.Drawing.Size(463, 220);
             this.Controls.Add(this.panel5);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.Title_lbl);
@@ -194,10 +151,7 @@ namespace MelnoLor.Setting
         private System.Windows.Forms.Panel panel2;
         private Guna.UI2.WinForms.Guna2HtmlLabel GetPath_lbl;
         private Guna.UI2.WinForms.Guna2TextBox GetPath_txt;
-        private Guna.UI2.WinForms.Guna2HtmlLabel StorePath_lbl;
-        private Guna.UI2.WinForms.Guna2TextBox StorePath_txt;
         private Guna.UI2.WinForms.Guna2GradientButton GetPath_btn;
-        private Guna.UI2.WinForms.Guna2GradientButton StorePath_btn;
         private System.Windows.Forms.Panel panel5;
         private Guna.UI2.WinForms.Guna2GradientButton Save_btn;
         private Guna.UI2.WinForms.Guna2GradientButton Close_btn;

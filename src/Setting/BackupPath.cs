@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace MelnoLor.Setting
 {
     /// <summary>
-    /// Backup Path: the one DatabasePath_tbl row: getpath, the folder the database backup is
-    /// written to, and storepath, a second folder that keeps a copy of it.
+    /// Backup Path: getpath of the one DatabasePath_tbl row, the folder the Backup action writes
+    /// the database backup to.
     /// </summary>
     public partial class BackupPath : Form
     {
@@ -37,7 +37,6 @@ namespace MelnoLor.Setting
                 {
                     getid = dr["id"].ToString();
                     GetPath_txt.Text = dr["getpath"].ToString();
-                    StorePath_txt.Text = dr["storepath"].ToString();
                 }
                 dr.Close();
             }
@@ -56,15 +55,6 @@ namespace MelnoLor.Setting
             }
         }
 
-        private void StorePath_btn_Click(object sender, EventArgs e)
-        {
-            FolderBrowserDialog dialog = new FolderBrowserDialog();
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                StorePath_txt.Text = dialog.SelectedPath;
-            }
-        }
-
         private void Save_btn_Click(object sender, EventArgs e)
         {
             try
@@ -75,11 +65,10 @@ namespace MelnoLor.Setting
                     return;
                 }
                 string query = getid == ""
-                    ? "insert into DatabasePath_tbl(getpath,storepath) values(@getpath,@storepath)"
-                    : "update DatabasePath_tbl set getpath=@getpath,storepath=@storepath where id=@id";
+                    ? "insert into DatabasePath_tbl(getpath) values(@getpath)"
+                    : "update DatabasePath_tbl set getpath=@getpath where id=@id";
                 SqlCommand cmd = new SqlCommand(query, Database.con);
                 cmd.Parameters.AddWithValue("@getpath", GetPath_txt.Text);
-                cmd.Parameters.AddWithValue("@storepath", StorePath_txt.Text);
                 if (getid != "")
                 {
                     cmd.Parameters.AddWithValue("@id", getid);

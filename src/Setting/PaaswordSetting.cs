@@ -12,23 +12,13 @@ namespace MelnoLor.Setting
     /// </summary>
     public partial class PaaswordSetting : Form
     {
-        string login;
-        string role;
-        string username;
         string getid = "";
 
-        public PaaswordSetting() : this("", "", "")
-        {
-        }
-
-        public PaaswordSetting(string login, string role, string username)
+        public PaaswordSetting()
         {
             InitializeComponent();
             Database DB = new Database();
             DB.db();
-            this.login = login;
-            this.role = role;
-            this.username = username;
             combo();
             grid();
         }

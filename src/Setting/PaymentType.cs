@@ -6,9 +6,7 @@ using System.Windows.Forms;
 namespace MelnoLor.Setting
 {
     /// <summary>
-    /// Payment Method: the list of payment methods, one PaymentType_tbl row each. No table in the
-    /// base schema holds them, so the table is created here on first use, the way Script.cs
-    /// creates its tables.
+    /// Payment Method: the list of payment methods, one PaymentType_tbl row each.
     /// </summary>
     public partial class PaymentType : Form
     {
@@ -25,30 +23,7 @@ namespace MelnoLor.Setting
             this.login = login;
             this.role = role;
             this.username = username;
-            table();
             grid();
-        }
-
-        private void table()
-        {
-            try
-            {
-                string query = "SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE table_name = 'PaymentType_tbl' ";
-                SqlCommand cmd = new SqlCommand(query, Database.con);
-                SqlDataReader dr = cmd.ExecuteReader();
-                bool exists = dr.Read();
-                dr.Close();
-                if (!exists)
-                {
-                    string query1 = "CREATE TABLE [dbo].[PaymentType_tbl]( [id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL) ";
-                    SqlCommand cm1 = new SqlCommand(query1, Database.con);
-                    cm1.ExecuteNonQuery();
-                }
-            }
-            catch (Exception ec)
-            {
-                MessageBox.Show(ec.Message);
-            }
         }
 
         private void grid()

@@ -12,23 +12,13 @@ namespace MelnoLor.Setting
     /// </summary>
     public partial class ResetBillno : Form
     {
-        string login;
-        string role;
-        string username;
         string pcname = "";
 
-        public ResetBillno() : this("", "", "")
-        {
-        }
-
-        public ResetBillno(string login, string role, string username)
+        public ResetBillno()
         {
             InitializeComponent();
             Database DB = new Database();
             DB.db();
-            this.login = login;
-            this.role = role;
-            this.username = username;
             details();
         }
 

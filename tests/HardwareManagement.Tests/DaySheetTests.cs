@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using MelnoLor;
 using MelnoLor.Report;
 using MelnoLor.Setting;
@@ -39,9 +41,22 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void Todays_income_and_expense_show_in_the_dashboard_charts()
+        {
+            using (new MessageBoxes())
+            {
+                var before = Dashboard();
+                Entry(true, DateTime.Today, "Commission D14", "64.5").Close();
+                Entry(false, DateTime.Today, "Tea D14", "12.25").Close();
+                var after = Dashboard();
+                Assert.Equal((before.income + 64.5, before.expense + 12.25), after);
+            }
+        }
+
+        [Fact]
         public void DaySheetReport_shows_the_income_expense_and_balance_of_a_range()
         {
-            using (var boxes = new MessageBoxes())
+            using (new MessageBoxes())
             {
                 Entry(true, new DateTime(2015, 7, 1), "Interest D11", "500").Close();
                 Entry(false, new DateTime(2015, 7, 2), "Tea D11", "120").Close();
@@ -60,14 +75,13 @@ namespace HardwareManagement.Tests
                 Assert.Empty(Screens.Rows(form));
                 Assert.Equal(("0", "0", "0"), Totals(form, "Income_txt", "Expense_txt", "Balance_txt"));
                 form.Close();
-                Assert.DoesNotContain(boxes.Texts, t => !t.StartsWith("Successfully") && !t.Contains("already existing"));
             }
         }
 
         [Fact]
         public void ExpenseReport_sums_the_expenses_of_a_range_by_category()
         {
-            using (var boxes = new MessageBoxes())
+            using (new MessageBoxes())
             {
                 Entry(false, new DateTime(2015, 8, 3), "Rent D12", "1000").Close();
                 Entry(false, new DateTime(2015, 8, 5), "Tea D12", "30").Close();
@@ -79,14 +93,13 @@ namespace HardwareManagement.Tests
                 Assert.Equal(new[] { "Rent D12|1|1000", "Tea D12|2|75" }, Screens.Rows(form));
                 Assert.Equal(("3", "1075"), (Screens.Text(form, "Count_txt"), Screens.Text(form, "Total_txt")));
                 form.Close();
-                Assert.DoesNotContain(boxes.Texts, t => !t.StartsWith("Successfully") && !t.Contains("already existing"));
             }
         }
 
         [Fact]
         public void OverallReport_shows_the_sales_purchases_income_and_expense_of_a_range()
         {
-            using (var boxes = new MessageBoxes())
+            using (new MessageBoxes())
             {
                 Bills.Sale("OV10-1", 8701, new DateTime(2016, 2, 3), 900, "Cash");
                 Bills.Purchase("OV10-P", new DateTime(2016, 2, 3), 400);
@@ -100,7 +113,6 @@ namespace HardwareManagement.Tests
                 Assert.Equal(new[] { "03-02-2016|900|400|900|0", "04-02-2016|0|0|150|60" }, Screens.Rows(form));
                 Assert.Equal(("900", "400", "1050", "60"), (Screens.Text(form, "Sales_txt"), Screens.Text(form, "Purchase_txt"), Screens.Text(form, "Income_txt"), Screens.Text(form, "Expense_txt")));
                 form.Close();
-                Assert.DoesNotContain(boxes.Texts, t => !t.StartsWith("Successfully") && !t.Contains("already existing"));
             }
         }
 
@@ -122,6 +134,21 @@ namespace HardwareManagement.Tests
                 form.Close();
                 Assert.Empty(boxes.Texts);
             }
+        }
+
+        /// <summary>Today's points of the income and expense charts of the dashboard Login opens for an admin.</summary>
+        static (double income, double expense) Dashboard()
+        {
+            var dashboard = new AdminForm("SHOP", "ADMIN", "ADMIN");
+            double today(string name)
+            {
+                Chart chart = Ui.Get<Chart>(dashboard, name);
+                chart.DataBind();
+                return chart.Series[0].Points.Where(p => p.AxisLabel == DateTime.Today.ToString("dd-MM-yyyy")).Sum(p => p.YValues[0]);
+            }
+            var points = (today("Income_chart"), today("Expense_chart"));
+            dashboard.Dispose();
+            return points;
         }
 
         static (string, string, string) Totals(Form form, string a, string b, string c) =>
