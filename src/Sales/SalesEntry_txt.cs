@@ -367,11 +367,11 @@ namespace MelnoLor.Sales
                         }
                         decimal sum7 = 0;
 
-                        // The grand total is taken from the "Amount" column, which is filled from
-                        // Amount_txt, and not from the line totals in column 16.
+                        // The grand total is the sum of the line totals ("total", column 16),
+                        // rounded to a whole number.
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                         {
-                            sum7 = sum7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Amount"].Value);
+                            sum7 = sum7 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                         }
                         string gnm = sum7.ToString();
                         decimal gnn1 = Convert.ToDecimal(gnm);

@@ -94,6 +94,7 @@ namespace HardwareManagement.Tests
                 Ui.Call(edit, "Qty_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
                 Ui.Call(edit, "Disperc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
                 Ui.Click(edit, "Add_btn");
+                Ui.Click(edit, "button2"); // the final amount, rounded
                 Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
                 Ui.Click(edit, "Save_btn");
                 edit.Close();
@@ -121,8 +122,8 @@ namespace HardwareManagement.Tests
                 string billno = (string)Ui.Scalar("select billno from SalesRound_tbl where name='Show Buyer'");
                 var details = new SalesDetailsFrm(billno, DateTime.Today.ToString(), "SHOP", "ADMIN", "ADMIN");
                 details.Show();
-                Assert.Equal(("Show Buyer", "236"), (Ui.Get<Control>(details, "Name_txt").Text, Ui.Get<Control>(details, "FinalAmount_txt").Text));
-                Assert.Single(Ui.Get<DataGridView>(details, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                Assert.Equal(("Show Buyer", "24"), (Ui.Get<Control>(details, "Name_txt").Text, Ui.Get<Control>(details, "FinalAmount_txt").Text));
+                Assert.Single(Ui.Get<DataGridView>(details, "dataGridView1").Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow);
                 details.Close();
             }
         }
@@ -276,7 +277,7 @@ namespace HardwareManagement.Tests
         static object[] Round(string name, params string[] columns) =>
             columns.Select(c => (object)Convert.ToString(Ui.Scalar("select " + c + " from SalesRound_tbl where name=@n", "@n", name))).ToArray();
 
-        static string Line(string item) => string.Join("|", new[] { "item", "qty", "amount", "disamount", "taxable", "sgstperc", "sgstamount", "total" }
+        static string Line(string item) => string.Join("|", new[] { "item", "qty", "amount", "disamnt", "taxable", "sgstperc", "sgstamount", "total" }
             .Select(c => Convert.ToString(Ui.Scalar("select " + c + " from SalesDetails_tbl where item=@i and status='Process'", "@i", item))));
 
         static (double, double) StockOf(string item) =>

@@ -66,10 +66,17 @@ namespace HardwareManagement.Tests
         public void A_saved_bill_is_uploaded_by_FTP_and_its_link_sent_to_the_customer_through_the_gateway()
         {
             object status = Ui.Scalar("select top 1 status from WhatsappConnection_tbl order by id");
+            object[] v = { "@item", "WaBolt1", "@cat", "Hardware", "@type", "Nos", "@today", DateTime.Today.ToString("yyyy-MM-dd"), "@expiry", DateTime.Today.AddDays(30).ToString("yyyy-MM-dd") };
+            Ui.Exec("insert into ItemInfo_tbl(item,hsn,purchaseamount,amount,cgstperc,sgstperc,igstperc,qty,serialno,category,subcategory,measurement,brand,mrp) values(@item,'7318',40,40,9,9,18,10,0,@cat,@type,@type,'',0)", v);
+            Ui.Exec("insert into ProductName_tbl(cat,type,prodname,hsn,serialno,brand,measure) values(@cat,@type,@item,'7318',0,'',@type)", v);
+            Ui.Exec("insert into StockMng_tbl values('SHOP',@item,10,10,@cat,@type,@type,40,40,'',0,0,0)", v);
+            // The registration rows the program reads for the file name and the gateway's instance and token (test's own, PLAN §5).
+            Ui.Exec("insert into Amc_tbl(serialno,macid,dt,expirydt,status,type) values('W1','00-00',@today,@expiry,'Trail','Active')", v);
             Ui.Exec("insert into TrailUserRegistration_tbl(trailid,software,trailstatus) values('990417','HardwareManagement','Trail')");
             Ui.Exec("insert into WhatsappTokenStore_tbl(trailid,instanceid,tokennumber) values(990417,'INST-W1','TOKEN-W1')");
             try
             {
+                string billno;
                 using (var boxes = new MessageBoxes { Answer = DialogResult.No })
                 {
                     var connection = new WhatsAppConnection("SHOP", "ADMIN", "ADMIN");
@@ -81,33 +88,50 @@ namespace HardwareManagement.Tests
                     Ui.Set(connection, "Url_txt", "files.shop.example");
                     Ui.Click(connection, "Save_btn");
                     connection.Close();
+                    Assert.Equal(new[] { "Successfully saved your whatsapp details.." }, boxes.Texts);
 
-                    // What the save leaves on the form when it calls print() (SalesEntry_txt.15.cs).
+                    if ((int)Ui.Scalar("select count(*) from PcSetting_tbl where machine=@m", "@m", Environment.MachineName) == 0)
+                    {
+                        var setup = new SystemSetup("SHOP", "ADMIN", "ADMIN");
+                        Ui.Set(setup, "PcName_txt", "Counter");
+                        Ui.Set(setup, "Code_txt", "C");
+                        Ui.Set(setup, "Machine_txt", Environment.MachineName);
+                        Ui.Click(setup, "Save_btn");
+                        setup.Dispose();
+                    }
                     var sale = new SalesEntry_txt("", "SHOP", "ADMIN", "ADMIN", "", "", "", "");
                     sale.Show();
                     Ui.Set(sale, "CustomerName_txt", "Wa Customer W1");
                     Ui.Set(sale, "Contact_txt", "9876500417");
-                    Ui.Set(sale, "FinalAmount_txt", "417.00");
-                    Ui.Set(sale, "SerialNo_txt", "90417");
-                    Ui.Call(sale, "print");
+                    Ui.Get<ComboBox>(sale, "Product_combo").Text = "WaBolt1";
+                    foreach (string grid in new[] { "guna2DataGridView1", "dataGridView3" })
+                    {
+                        Ui.Get<DataGridView>(sale, grid).Rows[0].Cells[0].Selected = true;
+                        Ui.Call(sale, grid + "_KeyDown", Ui.Get<DataGridView>(sale, grid), new KeyEventArgs(Keys.Return));
+                    }
+                    Ui.Set(sale, "Qty_txt", "2");
+                    Ui.Call(sale, "Qty_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    Ui.Click(sale, "Add_btn");
+                    Ui.Get<ComboBox>(sale, "Paytype_Combo").Text = "Cash";
+                    billno = Ui.Get<Control>(sale, "SerialNo_txt").Text;
+                    boxes.Texts.Clear();
+                    Ui.Click(sale, "Save_btn"); // saves, then print() makes the PDF and sends it (SalesEntry_txt.2.cs)
                     for (var until = DateTime.Now.AddSeconds(60); !boxes.Texts.Contains("Successfully saved your sales details..") && DateTime.Now < until; Thread.Sleep(20))
                         Application.DoEvents();
                     sale.Close();
-                    File.WriteAllLines("/tmp/waftp/texts.txt", boxes.Texts);
-
-                    Assert.Equal(new[] { "Successfully saved your whatsapp details..", "Do you want print ..?", "Successfully saved your sales details.." }, boxes.Texts);
+                    Assert.Equal(new[] { "Do you want print ..?", "Successfully saved your sales details.." }, boxes.Texts);
                 }
-                string file = "990417 - Sales - Bill No - 90417.pdf";
+                string file = "990417 - Sales - Bill No - " + billno + ".pdf";
                 Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(standIns.FtpRoot, "bills", file)));
                 JObject message = JObject.Parse(File.ReadAllLines(standIns.Outbox).Last());
                 Assert.Equal("919876500417", (string)message["number"]);
                 Assert.Equal("https://files.shop.example/bills/" + file, (string)message["mediaData"]["link"]);
-                Assert.Contains("Dear *Wa Customer W1,*", (string)message["message"]);
+                Assert.Contains("Bill Number: " + billno, (string)message["message"]);
                 Assert.Equal(("INST-W1", "TOKEN-W1"), ((string)message["instance_id"], (string)message["access_token"]));
             }
             finally
             {
-                Ui.Exec("delete from WhatsappTokenStore_tbl where trailid=990417; delete from TrailUserRegistration_tbl where trailid='990417'");
+                Ui.Exec("delete from WhatsappTokenStore_tbl where trailid=990417; delete from TrailUserRegistration_tbl where trailid='990417'; delete from Amc_tbl where serialno='W1'");
                 if (status == null) Ui.Exec("delete from WhatsappConnection_tbl");
                 else Ui.Exec("update WhatsappConnection_tbl set status=@status", "@status", status);
             }

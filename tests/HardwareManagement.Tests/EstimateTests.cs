@@ -1,0 +1,337 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MelnoLor;
+using MelnoLor.Report;
+using MelnoLor.Sales;
+using MelnoLor.Setting;
+using Xunit;
+
+namespace HardwareManagement.Tests
+{
+    [Collection("Program")]
+    public class EstimateTests
+    {
+        static readonly KeyEventArgs Enter = new KeyEventArgs(Keys.Enter);
+
+        [Fact]
+        public void Estimate_of_two_items_leaves_stock_with_stock_reduce_off_and_reduces_it_with_it_on()
+        {
+            long hinge = Estimates.Item("EstA Hinge", 50, 10), latch = Estimates.Item("EstA Latch", 20, 10);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                try
+                {
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "No");
+                    EstimateEntryNew form = Estimates.Entry(new DateTime(2015, 2, 3), ("EstA Hinge", "2"), ("EstA Latch", "3"));
+                    Assert.Equal(new[] { "Cash" }, Ui.Get<ComboBox>(form, "Paytype_Combo").Items.Cast<string>());
+                    string bill = Estimates.Save(form, "Cash");
+                    Assert.Equal("No", Ui.Scalar("select stockstatus from EstimateRound_tbl where billno=@b", "@b", bill));
+                    Assert.Equal(2, Ui.Scalar("select count(*) from EstimateDetails_tbl where billno=@b and status='Process'", "@b", bill));
+                    // 2 x 50 + 3 x 20 = 160, with 9% SGST and 9% CGST on top.
+                    Assert.Equal("188.80", Estimates.Final(bill));
+                    Assert.Equal((10.0, 10.0), (Estimates.Stock(hinge), Estimates.Stock(latch)));
+                    Assert.Equal(0, Ui.Scalar("select count(*) from EstimatePayment_tbl where billno=@b", "@b", bill));
+
+                    // The entry form follows the setting: with stock reduce on it offers credit and takes the stock.
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "Yes");
+                    form = Estimates.Entry(new DateTime(2015, 2, 3), ("EstA Hinge", "2"), ("EstA Latch", "3"));
+                    Assert.Equal(new[] { "Cash", "Credit" }, Ui.Get<ComboBox>(form, "Paytype_Combo").Items.Cast<string>());
+                    bill = Estimates.Save(form, "Cash");
+                    Assert.Equal("Yes", Ui.Scalar("select stockstatus from EstimateRound_tbl where billno=@b", "@b", bill));
+                    Assert.Equal((8.0, 7.0), (Estimates.Stock(hinge), Estimates.Stock(latch)));
+                    Assert.Equal((8.0, 7.0), (Convert.ToDouble(Ui.Scalar("select qty from ItemInfo_tbl where item='EstA Hinge'")), Convert.ToDouble(Ui.Scalar("select qty from ItemInfo_tbl where item='EstA Latch'"))));
+                    Assert.Equal(188.8, Convert.ToDouble(Ui.Scalar("select amount from EstimatePayment_tbl where billno=@b and type='Cash-Sales'", "@b", bill)));
+                    Assert.Equal(1, Ui.Scalar("select count(*) from Income_tbl where cat='Estimate' and des like @d", "@d", "BillNo:" + bill + " ,%"));
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStockAdjust_tbl set status='No'");
+                }
+                Assert.Equal(new[] { "Successfully updated your details..", "Do you want print the document?", "Successfully saved your estimate details..",
+                    "Successfully updated your details..", "Do you want print the document?", "Successfully saved your estimate details.." }, Estimates.Shown(boxes));
+            }
+        }
+
+        [Fact]
+        public void A_saved_estimate_prints_to_the_PDF_printer()
+        {
+            Estimates.Item("EstF Hinge", 50, 10);
+            using (var boxes = new MessageBoxes()) // Yes to "Do you want print the document?"
+            {
+                string[] before = Estimates.Printed();
+                Estimates.Save(Estimates.Entry(new DateTime(2015, 8, 9), ("EstF Hinge", "1")), "Cash");
+                Assert.Equal(new[] { "Do you want print the document?", "Successfully saved your estimate details.." }, Estimates.Shown(boxes));
+                var until = DateTime.Now.AddSeconds(30);
+                while (!Estimates.Printed().Except(before).Any() && DateTime.Now < until)
+                    System.Threading.Thread.Sleep(200);
+                Assert.NotEmpty(Estimates.Printed().Except(before));
+            }
+        }
+
+        [Fact]
+        public void EstimateEdit_loads_a_saved_estimate_and_saves_it_without_a_deleted_line()
+        {
+            Estimates.Item("EstB Hinge", 50, 10);
+            Estimates.Item("EstB Latch", 20, 10);
+            var day = new DateTime(2015, 3, 4);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string bill = Estimates.Save(Estimates.Entry(day, ("EstB Hinge", "2"), ("EstB Latch", "3")), "Cash");
+
+                var edit = new EstimateEdit("SHOP", "ADMIN", "ADMIN");
+                edit.Show();
+                Ui.Get<DateTimePicker>(edit, "dateTimePicker1").Value = day;
+                Ui.Set(edit, "SerialNo_txt", bill);
+                Ui.Call(edit, "SerialNo_txt_KeyDown", Ui.Get<Control>(edit, "SerialNo_txt"), Enter);
+                var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+                Assert.Equal(new[] { "EstB Hinge", "EstB Latch" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                Ui.Call(edit, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 1));
+                Ui.Click(edit, "Delete_btn");
+                Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                Ui.Click(edit, "Save_btn");
+                edit.Close();
+
+                Assert.Equal("Deleted", Ui.Scalar("select status from EstimateDetails_tbl where billno=@b and item='EstB Latch'", "@b", bill));
+                Assert.Equal(("1", "118.00"), (Ui.Scalar("select count from EstimateRound_tbl where billno=@b", "@b", bill).ToString(), Estimates.Final(bill)));
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void EstimateReport_lists_a_quotation_opens_its_details_and_converts_it_into_a_saved_sales_bill()
+        {
+            long hinge = Estimates.Item("EstC Hinge", 50, 10);
+            Estimates.Item("EstC Latch", 20, 10);
+            var day = new DateTime(2015, 4, 5);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string bill = Estimates.Save(Estimates.Entry(day, ("EstC Hinge", "2"), ("EstC Latch", "3")), "Cash");
+
+                var report = new EstimateReport("SHOP", "ADMIN", "ADMIN");
+                report.Show();
+                Screens.Search(report, day, day);
+                Assert.Equal(new[] { bill + "|188.8" }, Screens.Rows(report, 0, 5));
+                Assert.Equal(("1", "188.8"), (Screens.Text(report, "Count_txt"), Screens.Text(report, "Total_txt")));
+                var grid = Ui.Get<DataGridView>(report, "dataGridView1");
+                grid.ClearSelection();
+                grid.Rows[0].Cells[0].Selected = true;
+                Screens.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                EstimateDetails details = Application.OpenForms.OfType<EstimateDetails>().Single();
+                Assert.Equal((bill, "188.8"), (Screens.Text(details, "DocNo_txt"), Screens.Text(details, "FinalAmount_txt")));
+                Assert.Equal(2, Ui.Get<DataGridView>(details, "dataGridView1").Rows.Count);
+                Assert.True(Ui.Get<Control>(details, "button2").Visible); // a quotation: stockstatus 'No'
+
+                Ui.Click(details, "button2");
+                SalesEntry_txt sale = Application.OpenForms.OfType<SalesEntry_txt>().Single();
+                Assert.Equal(2, Ui.Get<DataGridView>(sale, "dataGridView1").Rows.Count);
+                Assert.Equal(("Cash", "188.8"), (Ui.Get<ComboBox>(sale, "Paytype_Combo").Text, Screens.Text(sale, "FinalAmount_txt")));
+                string salesBill = Screens.Text(sale, "BillNo_txt");
+                Estimates.Licensed(() => Ui.Click(sale, "Save_btn"));
+                sale.Close();
+                details.Close();
+                report.Close();
+
+                Assert.Equal(188.8, Convert.ToDouble(Ui.Scalar("select final from SalesRound_tbl where billno=@b", "@b", salesBill)));
+                Assert.Equal(2, Ui.Scalar("select count(*) from SalesDetails_tbl where billno=@b", "@b", salesBill));
+                Assert.Equal(8.0, Estimates.Stock(hinge));
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void EstimatePayment_takes_a_payment_against_a_credit_estimate()
+        {
+            Estimates.Item("EstD Hinge", 50, 10);
+            string cusid;
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                var customers = new SalesCustomerSetting("SHOP", "ADMIN", "ADMIN");
+                Ui.Set(customers, "Name_txt", "Estimate Payer");
+                Ui.Set(customers, "Contact_txt", "9000000061");
+                cusid = Screens.Text(customers, "cusid_txt");
+                Ui.Click(customers, "Save_btn");
+                customers.Dispose();
+                string bill;
+                try
+                {
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "Yes");
+                    EstimateEntryNew form = Estimates.Entry(new DateTime(2015, 5, 6));
+                    Ui.Set(form, "CusID_txt", cusid);
+                    Ui.Call(form, "CusID_txt_KeyDown", Ui.Get<Control>(form, "CusID_txt"), Enter);
+                    Assert.Equal("Estimate Payer", Screens.Text(form, "CustomerName_txt"));
+                    Estimates.Line(form, "EstD Hinge", "4");
+                    bill = Estimates.Save(form, "Credit");
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStockAdjust_tbl set status='No'");
+                }
+                Assert.Equal(("236.00", "Credit"), (Estimates.Final(bill), Ui.Scalar("select paytype from EstimateRound_tbl where billno=@b", "@b", bill)));
+
+                var pay = new EstimatePayment("SHOP", "ADMIN", "ADMIN");
+                pay.Show();
+                Ui.Get<ComboBox>(pay, "SalesName_combo").SelectedItem = "Estimate Payer";
+                Assert.Equal("236.00", Screens.Text(pay, "Balance_lbl"));
+                Ui.Get<ComboBox>(pay, "BillNo_combo").SelectedItem = bill;
+                Ui.Get<ComboBox>(pay, "PaymentMethod_combo").SelectedItem = "Payment";
+                Ui.Set(pay, "Amount_txt", "100");
+                Ui.Click(pay, "Save_btn");
+                Assert.Equal("136.00", Screens.Text(pay, "Balance_lbl"));
+                pay.Close();
+
+                Assert.Equal(100.0, Convert.ToDouble(Ui.Scalar("select amount from EstimatePayment_tbl where billno=@b and type='Credit-Sales'", "@b", bill)));
+                Assert.Equal(1, Ui.Scalar("select count(*) from Income_tbl where cat='Estimate' and des like @d", "@d", "%BillNo:" + bill + " , CustomerName:Estimate Payer%"));
+                Assert.Contains("Successfully saved your payment..", boxes.Texts);
+            }
+        }
+
+        [Fact]
+        public void EstimateStatus_setting_decides_whether_the_entry_forms_status_is_saved()
+        {
+            Estimates.Item("EstE Hinge", 50, 10);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                try
+                {
+                    Estimates.Setting(new EstimateStatus("SHOP", "ADMIN", "ADMIN"), "True");
+                    EstimateEntryNew form = Estimates.Entry(new DateTime(2015, 6, 7), ("EstE Hinge", "1"));
+                    Ui.Get<ComboBox>(form, "Status_combo").Text = "Pending";
+                    string pending = Estimates.Save(form, "Cash");
+
+                    Estimates.Setting(new EstimateStatus("SHOP", "ADMIN", "ADMIN"), "False");
+                    form = Estimates.Entry(new DateTime(2015, 6, 7), ("EstE Hinge", "1"));
+                    Ui.Get<ComboBox>(form, "Status_combo").Text = "Pending";
+                    string process = Estimates.Save(form, "Cash");
+
+                    Assert.Equal(("Pending", "Process"), (Ui.Scalar("select status from EstimateRound_tbl where billno=@b", "@b", pending), Ui.Scalar("select status from EstimateRound_tbl where billno=@b", "@b", process)));
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStatus_tbl set status='False'");
+                }
+            }
+        }
+
+        [Fact]
+        public void EstimateEntryNew_shows_its_messages_for_an_unknown_customer_a_missing_item_and_a_credit_estimate_without_customer()
+        {
+            using (var boxes = new MessageBoxes())
+            {
+                try
+                {
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "Yes");
+                    EstimateEntryNew form = Estimates.Entry(new DateTime(2015, 7, 8));
+                    Ui.Set(form, "CusID_txt", "987654321");
+                    Ui.Call(form, "CusID_txt_KeyDown", Ui.Get<Control>(form, "CusID_txt"), Enter);
+                    Assert.Equal("", Screens.Text(form, "CusID_txt"));
+                    Ui.Click(form, "Add_btn");
+                    Ui.Get<ComboBox>(form, "Paytype_Combo").SelectedItem = "Credit";
+                    Ui.Click(form, "Save_btn");
+                    form.Close();
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStockAdjust_tbl set status='No'");
+                }
+                Assert.Equal(new[] { "Successfully updated your details..", "Kindly check your customerid..", "Kindly check your product details..", "Kindly Enter a Customer Name..!" }, Estimates.Shown(boxes));
+            }
+        }
+    }
+
+    /// <summary>Estimates as the estimate screens make them; items and stock written with the purchase
+    /// screen's inserts (src/Purchase/EntryFrm.4.cs).</summary>
+    static class Estimates
+    {
+        /// <summary>An item of 9% SGST and 9% CGST at the given rate, with its stock row; returns the stock row's id.</summary>
+        public static long Item(string name, double rate, double qty)
+        {
+            Ui.Exec("insert into ItemInfo_tbl values(@item,@itemno,@text2,@measure,@igstperc,@finalval,@igstamount,@qty,@serialno,@category,@subcategory,@brand,@warehouse,@grade)",
+                "@item", name, "@itemno", "8302", "@text2", 30m, "@measure", (decimal)rate, "@igstperc", 9m, "@finalval", 9m, "@igstamount", 0m, "@qty", (decimal)qty,
+                "@serialno", "1", "@category", "Fittings", "@subcategory", "Steel", "@brand", "Nos", "@warehouse", "SHOP", "@grade", 0m);
+            Ui.Exec("insert into ProductName_tbl values(@category,@subcategory,@item,@itemno,@serialno,@warehouse,@brand)",
+                "@category", "Fittings", "@subcategory", "Steel", "@item", name, "@itemno", "8302", "@serialno", "1", "@warehouse", "SHOP", "@brand", "Nos");
+            Ui.Exec("insert into StockMng_tbl values(@warehouse,@item,@qty,@curqty,@cat,@subcat,@measure,@purrate,@salesrate,@brand,@mrp,@box,@caseqty)",
+                "@warehouse", "SHOP", "@item", name, "@qty", (decimal)qty, "@curqty", (decimal)qty, "@cat", "Fittings", "@subcat", "Steel", "@measure", "Nos",
+                "@purrate", 30m, "@salesrate", (decimal)rate, "@brand", "SHOP", "@mrp", 0m, "@box", 0m, "@caseqty", 0m);
+            return Convert.ToInt64(Ui.Scalar("select id from StockMng_tbl where item=@item", "@item", name));
+        }
+
+        /// <summary>The boxes shown, but System Setup's, which shows only on the run's first estimate.</summary>
+        public static string[] Shown(MessageBoxes boxes) => boxes.Texts.Where(t => t != "Successfully saved your system details..").ToArray();
+
+        /// <summary>The PDF files the CUPS PDF printer has written so far.</summary>
+        public static string[] Printed() => new[] { "/var/spool/cups-pdf/ANONYMOUS", System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF") }
+            .Where(System.IO.Directory.Exists).SelectMany(System.IO.Directory.GetFiles).ToArray();
+
+        public static double Stock(long id) => Convert.ToDouble(Ui.Scalar("select curqty from StockMng_tbl where id=@id", "@id", id));
+
+        public static string Final(string bill) => Convert.ToDecimal(Ui.Scalar("select final from EstimateRound_tbl where billno=@b", "@b", bill)).ToString("0.00");
+
+        /// <summary>Picks a settings screen's status and presses Update.</summary>
+        public static void Setting(Form screen, string status)
+        {
+            Ui.Get<ComboBox>(screen, "Status_combo").SelectedItem = status;
+            Ui.Click(screen, "Update_btn");
+            screen.Dispose();
+        }
+
+        /// <summary>A new estimate screen as the dashboard opens it (on a PC set up with System Setup), dated and with its lines.</summary>
+        public static EstimateEntryNew Entry(DateTime day, params (string item, string qty)[] lines)
+        {
+            if (Ui.Scalar("select count(*) from PcSetting_tbl where machine=@m", "@m", Environment.MachineName).Equals(0))
+            {
+                var setup = new SystemSetup("SHOP", "ADMIN", "ADMIN");
+                Ui.Set(setup, "PcName_txt", "TESTPC");
+                Ui.Set(setup, "Code_txt", "T");
+                Ui.Click(setup, "Save_btn");
+                setup.Dispose();
+            }
+            var form = new EstimateEntryNew("SHOP", "ADMIN", "ADMIN");
+            form.Show();
+            Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = day;
+            foreach (var (item, qty) in lines)
+                Line(form, item, qty);
+            return form;
+        }
+
+        /// <summary>Types the item, picks it and its stock row with Enter, enters the quantity and presses Add.</summary>
+        public static void Line(Form form, string item, string qty)
+        {
+            Ui.Get<ComboBox>(form, "Product_combo").Text = item;
+            foreach (string name in new[] { "guna2DataGridView1", "dataGridView3" })
+            {
+                var grid = Ui.Get<DataGridView>(form, name);
+                grid.ClearSelection();
+                grid.Rows[0].Cells[0].Selected = true;
+                Ui.Call(form, name + "_KeyDown", grid, new KeyEventArgs(Keys.Enter));
+            }
+            Ui.Set(form, "Qty_txt", qty);
+            Ui.Call(form, "Qty_txt_KeyDown", Ui.Get<Control>(form, "Qty_txt"), new KeyEventArgs(Keys.Enter));
+            Ui.Click(form, "Add_btn");
+        }
+
+        /// <summary>Saves with the pay type and closes the screen; returns the estimate's bill number.</summary>
+        public static string Save(EstimateEntryNew form, string paytype)
+        {
+            string bill = Screens.Text(form, "BillNo_txt");
+            Ui.Get<ComboBox>(form, "Paytype_Combo").SelectedItem = paytype;
+            Ui.Click(form, "Save_btn");
+            form.Close();
+            Assert.Equal(1, Ui.Scalar("select count(*) from EstimateRound_tbl where billno=@b", "@b", bill));
+            return bill;
+        }
+
+        /// <summary>Runs a save behind the Amc_tbl check with a registration row in place (PLAN §5).</summary>
+        public static void Licensed(Action save)
+        {
+            Ui.Exec("insert into Amc_tbl(serialno,macid,dt,expirydt,status,type) values('EST1','00-00',@today,@future,'Trail','Active')",
+                "@today", DateTime.Today.ToString("yyyy-MM-dd"), "@future", DateTime.Today.AddYears(1).ToString("yyyy-MM-dd"));
+            try { save(); }
+            finally { Ui.Exec("delete from Amc_tbl where serialno='EST1'"); }
+        }
+    }
+}
