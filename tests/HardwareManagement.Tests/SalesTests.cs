@@ -180,7 +180,8 @@ namespace HardwareManagement.Tests
                 using (Licence(-3))
                     SaveBill("Expired Buyer", ("SaleLicNut", "1", "0"));
                 ExpiryUpgradeForm upgrade = Application.OpenForms.OfType<ExpiryUpgradeForm>().Single();
-                upgrade.Close();
+                upgrade.Hide(); // closing it ends the program (Application.Exit)
+                upgrade.Dispose();
             }
             Assert.Equal(0, Ui.Scalar("select count(*) from SalesRound_tbl where name in ('Unlicensed Buyer','Expired Buyer')"));
             Assert.Equal((10.0, 10.0), StockOf("SaleLicNut"));
