@@ -155,6 +155,7 @@ namespace MelnoLor
             this.Text = "AdminForm";
             WindowState = FormWindowState.Maximized;
             FormClosing += new FormClosingEventHandler(AdminForm_FormClosing);
+            Shown += new EventHandler(AdminForm_Shown);
             guna2CustomGradientPanel6.ResumeLayout(false);
             guna2CustomGradientPanel6.PerformLayout();
             guna2CustomGradientPanel5.ResumeLayout(false);

@@ -106,16 +106,16 @@ namespace MelnoLor
                 SoftwareVersion_lbl.Text = dr["version"].ToString();
             }
 
-            // Both labels take column 1, the row count; the sum in column 0 is not shown.
+            // PurchaseAmnt_txt takes the sum (column 0), NoOfPurchase_lbl the row count (column 1).
             string txt2 = "select sum(amount),count(*) from PurchaseRound_tbl where dt = @dt ";
             SqlCommand cmd1 = new SqlCommand(txt2, Database.con);
             cmd1.Parameters.AddWithValue("@dt", DateTime.Today);
             SqlDataReader dr1 = cmd1.ExecuteReader();
             if (dr1.Read())
             {
-                // An aggregate query always returns one row, so Read succeeds. Column 1 is the
-                // count and is never empty, so the "0.00" defaults below do not take effect here.
-                PurchaseAmnt_txt.Text = dr1[1].ToString();
+                // An aggregate query always returns one row, so Read succeeds. The sum is empty
+                // when there is no row today; the "0.00" default below covers that.
+                PurchaseAmnt_txt.Text = dr1[0].ToString();
                 NoOfPurchase_lbl.Text = dr1[1].ToString();
             }
             if (PurchaseAmnt_txt.Text == "")
@@ -127,27 +127,16 @@ namespace MelnoLor
                 NoOfPurchase_lbl.Text = "0.00";
             }
 
-            // Sales labels also show the count (column 1), not the sum of final.
+            // SalesAmnt_lbl shows the sum of final, NoOfSales_lbl the count.
             string txt3 = "select sum(final),count(*)  from SalesRound_tbl where dt = @dt ";
             SqlCommand cmd2 = new SqlCommand(txt3, Database.con);
             cmd2.Parameters.AddWithValue("@dt", DateTime.Today);
             SqlDataReader dr2 = cmd2.ExecuteReader();
             if (dr2.Read())
             {
-                SalesAmnt_lbl.Text = dr2[1].ToString();
+                SalesAmnt_lbl.Text = dr2[0].ToString();
                 NoOfSales_lbl.Text = dr2[1].ToString();
             }
-
-            // Income_lbl shows today's estimate count, not an income amount.
-            string txt11 = "select count(*)  from EstimateRound_tbl where dt = @dt ";
-            SqlCommand cmd11 = new SqlCommand(txt11, Database.con);
-            cmd11.Parameters.AddWithValue("@dt", DateTime.Today);
-            SqlDataReader dr11 = cmd11.ExecuteReader();
-            if (dr11.Read())
-            {
-                Income_lbl.Text = dr11[0].ToString();
-            }
-
 
             if (SalesAmnt_lbl.Text == "")
             {
@@ -164,6 +153,7 @@ namespace MelnoLor
             SqlDataReader dr3 = cmd3.ExecuteReader();
             if (dr3.Read())
             {
+                Income_lbl.Text = dr3[0].ToString();
             }
 
             if (SalesAmnt_lbl.Text == "")
@@ -171,14 +161,14 @@ namespace MelnoLor
                 SalesAmnt_lbl.Text = "0.00";
             }
 
-            // OutGo_lbl shows the total current stock quantity across all items, not an expense.
-            string txt5 = "select sum(curqty) from StockMng_tbl  ";
+            // OutGo_lbl shows today's expenses. SUM over no rows gives NULL, which becomes "", and
+            // that is caught below only for Income_lbl, not OutGo_lbl.
+            string txt5 = "select sum(amount) from OutGo_tbl where dt = @dt ";
             SqlCommand cmd4 = new SqlCommand(txt5, Database.con);
+            cmd4.Parameters.AddWithValue("@dt", DateTime.Today);
             SqlDataReader dr4 = cmd4.ExecuteReader();
             if (dr4.Read())
             {
-                // SUM over an empty table gives NULL, which becomes "", and that is caught below
-                // only for Income_lbl, not OutGo_lbl.
                 OutGo_lbl.Text = dr4[0].ToString();
             }
 
@@ -187,7 +177,7 @@ namespace MelnoLor
                 Income_lbl.Text = "0";
             }
 
-            // TotEmp_lbl shows the same estimate count as Income_lbl.
+            // TotEmp_lbl shows today's estimate count.
             string txt7 = "select count(*) from EstimateRound_tbl where dt = @dt  ";
             SqlCommand cmd7 = new SqlCommand(txt7, Database.con);
             cmd7.Parameters.AddWithValue("@dt", DateTime.Today);
@@ -969,7 +959,6 @@ namespace MelnoLor
                 Setting_pnl.Visible = false;
                 InfoPanel_pnl.Visible = false;
                 Help_pnl.Visible = false;
-                notification();
                 Notifications_pnl.Visible = true;
                 Notifications_pnl.BringToFront();
             }
@@ -1148,6 +1137,12 @@ namespace MelnoLor
             shopinfo();
         }
         #endregion
+
+        /// <summary>The subscription check runs once, when Login has shown the dashboard.</summary>
+        private void AdminForm_Shown(object sender, EventArgs e)
+        {
+            notification();
+        }
 
         #region Closing
         /// <summary>

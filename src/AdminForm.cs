@@ -496,8 +496,8 @@ namespace MelnoLor
                         // closed or disposed. Its timers and state stay alive behind the upgrade
                         // form.
                         this.WindowState = FormWindowState.Minimized;
-                        this.Hide();
                         this.ShowInTaskbar = false;
+                        this.Hide();
                     }
 
                     else
@@ -521,8 +521,8 @@ namespace MelnoLor
                             ExpiryUpgradeForm frm = new ExpiryUpgradeForm();
                             frm.Show();
                             this.WindowState = FormWindowState.Minimized;
-                            this.Hide();
                             this.ShowInTaskbar = false;
+                            this.Hide();
 
                         }
                     }

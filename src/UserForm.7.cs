@@ -103,6 +103,7 @@ namespace MelnoLor
             this.Text = "UserForm";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UserForm_FormClosing);
+            this.Shown += new System.EventHandler(this.UserForm_Shown);
             this.guna2CustomGradientPanel6.ResumeLayout(false);
             this.guna2CustomGradientPanel6.PerformLayout();
             this.Setting_pnl.ResumeLayout(false);

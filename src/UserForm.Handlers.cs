@@ -103,7 +103,6 @@ namespace MelnoLor
                 Setting_pnl.Visible = false;
                 InfoPanel_pnl.Visible = false;
                 Help_pnl.Visible = false;
-                notification();
                 Notifications_pnl.Visible = true;
                 Notifications_pnl.BringToFront();
             }
@@ -266,6 +265,12 @@ namespace MelnoLor
             shopinfo();
         }
         #endregion
+
+        /// <summary>The subscription check runs once, when Login has shown the dashboard.</summary>
+        private void UserForm_Shown(object sender, EventArgs e)
+        {
+            notification();
+        }
 
         #region Closing
         /// <summary>

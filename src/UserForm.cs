@@ -484,8 +484,8 @@ namespace MelnoLor
                         ExpiryUpgradeForm expiry = new ExpiryUpgradeForm();
                         expiry.Show();
                         WindowState = FormWindowState.Minimized;
-                        Hide();
                         ShowInTaskbar = false;
+                        Hide();
                     }
                     else
                     {
@@ -513,8 +513,8 @@ namespace MelnoLor
                             ExpiryUpgradeForm expiry = new ExpiryUpgradeForm();
                             expiry.Show();
                             WindowState = FormWindowState.Minimized;
-                            Hide();
                             ShowInTaskbar = false;
+                            Hide();
                         }
                     }
                 }

@@ -84,6 +84,9 @@ namespace HardwareManagement.Tests
             Ui.Exec("insert into SalesRound_tbl(docno,dt,name,final,status) values(4101,@dt,'Start4 Customer',500,'Cash')", "@dt", today);
             Ui.Exec("insert into SalesDetails_tbl(docno,dt,item,qty,rate,billno) values(4101,@dt,'Start4 Hammer',9000,5,'ST4-1')", "@dt", today);
             Ui.Exec("insert into Income_tbl(dt,cat,des,amount) values(@dt,'Start4','Start4 income',1234.5)", "@dt", today.AddDays(-1));
+            Ui.Exec("insert into Income_tbl(dt,cat,des,amount) values(@dt,'Start4','Start4 income today',70.25)", "@dt", today);
+            Ui.Exec("insert into OutGo_tbl(dt,cat,des,amount) values(@dt,'Start4','Start4 expense today',40.5)", "@dt", today);
+            Ui.Exec("insert into PurchaseRound_tbl(docno,dt,name,amount) values('4101',@dt,'Start4 Supplier',300.75)", "@dt", today);
             using (var boxes = new MessageBoxes())
             {
                 Login login = Start();
@@ -93,7 +96,12 @@ namespace HardwareManagement.Tests
                 AdminForm admin = Open<AdminForm>();
                 Assert.NotNull(admin);
                 Assert.False(login.Visible);
-                Assert.Equal(Ui.Scalar("select count(*) from SalesRound_tbl where dt=@dt", "@dt", today).ToString(), Ui.Get<Label>(admin, "SalesAmnt_lbl").Text);
+                // Today's Overview: the sums of today's purchases, sales, income and expenses.
+                string Sum(string column, string table) => Ui.Scalar("select sum(" + column + ") from " + table + " where dt=@dt", "@dt", today).ToString();
+                Assert.Equal(Sum("amount", "PurchaseRound_tbl"), Ui.Get<Label>(admin, "PurchaseAmnt_txt").Text);
+                Assert.Equal(Sum("final", "SalesRound_tbl"), Ui.Get<Label>(admin, "SalesAmnt_lbl").Text);
+                Assert.Equal(Sum("amount", "Income_tbl"), Ui.Get<Label>(admin, "Income_lbl").Text);
+                Assert.Equal(Sum("amount", "OutGo_tbl"), Ui.Get<Label>(admin, "OutGo_lbl").Text);
                 Assert.Equal("Start4 Hammer", Ui.Get<Control>(admin, "Top1_btn").Text);
                 var chart = Ui.Get<Chart>(admin, "Income_chart");
                 chart.DataBind();
@@ -169,23 +177,31 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
-        public void An_expired_or_stopped_registration_shows_the_renew_screen_and_renew_is_not_paid()
+        public void At_login_an_expired_or_stopped_registration_gives_the_renew_screen_and_renew_is_not_paid()
         {
             Ui.Exec("insert into Pwd_tbl(role,username,pwd,warehouse,status) values('USER','Start4Stop','s4pass','SHOP','Active')");
             try
             {
                 using (var boxes = new MessageBoxes())
                 {
-                    // Past its date: the admin's dashboard gives way to the renew screen.
-                    Registration("ST4-EXP", DateTime.Today.AddDays(-2), "Active");
+                    // Still valid: the dashboard stays. Shown, where the check runs, comes after Show.
+                    Registration("ST4-EXP", DateTime.Today.AddDays(30), "Active");
                     Login login = Start();
                     LogIn(login, "ADMIN", "ADMIN", "1234");
-                    AdminForm admin = Open<AdminForm>();
-                    Assert.Equal("-2 days", Ui.Get<Label>(admin, "Expiry_lbl").Text);
-                    Ui.Click(admin, "Notification_pic");
+                    Application.DoEvents();
+                    Assert.NotNull(Open<AdminForm>());
+                    Assert.Null(Open<ExpiryUpgradeForm>());
+                    Open<AdminForm>().Dispose();
+                    login.Dispose();
+
+                    // Past its date: the admin's dashboard gives way to the renew screen.
+                    Ui.Exec("update Amc_tbl set expirydt=@ex where serialno='ST4-EXP'", "@ex", DateTime.Today.AddDays(-2));
+                    login = Start();
+                    LogIn(login, "ADMIN", "ADMIN", "1234");
+                    Application.DoEvents();
                     ExpiryUpgradeForm expiry = Open<ExpiryUpgradeForm>();
                     Assert.NotNull(expiry);
-                    Assert.False(admin.Visible);
+                    Assert.Null(Open<AdminForm>());
                     Assert.Equal("ST4-EXP", Ui.Get<Control>(expiry, "SerialNo_lbl").Text);
 
                     // Renew: the upgrade screen cannot reach the registration server; nothing is paid.
@@ -205,10 +221,10 @@ namespace HardwareManagement.Tests
                     // Of type 'Stop' (date still ahead): the user's dashboard gives way as well.
                     Registration("ST4-STOP", DateTime.Today.AddDays(30), "Stop");
                     login = Start();
-                    UserForm user = LogInUser(login, boxes, "Start4Stop", "s4pass");
-                    Ui.Click(user, "Notification_pic");
+                    LogInUser(login, boxes, "Start4Stop", "s4pass");
+                    Application.DoEvents();
                     Assert.NotNull(Open<ExpiryUpgradeForm>());
-                    Assert.False(user.Visible);
+                    Assert.Null(Open<UserForm>());
                     Open<ExpiryUpgradeForm>().Close();
                     Ended();
                 }
