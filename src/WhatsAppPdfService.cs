@@ -94,7 +94,7 @@ namespace MelnoLor
             // removes this customer's earlier bills by that id. If you change this format, keep
             // the id in the name or the cleanup misses old files.
             string fileName = $"{trailId} - {status} - Bill No - {billno}.pdf";
-            string localFilePath = $@"C:\Velnomex\Software\PdfFiles\{status}\" + fileName;
+            string localFilePath = Path.Combine("C:", "Velnomex", "Software", "PdfFiles", status, fileName);
             string ftpUrl = $"ftp://{ftpHost}{ftpFolder}{fileName}";
             string remoteFilePath = $"{ftpFolder}{fileName}";
             // The public link and the FTP path both append ftpFolder to the host with no

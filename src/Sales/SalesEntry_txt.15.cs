@@ -326,9 +326,9 @@ namespace MelnoLor.Sales
         /// </summary>
         private void convertpdf()
         {
-            string folder = @"C:\Velnomex\Software\PdfFiles\Sales\";
+            string folder = Path.Combine("C:", "Velnomex", "Software", "PdfFiles", "Sales");
             Directory.CreateDirectory(folder);
-            string path = folder + TrailID + " - Sales - Bill No - " + SerialNo_txt.Text.Trim() + ".pdf";
+            string path = Path.Combine(folder, TrailID + " - Sales - Bill No - " + SerialNo_txt.Text.Trim() + ".pdf");
             PrintDocument doc;
             if (printstatus == "3Inch")
             {
