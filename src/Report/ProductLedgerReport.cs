@@ -68,6 +68,18 @@ namespace MelnoLor.Report
             }
         }
 
+        /// <summary>
+        /// The product's quantity brought forward to the day before the From date: the earlier
+        /// 'Process' purchase lines less the earlier sales lines.
+        /// </summary>
+        private double closingbal(string fromDate)
+        {
+            SqlCommand cmd = new SqlCommand("select (select isnull(sum(qty),0) from PurchaseDetails_tbl where item=@name and status='Process' and dt < @from) - (select isnull(sum(qty),0) from SalesDetails_tbl where item=@name and status='Process' and dt < @from)", Database.con);
+            cmd.Parameters.AddWithValue("@from", fromDate);
+            cmd.Parameters.AddWithValue("@name", Name_combo.Text);
+            return Convert.ToDouble(cmd.ExecuteScalar());
+        }
+
         private void Search_btn_Click(object sender, EventArgs e)
         {
             try
@@ -98,11 +110,14 @@ namespace MelnoLor.Report
                         }
                     }
                 }
+                // The balance brought forward (closingbal) comes first, as the Opening Balance row dated
+                // the day before the From date.
+                table.Rows.Add(dateTimePicker1.Value.Date.AddDays(-1), "", "Opening Balance", 0, 0, 0);
                 // Rows go in date order (bills before payments on the same day) and each row carries
                 // the balance up to and including it.
                 table.DefaultView.Sort = "Date asc";
                 table = table.DefaultView.ToTable();
-                double balance = 0;
+                double balance = closingbal(fromDate);
                 foreach (DataRow row in table.Rows)
                 {
                     balance += Convert.ToDouble(row["In"]) - Convert.ToDouble(row["Out"]);

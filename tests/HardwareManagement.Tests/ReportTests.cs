@@ -104,6 +104,43 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void PurchaseLedger_and_ProductLedger_bring_forward_what_came_before_the_range()
+        {
+            using (var boxes = new MessageBoxes())
+            {
+                var suppliers = new PurchaseCustomerSetting("SHOP", "ADMIN", "ADMIN");
+                Ui.Set(suppliers, "Name_txt", "Ledger Supply");
+                Ui.Set(suppliers, "Contact_txt", "9000000009");
+                Ui.Set(suppliers, "OpeningBalance_txt", "100");
+                Ui.Click(suppliers, "Save_btn");
+                suppliers.Dispose();
+                Ui.Exec("insert into ItemInfo_tbl(item) values('Ledger Nut')");
+                foreach (var (docno, dt, amount, qty) in new[] { ("LP8-1", "2012-05-02", 200, 10), ("LP8-2", "2012-05-10", 80, 4) })
+                {
+                    Ui.Exec("insert into PurchaseRound_tbl(docno,dt,name,amount,status,invoice) values(@docno,@dt,'Ledger Supply',@amount,'Process',@docno)", "@docno", docno, "@dt", dt, "@amount", amount);
+                    Ui.Exec("insert into PurchaseDetails_tbl(docno,dt,item,qty,status) values(@docno,@dt,'Ledger Nut',@qty,'Process')", "@docno", docno, "@dt", dt, "@qty", qty);
+                }
+                Ui.Exec("insert into PurchasePayment_tbl(dt,name,docno,purid,method,remark,amount) values('2012-05-03','Ledger Supply','LP8-1',0,'Cash','',50)");
+                Ui.Exec("insert into SalesDetails_tbl(docno,dt,item,qty,status,billno) values(8501,'2012-05-04','Ledger Nut',3,'Process','LS8-1')");
+
+                // Before 5 May: 100 opening + 200 billed - 50 paid owed; 10 bought - 3 sold in stock.
+                var ledgers = new (Form form, string pick, string[] rows)[] {
+                    (new PurchaseLedgerReport("SHOP", "ADMIN", "ADMIN"), "Ledger Supply", new[] { "04-05-2012||Opening Balance|0|0|250", "10-05-2012|LP8-2|Purchase Inv:LP8-2|80|0|330" }),
+                    (new ProductLedgerReport("SHOP", "ADMIN", "ADMIN"), "Ledger Nut", new[] { "04-05-2012||Opening Balance|0|0|7", "10-05-2012|LP8-2|Purchase|4|0|11" }) };
+                foreach (var (form, pick, rows) in ledgers)
+                {
+                    form.Show();
+                    Ui.Get<ComboBox>(form, "Name_combo").SelectedItem = pick;
+                    Screens.Search(form, new DateTime(2012, 5, 5), new DateTime(2012, 5, 31));
+                    Assert.Equal(rows, Screens.Rows(form));
+                    Assert.Equal(rows[1].Split('|').Last(), Screens.Text(form, "Balance_txt"));
+                    form.Close();
+                }
+                Assert.Equal(new[] { "Successfully saved your purchase customer details.." }, boxes.Texts);
+            }
+        }
+
+        [Fact]
         public void JsonAuditingReport_writes_the_GSTR1_file_of_the_bills_of_a_month()
         {
             const string buyer = "33ABCDE1234F1Z5";

@@ -191,7 +191,7 @@ namespace HardwareManagement.Tests
         public void PurchaseLedgerReport_shows_a_suppliers_bills_and_payments_with_the_running_balance()
         {
             var (rows, totals) = Report(new PurchaseLedgerReport("SHOP", "ADMIN", "ADMIN"), Supplier, From, To, new int[0], "Purchase_txt", "Paid_txt", "Balance_txt");
-            Assert.Equal(new[] { "12-08-2019|SP19-1|Purchase Inv:INV19-1|200|0|200", "13-08-2019|SP19-2|Purchase Inv:INV19-2|150|0|350",
+            Assert.Equal(new[] { "11-08-2019||Opening Balance|0|0|0", "12-08-2019|SP19-1|Purchase Inv:INV19-1|200|0|200", "13-08-2019|SP19-2|Purchase Inv:INV19-2|150|0|350",
                 "14-08-2019|SP19-1|Paid:Cash|0|120|230" }, rows);
             Assert.Equal(new[] { "350", "120", "230" }, totals);
         }
@@ -200,7 +200,7 @@ namespace HardwareManagement.Tests
         public void ProductLedgerReport_shows_a_products_purchases_and_sales_with_the_running_stock()
         {
             var (rows, totals) = Report(new ProductLedgerReport("SHOP", "ADMIN", "ADMIN"), Zinc, From, To, new int[0], "In_txt", "Out_txt", "Balance_txt");
-            Assert.Equal(new[] { "12-08-2019|SP19-1|Purchase|10|0|10", "13-08-2019|SB19-1|Sales|0|3|7", "14-08-2019|SB19-2|Sales|0|2|5" }, rows);
+            Assert.Equal(new[] { "11-08-2019||Opening Balance|0|0|0", "12-08-2019|SP19-1|Purchase|10|0|10", "13-08-2019|SB19-1|Sales|0|3|7", "14-08-2019|SB19-2|Sales|0|2|5" }, rows);
             Assert.Equal(new[] { "10", "5", "5" }, totals);
         }
 
@@ -248,8 +248,6 @@ namespace HardwareManagement.Tests
                 (new PurchaseReport("SHOP", "ADMIN", "ADMIN"), null, new[] { "Count_txt", "Total_txt", "Balance_txt" }),
                 (new AgentwiseReport("SHOP", "ADMIN", "ADMIN"), Supplier, new[] { "Count_txt", "Total_txt", "Balance_txt" }),
                 (new PurchaseAuditing(), null, new[] { "Count_txt", "Total_txt", "Deleted_txt" }),
-                (new PurchaseLedgerReport("SHOP", "ADMIN", "ADMIN"), Supplier, new[] { "Purchase_txt", "Paid_txt", "Balance_txt" }),
-                (new ProductLedgerReport("SHOP", "ADMIN", "ADMIN"), Zinc, new[] { "In_txt", "Out_txt", "Balance_txt" }),
                 (new OverallLedgerReport("SHOP", "ADMIN", "ADMIN"), null, new[] { "Sales_txt", "Purchase_txt", "Balance_txt" }),
                 (new SalesAuditing(), null, new[] { "Count_txt", "Total_txt", "Deleted_txt" }),
                 (new SalesCountReport(), null, new[] { "Count_txt", "Qty_txt", "Total_txt" }) };
@@ -257,7 +255,7 @@ namespace HardwareManagement.Tests
             {
                 string name = form.GetType().Name;
                 var (rows, totals) = Report(form, pick, from, to, new int[0], names);
-                string expected = names[0] == "Count_txt" ? "0||" : "||0"; // a ledger's balance starts at 0
+                string expected = names[0] == "Count_txt" ? "0||" : "||0"; // the overall ledger's balance is of the range alone
                 Assert.Equal(name + ":" + expected, name + ":" + string.Join("|", rows.Concat(totals)));
             }
         }
