@@ -235,6 +235,7 @@ namespace MelnoLor.Purchase
 
                     UnitPrc_txt.Text = dr3["purchaseamount"].ToString();
                     SalesRate_txt.Text = dr3["amount"].ToString();
+                    MRP_txt.Text = dr3["mrp"].ToString();
                     if (SalesRate_txt.Text != "")
                     {
                         Qty_txt.Focus();

@@ -47,6 +47,7 @@ namespace MelnoLor.Sales
                             // after a customer is chosen.
                             Product_combo.Focus();
                             dataGridView2.Visible = false;
+                            break;
                         }
                     }
                 }
@@ -193,7 +194,7 @@ namespace MelnoLor.Sales
                             string StockLocation = row.Cells[17].Value.ToString();
                             string id = row.Cells[18].Value.ToString();
                             string itemcode1 = row.Cells[20].Value.ToString();
-                            if (id == getid && itemcode1 == prodstockid)
+                            if (id == getid && itemcode1 == stockidd)
                             {
                                 exists = "0";
                             }

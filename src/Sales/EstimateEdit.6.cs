@@ -68,8 +68,8 @@ namespace MelnoLor.Sales
                         string total = r.Cells[16].Value.ToString();
                         string stocklocaction = r.Cells[17].Value.ToString();
                         string detailsid = r.Cells[18].Value.ToString();
-                        string stockid = r.Cells[19].Value.ToString();
-                        string purrate = r.Cells[20].Value.ToString();
+                        string stockid = r.Cells[20].Value.ToString();
+                        string purrate = r.Cells[19].Value.ToString();
                         string brand = r.Cells[21].Value.ToString();
                         string mrp = r.Cells["mrp"].Value.ToString();
                         string notes = r.Cells["notes"].Value.ToString();

@@ -1338,6 +1338,7 @@ namespace MelnoLor.Sales
                             // after a customer is chosen.
                             Product_combo.Focus();
                             dataGridView2.Visible = false;
+                            break;
                         }
                     }
                 }

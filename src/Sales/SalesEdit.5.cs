@@ -516,6 +516,7 @@ namespace MelnoLor.Sales
                                     Category_Combo.Visible = true;
                                 }
                             }
+                            break;
                         }
                     }
                 }

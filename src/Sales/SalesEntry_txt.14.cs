@@ -699,6 +699,7 @@ namespace MelnoLor.Sales
 
                             Product_combo.Focus();
                             dataGridView2.Visible = false;
+                            break;
 
                         }
                     }

@@ -79,11 +79,7 @@ namespace HardwareManagement.Tests
             {
                 string bill = Estimates.Save(Estimates.Entry(day, ("EstB Hinge", "2"), ("EstB Latch", "3")), "Cash");
 
-                var edit = new EstimateEdit("SHOP", "ADMIN", "ADMIN");
-                edit.Show();
-                Ui.Get<DateTimePicker>(edit, "dateTimePicker1").Value = day;
-                Ui.Set(edit, "SerialNo_txt", bill);
-                Ui.Call(edit, "SerialNo_txt_KeyDown", Ui.Get<Control>(edit, "SerialNo_txt"), Enter);
+                EstimateEdit edit = Estimates.Edit(day, bill);
                 var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
                 Assert.Equal(new[] { "EstB Hinge", "EstB Latch" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
 
@@ -98,6 +94,40 @@ namespace HardwareManagement.Tests
                 Assert.Equal("Deleted", Ui.Scalar("select status from EstimateDetails_tbl where billno=@b and item='EstB Latch'", "@b", bill));
                 Assert.Equal(("1", "118.00"), (Ui.Scalar("select count from EstimateRound_tbl where billno=@b", "@b", bill).ToString(), Estimates.Final(bill)));
                 Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void EstimateEdit_changes_a_saved_lines_quantity_and_keeps_its_purchase_rate_and_stock_row()
+        {
+            long hinge = Estimates.Item("EstG Hinge", 50, 10, 30.5);
+            var day = new DateTime(2015, 9, 10);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string bill;
+                try
+                {
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "Yes");
+                    bill = Estimates.Save(Estimates.Entry(day, ("EstG Hinge", "2")), "Cash");
+                    EstimateEdit edit = Estimates.Edit(day, bill);
+                    var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+                    grid.Rows[0].Selected = true;
+                    Ui.Call(edit, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 0));
+                    Ui.Set(edit, "Qty_txt", "3");
+                    Ui.Call(edit, "Qty_txt_KeyDown", Ui.Get<Control>(edit, "Qty_txt"), Enter);
+                    Ui.Click(edit, "Add_btn");
+                    Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                    Ui.Click(edit, "Save_btn");
+                    edit.Close();
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStockAdjust_tbl set status='No'");
+                }
+                Assert.DoesNotContain(boxes.Texts, t => t.Contains("already existing"));
+                // A purchase rate no stock row id can equal, so a swap of the two shows.
+                Assert.Equal(1, Ui.Scalar("select count(*) from EstimateDetails_tbl where billno=@b and status='Process' and qty=3 and purrate=30.5 and stockid=@id", "@b", bill, "@id", hinge));
+                Assert.Equal(7.0, Estimates.Stock(hinge));
             }
         }
 
@@ -247,16 +277,16 @@ namespace HardwareManagement.Tests
     static class Estimates
     {
         /// <summary>An item of 9% SGST and 9% CGST at the given rate, with its stock row; returns the stock row's id.</summary>
-        public static long Item(string name, double rate, double qty)
+        public static long Item(string name, double rate, double qty, double purrate = 30)
         {
             Ui.Exec("insert into ItemInfo_tbl values(@item,@itemno,@text2,@measure,@igstperc,@finalval,@igstamount,@qty,@serialno,@category,@subcategory,@brand,@warehouse,@grade)",
-                "@item", name, "@itemno", "8302", "@text2", 30m, "@measure", (decimal)rate, "@igstperc", 9m, "@finalval", 9m, "@igstamount", 0m, "@qty", (decimal)qty,
+                "@item", name, "@itemno", "8302", "@text2", (decimal)purrate, "@measure", (decimal)rate, "@igstperc", 9m, "@finalval", 9m, "@igstamount", 0m, "@qty", (decimal)qty,
                 "@serialno", "1", "@category", "Fittings", "@subcategory", "Steel", "@brand", "Nos", "@warehouse", "SHOP", "@grade", 0m);
             Ui.Exec("insert into ProductName_tbl values(@category,@subcategory,@item,@itemno,@serialno,@warehouse,@brand)",
                 "@category", "Fittings", "@subcategory", "Steel", "@item", name, "@itemno", "8302", "@serialno", "1", "@warehouse", "SHOP", "@brand", "Nos");
             Ui.Exec("insert into StockMng_tbl values(@warehouse,@item,@qty,@curqty,@cat,@subcat,@measure,@purrate,@salesrate,@brand,@mrp,@box,@caseqty)",
                 "@warehouse", "SHOP", "@item", name, "@qty", (decimal)qty, "@curqty", (decimal)qty, "@cat", "Fittings", "@subcat", "Steel", "@measure", "Nos",
-                "@purrate", 30m, "@salesrate", (decimal)rate, "@brand", "SHOP", "@mrp", 0m, "@box", 0m, "@caseqty", 0m);
+                "@purrate", (decimal)purrate, "@salesrate", (decimal)rate, "@brand", "SHOP", "@mrp", 0m, "@box", 0m, "@caseqty", 0m);
             return Convert.ToInt64(Ui.Scalar("select id from StockMng_tbl where item=@item", "@item", name));
         }
 
@@ -312,6 +342,17 @@ namespace HardwareManagement.Tests
             Ui.Set(form, "Qty_txt", qty);
             Ui.Call(form, "Qty_txt_KeyDown", Ui.Get<Control>(form, "Qty_txt"), new KeyEventArgs(Keys.Enter));
             Ui.Click(form, "Add_btn");
+        }
+
+        /// <summary>Edit Estimate with the saved estimate of that day found by its number.</summary>
+        public static EstimateEdit Edit(DateTime day, string bill)
+        {
+            var edit = new EstimateEdit("SHOP", "ADMIN", "ADMIN");
+            edit.Show();
+            Ui.Get<DateTimePicker>(edit, "dateTimePicker1").Value = day;
+            Ui.Set(edit, "SerialNo_txt", bill);
+            Ui.Call(edit, "SerialNo_txt_KeyDown", Ui.Get<Control>(edit, "SerialNo_txt"), new KeyEventArgs(Keys.Enter));
+            return edit;
         }
 
         /// <summary>Saves with the pay type and closes the screen; returns the estimate's bill number.</summary>

@@ -95,6 +95,22 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void An_item_entered_in_Edit_Purchase_brings_its_own_MRP()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Licence(30))
+            {
+                var admin = Saved("R1", new DateTime(2016, 7, 8), out string docno);
+                Item("Bolt R1", "R1", 20, 25, 9, 30);
+                var edit = (PurchaseEdit)Open(admin, "EditPurchase_btn");
+                Find(edit, docno);
+                EnterItem(edit, "R1", "Bolt R1");
+                Assert.Equal("30", Ui.Get<Control>(edit, "MRP_txt").Text);
+                admin.Dispose();
+            }
+        }
+
+        [Fact]
         public void The_supplier_is_paid_against_a_purchase_bill()
         {
             using (var boxes = new MessageBoxes())
@@ -191,12 +207,12 @@ namespace HardwareManagement.Tests
             supplier.Dispose();
         }
 
-        static void Item(string name, string tag, int purrate, int salesrate, int gst)
+        static void Item(string name, string tag, int purrate, int salesrate, int gst, int mrp = 0)
         {
             var form = new SearchProduct_check("SHOP", "ADMIN", "ADMIN");
             foreach (var (box, text) in new[] { ("Item_txt", name), ("HSN_txt", "7318"), ("Category_combo", "Cat " + tag), ("Type_combo", "Type " + tag),
                 ("Brand_combo", "Brand " + tag), ("Measurement_combo", "Box " + tag), ("PurRate_txt", purrate.ToString()), ("SalesRate_txt", salesrate.ToString()),
-                ("CGSTPerc_txt", gst.ToString()), ("SGSTPerc_txt", gst.ToString()) })
+                ("CGSTPerc_txt", gst.ToString()), ("SGSTPerc_txt", gst.ToString()), ("MRP_txt", mrp.ToString()) })
                 Ui.Set(form, box, text);
             Ui.Click(form, "Save_btn");
             form.Dispose();
@@ -227,13 +243,7 @@ namespace HardwareManagement.Tests
             Ui.Set(entry, "InvoiceNo_txt", invoice);
             foreach (var (item, qty) in lines)
             {
-                string tag = supplier.Split(' ')[1];
-                Ui.Set(entry, "Item_combo", item);
-                Ui.Set(entry, "Category_Combo", "Cat " + tag);
-                Ui.Set(entry, "Type_combo", "Type " + tag);
-                Ui.Set(entry, "Brand_Combo", "Brand " + tag);
-                Ui.Set(entry, "Measurement_combo", "Box " + tag);
-                Ui.Call(entry, "Item_combo_KeyDown", null, Enter);
+                EnterItem(entry, supplier.Split(' ')[1], item);
                 Ui.Set(entry, "Qty_txt", qty.ToString());
                 Ui.Call(entry, "Qty_txt_KeyDown", null, Enter);
                 Ui.Set(entry, "Dis_txt", "0");
@@ -242,6 +252,17 @@ namespace HardwareManagement.Tests
             }
             Totals(entry);
             return entry;
+        }
+
+        /// <summary>Types an item of the tag's masters and presses Enter on it.</summary>
+        static void EnterItem(Form form, string tag, string item)
+        {
+            Ui.Set(form, "Item_combo", item);
+            Ui.Set(form, "Category_Combo", "Cat " + tag);
+            Ui.Set(form, "Type_combo", "Type " + tag);
+            Ui.Set(form, "Brand_Combo", "Brand " + tag);
+            Ui.Set(form, "Measurement_combo", "Box " + tag);
+            Ui.Call(form, "Item_combo_KeyDown", null, Enter);
         }
 
         /// <summary>Masters and two items of the tag, and a saved purchase of 10 nuts at 10 and 5 washers at 4 (+18% GST: 142).</summary>

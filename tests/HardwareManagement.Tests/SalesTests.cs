@@ -150,6 +150,30 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void Picking_a_customer_in_a_new_bill_and_a_stock_row_in_Edit_Sales_shows_no_error()
+        {
+            Stock("SalePickNut", 10, 18);
+            Ui.Exec("insert into SalesCustomer_tbl(name,addres,mobile,pan,athar,gst,cusid,openingbalance) values('Picked Buyer','','9000000096','','','','96',0)");
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                var form = NewSale();
+                Ui.Set(form, "CustomerName_txt", "Picked");
+                var names = Ui.Get<DataGridView>(form, "dataGridView2");
+                names.Rows[0].Cells[0].Selected = true;
+                Ui.Call(form, "dataGridView2_KeyDown", names, new KeyEventArgs(Keys.Return));
+                Assert.Equal(("Picked Buyer", "96"), (Ui.Get<Control>(form, "CustomerName_txt").Text, Ui.Get<Control>(form, "CusID_txt").Text));
+                form.Close();
+
+                var edit = new SalesEdit("SHOP", "ADMIN", "ADMIN", "");
+                edit.Show();
+                PickItem(edit, "SalePickNut");
+                Assert.Equal("Hardware", Ui.Get<Control>(edit, "Category_Combo").Text);
+                edit.Close();
+                Assert.DoesNotContain("Collection was modified; enumeration operation may not execute.", boxes.Texts);
+            }
+        }
+
+        [Fact]
         public void An_empty_item_or_quantity_is_refused_with_the_programs_message()
         {
             Stock("SaleEmptyNut", 10, 18);
@@ -222,7 +246,7 @@ namespace HardwareManagement.Tests
         }
 
         /// <summary>Types the item, picks it from the list and its stock row, as a user does with Enter.</summary>
-        static void PickItem(SalesEntry_txt form, string item)
+        static void PickItem(Form form, string item)
         {
             Ui.Get<ComboBox>(form, "Product_combo").Text = item;
             var names = Ui.Get<DataGridView>(form, "guna2DataGridView1");
