@@ -716,6 +716,7 @@ namespace MelnoLor.Purchase
 
                     guna2DataGridView1.Visible = false;
                     ProdKeyDown();
+                    break;
 
 
 
@@ -741,6 +742,7 @@ namespace MelnoLor.Purchase
                         Item_combo.Text = item;
                         guna2DataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
 
                     }
 

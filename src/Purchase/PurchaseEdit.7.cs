@@ -346,7 +346,7 @@ namespace MelnoLor.Purchase
         }
 
         /// <summary>
-        /// Scans every row and acts on each one whose first cell is selected. Picking a name writes
+        /// Acts on the first row whose first cell is selected. Picking a name writes
         /// it into Item_combo, hides the grid and continues the item entry through ProdKeyDown.
         /// </summary>
         private void guna2DataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -359,6 +359,7 @@ namespace MelnoLor.Purchase
                     Item_combo.Text = content;
                     guna2DataGridView1.Visible = false;
                     ProdKeyDown();
+                    break;
                 }
             }
         }
@@ -378,6 +379,7 @@ namespace MelnoLor.Purchase
                         Item_combo.Text = content;
                         guna2DataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
                     }
                 }
             }

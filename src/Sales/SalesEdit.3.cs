@@ -666,6 +666,7 @@ namespace MelnoLor.Sales
                             // The grid is hidden after the pick, because the name change above
                             // just made it visible again.
                             dataGridView2.Visible = false;
+                            break;
 
 
                         }

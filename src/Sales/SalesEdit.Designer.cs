@@ -516,6 +516,7 @@ namespace MelnoLor.Sales
                     guna2DataGridView1.Visible = false;
 
                     ProdKeyDown();
+                    break;
                 }
             }
         }
@@ -563,6 +564,7 @@ namespace MelnoLor.Sales
                         Product_combo.Text = name;
                         guna2DataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
                     }
                 }
             }

@@ -111,6 +111,28 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void An_item_is_picked_from_New_Purchases_list_by_click_and_by_Enter()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Licence(30))
+            {
+                Masters("L1");
+                Item("Lamp L1", "L1", 40, 50, 9);
+                var admin = Dashboard();
+                var entry = (EntryFrm)Open(admin, "NewPurchase_btn");
+                var list = Ui.Get<DataGridView>(entry, "guna2DataGridView1");
+                foreach (var (handler, args) in new (string, EventArgs)[] { ("guna2DataGridView1_CellClick", new DataGridViewCellEventArgs(0, 0)), ("guna2DataGridView1_KeyDown", Enter) })
+                {
+                    Ui.Set(entry, "Item_combo", "Lamp");
+                    list.Rows[0].Cells[0].Selected = true;
+                    Ui.Call(entry, handler, list, args);
+                    Assert.Equal(("Lamp L1", 40m), (Ui.Get<Control>(entry, "Item_combo").Text, Convert.ToDecimal(Ui.Get<Control>(entry, "UnitPrc_txt").Text)));
+                }
+                admin.Dispose();
+            }
+        }
+
+        [Fact]
         public void The_supplier_is_paid_against_a_purchase_bill()
         {
             using (var boxes = new MessageBoxes())
