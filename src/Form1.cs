@@ -428,12 +428,12 @@ namespace MelnoLor
             {
                 SS = ScrabSetting.getInstance();
                 SS.MdiParent = this;
-                SS.FormClosed += DSR_FormClosed;
+                SS.FormClosed += (s, args) => { SS = null; };
                 SS.Show();
             }
             else
             {
-                RSBR.Activate();
+                SS.Activate();
             }
         }
 
