@@ -207,6 +207,7 @@ namespace MelnoLor.Graph
                 ad.Fill(ds, "amount");
 
                 chart1.DataSource = ds.Tables["amount"];
+                chart1.Series["SalesAmount"].XValueMember = "Week";
                 chart1.Series["SalesAmount"].YValueMembers = "amount";
                 chart1.Series["SalesAmount"].IsValueShownAsLabel = true;
                 chart1.Series["SalesAmount"].LabelForeColor = Color.Red;
