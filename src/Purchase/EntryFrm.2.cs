@@ -266,9 +266,9 @@ namespace MelnoLor.Purchase
             // the sales rate is rebuilt from the unit price and the margin already on screen.
             if (SalesRate_txt.Text != "")
             {
-                // An empty or zero unit price makes this conversion or the division below throw,
-                // and nothing in this method catches it.
-                decimal num4 = Convert.ToDecimal(UnitPrc_txt.Text);
+                // An empty or zero unit price is read as zero, and the margin below is then zero.
+                decimal num4;
+                decimal.TryParse(UnitPrc_txt.Text, out num4);
                 string text3 = "0";
                 // This test is never true here, since the outer branch already requires a
                 // non-empty sales rate, so text3 always takes the sales rate.
@@ -284,7 +284,7 @@ namespace MelnoLor.Purchase
                 decimal d = Convert.ToDecimal(text3);
                 decimal num5 = Convert.ToDecimal(text3) - num4;
                 // Margin is measured on cost, e.g. cost 80 and rate 100 give 20 * 100 / 80 = 25.
-                decimal d2 = num5 * 100m / num4;
+                decimal d2 = num4 == 0m ? 0m : num5 * 100m / num4;
                 decimal value;
                 // Sales rates of 0.5 or below have their margin floored rather than rounded to two
                 // places.
