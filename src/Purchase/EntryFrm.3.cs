@@ -131,6 +131,18 @@ namespace MelnoLor.Purchase
                             // dataGridView3, with column 1 read as the serial and column 2 as the
                             // quantity. A blank quantity is taken as zero, and zero-quantity rows
                             // are skipped.
+                            if (SGSTPerc_txt.Text == "")
+                            {
+                                SGSTPerc_txt.Text = "0";
+                            }
+                            if (CGSTPerc_txt.Text == "")
+                            {
+                                CGSTPerc_txt.Text = "0";
+                            }
+                            if (IGSTPerc_txt.Text == "")
+                            {
+                                IGSTPerc_txt.Text = "0";
+                            }
                             foreach (DataGridViewRow row in dataGridView3.Rows)
                             {
                                 string serial = row.Cells[1].Value.ToString();
@@ -164,9 +176,8 @@ namespace MelnoLor.Purchase
                                 var Amount = Convert.ToDecimal(qty) * Convert.ToDecimal(UnitPrc_txt.Text);
                                 var disamount = (Amount * Convert.ToDecimal(Dis_txt.Text) / 100);
                                 var finamount = Amount - disamount;
-                                // CGSTPerc_txt, SGSTPerc_txt and IGSTPerc_txt are only defaulted
-                                // to "0" after this loop, so a blank rate here throws on the first
-                                // serial row that is not skipped.
+                                // CGSTPerc_txt, SGSTPerc_txt and IGSTPerc_txt are defaulted to
+                                // "0" before this loop, so a blank rate is read as zero here.
                                 var Cgstamount = Convert.ToDecimal(finamount) * Convert.ToDecimal(CGSTPerc_txt.Text) / 100;
                                 var Sgstamount = Convert.ToDecimal(finamount) * Convert.ToDecimal(SGSTPerc_txt.Text) / 100;
                                 var Igstamount = Convert.ToDecimal(finamount) * Convert.ToDecimal(IGSTPerc_txt.Text) / 100;
@@ -357,7 +368,6 @@ namespace MelnoLor.Purchase
                         row.Cells[16].Value = SalesRate_txt.Text;
                         row.Cells[17].Value = Category_Combo.Text;
                         row.Cells[18].Value = Type_combo.Text;
-                        row.Cells[19].Value = counts;
                         row.Cells[20].Value = SalesPerc_txt.Text;
                         row.Cells[21].Value = Measurement_combo.Text;
                         row.Cells[22].Value = Brand_Combo.Text;
