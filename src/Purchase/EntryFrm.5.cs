@@ -262,14 +262,14 @@ namespace MelnoLor.Purchase
                     // as no transport.
                     if (transportstatus == "True")
                     {
+                        decimal transbase = Math.Max(vatfivetotal1, 0m) + Math.Max(vattwelvetotal1, 0m) + Math.Max(vateighteentotal1, 0m) + Math.Max(vattwentyeigthtotal1, 0m);
                         if (gstmethod == "IncludeGst")
                         {
                             if (vatfivetotal1 > 0)
                             {
-                                // Transport is added to every slab whose discounted amount is
-                                // positive. With two non-empty slabs it is taxed once in each of
-                                // them.
-                                decimal v1 = (Convert.ToDecimal(vatfivetotal1) + trans) * Convert.ToDecimal(vf);
+                                // Transport is shared among the slabs whose discounted amount is
+                                // positive, in proportion to each slab's amount.
+                                decimal v1 = (Convert.ToDecimal(vatfivetotal1) + trans * vatfivetotal1 / transbase) * Convert.ToDecimal(vf);
                                 // Inclusive extraction multiplies by the half rate and divides by
                                 // 100 plus the full rate. Example: 1050 * 2.5 / 105 = 25, one half
                                 // of the 50 tax inside 1050.
@@ -281,7 +281,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vatfivetotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vatfivetotal1) + trans) * Convert.ToDecimal(vf);
+                                decimal v1 = (Convert.ToDecimal(vatfivetotal1) + trans * vatfivetotal1 / transbase) * Convert.ToDecimal(vf);
                                 // Exclusive slabs divide by 100 because the amount holds no tax
                                 // yet. Example: 1000 * 2.5 / 100 = 25.
                                 vatall = v1 / 100;
@@ -292,7 +292,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vattwelvetotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vattwelvetotal1) + trans) * Convert.ToDecimal(vt);
+                                decimal v1 = (Convert.ToDecimal(vattwelvetotal1) + trans * vattwelvetotal1 / transbase) * Convert.ToDecimal(vt);
                                 vatalltwelve = v1 / 112;
 
                             }
@@ -301,7 +301,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vattwelvetotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vattwelvetotal1) + trans) * Convert.ToDecimal(vt);
+                                decimal v1 = (Convert.ToDecimal(vattwelvetotal1) + trans * vattwelvetotal1 / transbase) * Convert.ToDecimal(vt);
                                 vatalltwelve = v1 / 100;
 
                             }
@@ -310,7 +310,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vateighteentotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vateighteentotal1) + trans) * Convert.ToDecimal(vte);
+                                decimal v1 = (Convert.ToDecimal(vateighteentotal1) + trans * vateighteentotal1 / transbase) * Convert.ToDecimal(vte);
                                 vatalleighteen = v1 / 118;
 
                             }
@@ -319,7 +319,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vateighteentotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vateighteentotal1) + trans) * Convert.ToDecimal(vte);
+                                decimal v1 = (Convert.ToDecimal(vateighteentotal1) + trans * vateighteentotal1 / transbase) * Convert.ToDecimal(vte);
                                 vatalleighteen = v1 / 100;
 
                             }
@@ -328,7 +328,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vattwentyeigthtotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vattwentyeigthtotal1) + trans) * Convert.ToDecimal(vtwef);
+                                decimal v1 = (Convert.ToDecimal(vattwentyeigthtotal1) + trans * vattwentyeigthtotal1 / transbase) * Convert.ToDecimal(vtwef);
                                 vatallheight = v1 / 128;
 
                             }
@@ -337,7 +337,7 @@ namespace MelnoLor.Purchase
                         {
                             if (vattwentyeigthtotal1 > 0)
                             {
-                                decimal v1 = (Convert.ToDecimal(vattwentyeigthtotal1) + trans) * Convert.ToDecimal(vtwef);
+                                decimal v1 = (Convert.ToDecimal(vattwentyeigthtotal1) + trans * vattwentyeigthtotal1 / transbase) * Convert.ToDecimal(vtwef);
                                 vatallheight = v1 / 100;
 
                             }
@@ -449,9 +449,9 @@ namespace MelnoLor.Purchase
                         // three is correct in both modes.
                         decimal f = Convert.ToDecimal(Total_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text));
                         FinalTaxable_txt.Text = f.ToString("0.00");
-                        // The shown taxable is FinalTaxable_txt less the discount. This relies on
+                        // The shown taxable is FinalTaxable_txt, which already has the discount taken off. This relies on
                         // FinalTaxable_txt having been written on the line just above.
-                        decimal fg = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                        decimal fg = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = fg.ToString("0.00");
                     }
                     else
