@@ -272,18 +272,18 @@ namespace MelnoLor.Purchase
                     string eight = "9";
                     string seventeen = "14";
 
-                    // When transport is taxed, the full transport value is added to every rate
-                    // group whose total is above zero. With items at two rates, transport is taxed
-                    // twice, once in each group.
+                    // When transport is taxed, the transport value is shared among the rate
+                    // groups whose total is above zero, in proportion to each group's total.
                     if (transportstatus == "True")
                     {
+                        decimal transportbase = Math.Max(FiveTotal, 0m) + Math.Max(TwelveTotal, 0m) + Math.Max(EightTotal, 0m) + Math.Max(SeventeenTotal, 0m);
                         if (gstmethod == "IncludeGst")
                         {
                             // Groups whose discounted total is zero or below get no tax, and they
                             // get no transport either.
                             if (FiveTotal > 0)
                             {
-                                decimal checking5 = (Convert.ToDecimal(FiveTotal) + transportvalue) * Convert.ToDecimal(twofive);
+                                decimal checking5 = (Convert.ToDecimal(FiveTotal) + transportvalue * FiveTotal / transportbase) * Convert.ToDecimal(twofive);
                                 // For tax-inclusive pricing, the tax share is taken out of a gross
                                 // amount as amount * half-rate / (100 + full rate). For example,
                                 // 1050 * 2.5 / 105 = 25 for each side.
@@ -294,7 +294,7 @@ namespace MelnoLor.Purchase
                         {
                             if (FiveTotal > 0)
                             {
-                                decimal checking5 = (Convert.ToDecimal(FiveTotal) + transportvalue) * Convert.ToDecimal(twofive);
+                                decimal checking5 = (Convert.ToDecimal(FiveTotal) + transportvalue * FiveTotal / transportbase) * Convert.ToDecimal(twofive);
                                 // For tax-exclusive pricing, the tax is added on top of the net
                                 // amount. For example, 1000 * 2.5 / 100 = 25 for each side.
                                 FiveCgst = checking5 / 100;
@@ -305,7 +305,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TwelveTotal > 0)
                             {
-                                decimal checking12 = (Convert.ToDecimal(TwelveTotal) + transportvalue) * Convert.ToDecimal(twelve);
+                                decimal checking12 = (Convert.ToDecimal(TwelveTotal) + transportvalue * TwelveTotal / transportbase) * Convert.ToDecimal(twelve);
                                 TwelveCgst = checking12 / 112;
                             }
                         }
@@ -313,7 +313,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TwelveTotal > 0)
                             {
-                                decimal checking12 = (Convert.ToDecimal(TwelveTotal) + transportvalue) * Convert.ToDecimal(twelve);
+                                decimal checking12 = (Convert.ToDecimal(TwelveTotal) + transportvalue * TwelveTotal / transportbase) * Convert.ToDecimal(twelve);
                                 TwelveCgst = checking12 / 100;
                             }
                         }
@@ -321,7 +321,7 @@ namespace MelnoLor.Purchase
                         {
                             if (EightTotal > 0)
                             {
-                                decimal checking8 = (Convert.ToDecimal(EightTotal) + transportvalue) * Convert.ToDecimal(eight);
+                                decimal checking8 = (Convert.ToDecimal(EightTotal) + transportvalue * EightTotal / transportbase) * Convert.ToDecimal(eight);
                                 EightCgst = checking8 / 118;
                             }
                         }
@@ -329,7 +329,7 @@ namespace MelnoLor.Purchase
                         {
                             if (EightTotal > 0)
                             {
-                                decimal checking8 = (Convert.ToDecimal(EightTotal) + transportvalue) * Convert.ToDecimal(eight);
+                                decimal checking8 = (Convert.ToDecimal(EightTotal) + transportvalue * EightTotal / transportbase) * Convert.ToDecimal(eight);
                                 EightCgst = checking8 / 100;
                             }
                         }
@@ -337,7 +337,7 @@ namespace MelnoLor.Purchase
                         {
                             if (SeventeenTotal > 0)
                             {
-                                decimal checking17 = (Convert.ToDecimal(SeventeenTotal) + transportvalue) * Convert.ToDecimal(seventeen);
+                                decimal checking17 = (Convert.ToDecimal(SeventeenTotal) + transportvalue * SeventeenTotal / transportbase) * Convert.ToDecimal(seventeen);
                                 SeventeenCgst = checking17 / 128;
                             }
                         }
@@ -345,7 +345,7 @@ namespace MelnoLor.Purchase
                         {
                             if (SeventeenTotal > 0)
                             {
-                                decimal checking17 = (Convert.ToDecimal(SeventeenTotal) + transportvalue) * Convert.ToDecimal(seventeen);
+                                decimal checking17 = (Convert.ToDecimal(SeventeenTotal) + transportvalue * SeventeenTotal / transportbase) * Convert.ToDecimal(seventeen);
                                 SeventeenCgst = checking17 / 100;
                             }
                         }
@@ -445,9 +445,9 @@ namespace MelnoLor.Purchase
                         // run.
                         decimal FinalTaxable = Convert.ToDecimal(Total_txt.Text) - ( Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text));
                         FinalTaxable_txt.Text = FinalTaxable.ToString("0.00");
-                        // The discount amount is then taken off this net value to give the taxable
-                        // box.
-                        decimal TaxableValue = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                        // This net value already has the discount taken off, and it gives the
+                        // taxable box.
+                        decimal TaxableValue = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = TaxableValue.ToString("0.00");
                     }
                     else
