@@ -237,10 +237,11 @@ private void Discperc()
             string CGST7 = "6";
             string CGST9 = "9";
             string CGST14 = "14";
-            // When transportstatus is "True", the full transport amount is added to each non-empty
-            // slab before tax. So with two non-empty slabs, transport is taxed in both.
+            // When transportstatus is "True", the transport amount is shared among the non-empty
+            // slabs before tax, in proportion to each slab's amount.
             if (transportstatus == "True")
             {
+                decimal transbase = Math.Max(cgst18, 0m) + Math.Max(SGSTFinal6perc, 0m) + Math.Max(SGSTFinal9perc, 0m) + Math.Max(SGSTFinal14perc, 0m);
                 if (gstmethod == "IncludeGst")
                 {
                     // For inclusive prices, the tax is extracted with half-rate × amount / (100 +
@@ -248,7 +249,7 @@ private void Discperc()
                     // each half. Exclusive prices divide by 100 instead: 1000 × 2.5 / 100 = 25.
                     if (cgst18 > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(cgst18) + transport_amnt) * Convert.ToDecimal(CGST18));
+                        decimal taxCalc = ((Convert.ToDecimal(cgst18) + transport_amnt * cgst18 / transbase) * Convert.ToDecimal(CGST18));
                         cgstVal18 = taxCalc / 105;
                     }
                 }
@@ -256,7 +257,7 @@ private void Discperc()
                 {
                     if (cgst18 > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(cgst18) + transport_amnt) * Convert.ToDecimal(CGST18));
+                        decimal taxCalc = ((Convert.ToDecimal(cgst18) + transport_amnt * cgst18 / transbase) * Convert.ToDecimal(CGST18));
                         cgstVal18 = taxCalc / 100;
                     }
                 }
@@ -266,7 +267,7 @@ private void Discperc()
                 {
                     if (SGSTFinal6perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal6perc) + transport_amnt) * Convert.ToDecimal(CGST7));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal6perc) + transport_amnt * SGSTFinal6perc / transbase) * Convert.ToDecimal(CGST7));
                         SGSTFinal6val = taxCalc / 112;
                     }
                 }
@@ -274,7 +275,7 @@ private void Discperc()
                 {
                     if (SGSTFinal6perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal6perc) + transport_amnt) * Convert.ToDecimal(CGST7));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal6perc) + transport_amnt * SGSTFinal6perc / transbase) * Convert.ToDecimal(CGST7));
                         SGSTFinal6val = taxCalc / 100;
                     }
                 }
@@ -284,7 +285,7 @@ private void Discperc()
                 {
                     if (SGSTFinal9perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal9perc) + transport_amnt) * Convert.ToDecimal(CGST9));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal9perc) + transport_amnt * SGSTFinal9perc / transbase) * Convert.ToDecimal(CGST9));
                         SGSTFinal9val = taxCalc / 118;
                     }
                 }
@@ -292,7 +293,7 @@ private void Discperc()
                 {
                     if (SGSTFinal9perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal9perc) + transport_amnt) * Convert.ToDecimal(CGST9));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal9perc) + transport_amnt * SGSTFinal9perc / transbase) * Convert.ToDecimal(CGST9));
                         SGSTFinal9val = taxCalc / 100;
                     }
                 }
@@ -302,7 +303,7 @@ private void Discperc()
                 {
                     if (SGSTFinal14perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal14perc) + transport_amnt) * Convert.ToDecimal(CGST14));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal14perc) + transport_amnt * SGSTFinal14perc / transbase) * Convert.ToDecimal(CGST14));
                         cgstVal141 = taxCalc / 128;
                     }
                 }
@@ -310,7 +311,7 @@ private void Discperc()
                 {
                     if (SGSTFinal14perc > 0)
                     {
-                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal14perc) + transport_amnt) * Convert.ToDecimal(CGST14));
+                        decimal taxCalc = ((Convert.ToDecimal(SGSTFinal14perc) + transport_amnt * SGSTFinal14perc / transbase) * Convert.ToDecimal(CGST14));
                         cgstVal141 = taxCalc / 100;
                     }
                 }
@@ -408,11 +409,11 @@ private void Discperc()
             if (gstmethod == "IncludeGst")
             {
                 // For inclusive prices, the taxable amount is backed out as Total minus all the
-                // tax. The discount is then taken off again to fill Taxable_txt. This relies on
-                // Total_txt having been set in the inclusive branch above.
+                // tax; Total already has the discount taken off, and this fills Taxable_txt too.
+                // This relies on Total_txt having been set in the inclusive branch above.
                 decimal Total2 = (Convert.ToDecimal(Total_txt.Text) - (Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text)));
                 FinalTaxable_txt.Text = Total2.ToString("0.00");
-                decimal taxable1 = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                decimal taxable1 = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = taxable1.ToString("0.00");
             }
             else
@@ -519,7 +520,13 @@ private void Discperc()
                 {
                     Total_txt.Text = "0";
                 }
-                decimal Total1 = Convert.ToDecimal(Total_txt.Text) + Convert.ToDecimal(Others_txt.Text);
+                decimal othersAmt;
+                if (!decimal.TryParse(Others_txt.Text, out othersAmt))
+                {
+                    MessageBox.Show("Kindly check Your Others amount...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                decimal Total1 = Convert.ToDecimal(Total_txt.Text) + othersAmt;
                 FinalAmount_txt.Text = Total1.ToString("0.00");
                 Save_btn.Focus();
             }
