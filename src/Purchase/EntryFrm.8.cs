@@ -249,12 +249,14 @@ namespace MelnoLor.Purchase
         /// <summary>
         /// On Enter, works out the profit percent of the sales rate over the cost. The cost
         /// includes tax only when percstatus is "True" and gstmethod is "ExcludeGst". An empty or
-        /// non-numeric sales rate throws here, because this handler has no catch.
+        /// non-numeric value, or a zero cost, throws and is shown by the catch as a message.
         /// </summary>
         private void SalesRate_txt_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
+                try
+                {
                 decimal salesrate = Convert.ToDecimal(SalesRate_txt.Text);
                 if (percstatus == "True")
                 {
@@ -345,6 +347,11 @@ namespace MelnoLor.Purchase
                 }
                 // Focus moves to quantity even when the sales-rate warning was shown.
                 Qty_txt.Focus();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
