@@ -150,7 +150,9 @@ namespace MelnoLor.Purchase
         {
             if (e.KeyCode == Keys.Return)
             {
-                // Non-numeric text throws FormatException here; this handler has no try/catch.
+                try
+                {
+                // Non-numeric text throws FormatException here, which the catch reports.
                 decimal salesamnt = Convert.ToDecimal(SalesRate_txt.Text);
                 // percstatus is compared as the text "True", not as a bool.
                 if (percstatus == "True")
@@ -210,8 +212,8 @@ namespace MelnoLor.Purchase
                             decimal amntcal = Convert.ToDecimal(SalesRate_txt.Text);
                             decimal cal = (amntcal) - (unitprice);
                             // Margin over the bare unit price, e.g. 130 on 100 gives 30. Throws
-                            // DivideByZeroException when the unit price is 0, and nothing here
-                            // catches it.
+                            // DivideByZeroException when the unit price is 0, which the catch
+                            // reports.
                             decimal calpercentmain = (cal * 100) / (unitprice);
                             decimal calculatedperc = Math.Floor(calpercentmain);
                             SalesPerc_txt.Text = calculatedperc.ToString();
@@ -239,6 +241,11 @@ namespace MelnoLor.Purchase
                     }
                 }
                 Qty_txt.Focus();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
         private void SalesRate_txt_KeyPress(object sender, KeyPressEventArgs e)
