@@ -279,8 +279,9 @@ namespace MelnoLor.Purchase
                     string per28 = "14";
 
                     // Transport is taxed only when the combo text is exactly "True". In that case
-                    // the whole transport value is added to every slab whose discounted amount is
-                    // above zero.
+                    // the transport value is shared across the slabs whose discounted amount is
+                    // above zero, in proportion to those amounts.
+                    decimal TransBase = Math.Max(TaxableAmt, 0m) + Math.Max(TaxableAmt12, 0m) + Math.Max(TaxableAmt18, 0m) + Math.Max(TaxableAmt28, 0m);
                     if (TransportStatus_combo.Text == "True")
                     {
                         if (GSt_combo.Text == "IncludeGst")
@@ -289,7 +290,7 @@ namespace MelnoLor.Purchase
                             if (TaxableAmt > 0)
                             {
 
-                                decimal SGSTVals = (Convert.ToDecimal(TaxableAmt) + Tranporttax) * Convert.ToDecimal(per5);
+                                decimal SGSTVals = (Convert.ToDecimal(TaxableAmt) + Tranporttax * TaxableAmt / TransBase) * Convert.ToDecimal(per5);
                                 // With GST included, the component is taken back out of a gross
                                 // amount. For example, 1050 * 2.5 / 105 = 25, and the same 25
                                 // applies to the other component.
@@ -303,7 +304,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt > 0)
                             {
-                                decimal SGSTVals = (Convert.ToDecimal(TaxableAmt) + Tranporttax) * Convert.ToDecimal(per5);
+                                decimal SGSTVals = (Convert.ToDecimal(TaxableAmt) + Tranporttax * TaxableAmt / TransBase) * Convert.ToDecimal(per5);
                                 // Without GST included, the rate is applied on top. For example,
                                 // 1000 * 2.5 / 100 = 25.
                                 VatPercAmt5 = SGSTVals / 100;
@@ -314,7 +315,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt12 > 0)
                             {
-                                decimal SGSTVal12 = (Convert.ToDecimal(TaxableAmt12) + Tranporttax) * Convert.ToDecimal(per12);
+                                decimal SGSTVal12 = (Convert.ToDecimal(TaxableAmt12) + Tranporttax * TaxableAmt12 / TransBase) * Convert.ToDecimal(per12);
                                 // The divisor is 100 plus the full slab rate, here 112, while the
                                 // multiplier is the half rate. For example, 1120 * 6 / 112 = 60
                                 // per component.
@@ -325,7 +326,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt12 > 0)
                             {
-                                decimal SGSTVal12 = (Convert.ToDecimal(TaxableAmt12) + Tranporttax) * Convert.ToDecimal(per12);
+                                decimal SGSTVal12 = (Convert.ToDecimal(TaxableAmt12) + Tranporttax * TaxableAmt12 / TransBase) * Convert.ToDecimal(per12);
                                 VatPercAmt12 = SGSTVal12 / 100;
                             }
                         }
@@ -335,7 +336,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt18 > 0)
                             {
-                                decimal SGST15 = (Convert.ToDecimal(TaxableAmt18) + Tranporttax) * Convert.ToDecimal(per18);
+                                decimal SGST15 = (Convert.ToDecimal(TaxableAmt18) + Tranporttax * TaxableAmt18 / TransBase) * Convert.ToDecimal(per18);
                                 VatPercAmt18 = SGST15 / 118;
                             }
                         }
@@ -343,7 +344,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt18 > 0)
                             {
-                                decimal SGST15 = (Convert.ToDecimal(TaxableAmt18) + Tranporttax) * Convert.ToDecimal(per18);
+                                decimal SGST15 = (Convert.ToDecimal(TaxableAmt18) + Tranporttax * TaxableAmt18 / TransBase) * Convert.ToDecimal(per18);
                                 VatPercAmt18 = SGST15 / 100;
                             }
                         }
@@ -353,7 +354,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt28 > 0)
                             {
-                                decimal SGST28Val = (Convert.ToDecimal(TaxableAmt28) + Tranporttax) * Convert.ToDecimal(per28);
+                                decimal SGST28Val = (Convert.ToDecimal(TaxableAmt28) + Tranporttax * TaxableAmt28 / TransBase) * Convert.ToDecimal(per28);
                                 // For example, 1280 * 14 / 128 = 140 per component.
                                 VatPercAmt28 = SGST28Val / 128;
                             }
@@ -362,7 +363,7 @@ namespace MelnoLor.Purchase
                         {
                             if (TaxableAmt28 > 0)
                             {
-                                decimal SGST28Val = (Convert.ToDecimal(TaxableAmt28) + Tranporttax) * Convert.ToDecimal(per28);
+                                decimal SGST28Val = (Convert.ToDecimal(TaxableAmt28) + Tranporttax * TaxableAmt28 / TransBase) * Convert.ToDecimal(per28);
                                 VatPercAmt28 = SGST28Val / 100;
                             }
                         }
@@ -471,9 +472,8 @@ namespace MelnoLor.Purchase
                         // this point. For example, 970 - (25 + 25) = 920.
                         decimal TaxableFin = Convert.ToDecimal(Total_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text));
                         FinalTaxable_txt.Text = TaxableFin.ToString("0.00");
-                        // The final taxable amount, with the discount taken off a second time, is
-                        // written to Taxable_txt.
-                        decimal TaxableFinals = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                        // The final taxable amount is also written to Taxable_txt.
+                        decimal TaxableFinals = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = TaxableFinals.ToString("0.00");
                     }
                     else
