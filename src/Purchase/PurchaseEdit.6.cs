@@ -199,11 +199,12 @@ namespace MelnoLor.Purchase
                     string val3str = "9";
                     string val4str = "14";
 
-                    // When TransportStatus is "True", the transport amount is added to every slab
-                    // that has a positive value before that slab is taxed. With two slabs in use,
-                    // transport is therefore taxed in both.
+                    // When TransportStatus is "True", the transport amount is shared among the
+                    // slabs that have a positive value before they are taxed, in proportion to
+                    // each slab's value.
                     if (TransportStatus_combo.Text == "True")
                     {
+                        decimal asbase = Math.Max(val1amt, 0m) + Math.Max(val2amt, 0m) + Math.Max(val3amt, 0m) + Math.Max(val4amt, 0m);
                         // For IncludeGst, tax is taken out of an inclusive amount by dividing by
                         // 100 plus the full rate. For example, 1050 at 5%: 1050 × 2.5 / 105 = 25
                         // for each half, so 50 in total and a base of 1000.
@@ -211,7 +212,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val1amt > 0)
                             {
-                                decimal valgst1 = (Convert.ToDecimal(val1amt) + as1) * Convert.ToDecimal(val1str);
+                                decimal valgst1 = (Convert.ToDecimal(val1amt) + as1 * val1amt / asbase) * Convert.ToDecimal(val1str);
                                 gst1 = valgst1 / (105);
                             }
                         }
@@ -219,7 +220,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val1amt > 0)
                             {
-                                decimal valgst1 = (Convert.ToDecimal(val1amt) + as1) * Convert.ToDecimal(val1str);
+                                decimal valgst1 = (Convert.ToDecimal(val1amt) + as1 * val1amt / asbase) * Convert.ToDecimal(val1str);
                                 gst1 = valgst1 / (100);
                             }
                         }
@@ -229,7 +230,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val2amt > 0)
                             {
-                                decimal valgst2 = (Convert.ToDecimal(val2amt) + as1) * Convert.ToDecimal(val2str);
+                                decimal valgst2 = (Convert.ToDecimal(val2amt) + as1 * val2amt / asbase) * Convert.ToDecimal(val2str);
                                 gst2 = valgst2 / (112);
                             }
                         }
@@ -237,7 +238,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val2amt > 0)
                             {
-                                decimal valgst2 = (Convert.ToDecimal(val2amt) + as1) * Convert.ToDecimal(val2str);
+                                decimal valgst2 = (Convert.ToDecimal(val2amt) + as1 * val2amt / asbase) * Convert.ToDecimal(val2str);
                                 gst2 = valgst2 / (100);
                             }
                         }
@@ -247,7 +248,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val3amt > 0)
                             {
-                                decimal valgst3 = (Convert.ToDecimal(val3amt) + as1) * Convert.ToDecimal(val3str);
+                                decimal valgst3 = (Convert.ToDecimal(val3amt) + as1 * val3amt / asbase) * Convert.ToDecimal(val3str);
                                 gst3 = valgst3 / (118);
                             }
                         }
@@ -255,7 +256,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val3amt > 0)
                             {
-                                decimal valgst3 = (Convert.ToDecimal(val3amt) + as1) * Convert.ToDecimal(val3str);
+                                decimal valgst3 = (Convert.ToDecimal(val3amt) + as1 * val3amt / asbase) * Convert.ToDecimal(val3str);
                                 gst3 = valgst3 / (100);
                             }
                         }
@@ -265,7 +266,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val4amt > 0)
                             {
-                                decimal valgst4 = (Convert.ToDecimal(val4amt) + as1) * Convert.ToDecimal(val4str);
+                                decimal valgst4 = (Convert.ToDecimal(val4amt) + as1 * val4amt / asbase) * Convert.ToDecimal(val4str);
                                 gst4 = valgst4 / (128);
                             }
                         }
@@ -273,7 +274,7 @@ namespace MelnoLor.Purchase
                         {
                             if (val4amt > 0)
                             {
-                                decimal valgst4 = (Convert.ToDecimal(val4amt) + as1) * Convert.ToDecimal(val4str);
+                                decimal valgst4 = (Convert.ToDecimal(val4amt) + as1 * val4amt / asbase) * Convert.ToDecimal(val4str);
                                 gst4 = valgst4 / (100);
                             }
                         }
@@ -371,11 +372,11 @@ namespace MelnoLor.Purchase
                         }
                         if (GSt_combo.Text == "IncludeGst")
                         {
-                            // For IncludeGst, FinalTaxable = Total − all GST. Taxable_txt then
-                            // subtracts the discount again from that result.
+                            // For IncludeGst, FinalTaxable = Total − all GST, which already has the
+                            // discount taken off; Taxable_txt shows the same value.
                             decimal Finaltxtvalu = (Convert.ToDecimal(Total_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text)));
                             FinalTaxable_txt.Text = Finaltxtvalu.ToString("0.00");
-                            decimal taxFormTxt = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                            decimal taxFormTxt = Convert.ToDecimal(FinalTaxable_txt.Text);
                             Taxable_txt.Text = taxFormTxt.ToString("0.00");
                         }
                         else
@@ -410,7 +411,13 @@ namespace MelnoLor.Purchase
             {
                 if (Others_txt.Text == "") { Others_txt.Text = "0"; }
                 if (Total_txt.Text == "") { Total_txt.Text = "0"; }
-                decimal Others = (Convert.ToDecimal(Total_txt.Text) + Convert.ToDecimal(Others_txt.Text));
+                decimal othersAmt;
+                if (!decimal.TryParse(Others_txt.Text, out othersAmt))
+                {
+                    MessageBox.Show("Kindly check Your Others amount...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                decimal Others = (Convert.ToDecimal(Total_txt.Text) + othersAmt);
                 FinalAmount_txt.Text = Others.ToString("0.00");
                 Update_btn.Focus();
             }
