@@ -270,10 +270,12 @@ namespace MelnoLor.Purchase
             {
 
 
-                // The line is only recomputed when a rate is present. Both boxes must parse,
+                // The line is only recomputed when a rate is present. An empty box counts as 0,
                 // because either one being non-empty is enough to enter this block.
                 if (SGSTPerc_txt.Text != "" || CGSTPerc_txt.Text != "")
                 {
+                    if (SGSTPerc_txt.Text == "") SGSTPerc_txt.Text = "0";
+                    if (CGSTPerc_txt.Text == "") CGSTPerc_txt.Text = "0";
                     decimal gstvalue = Convert.ToDecimal(CGSTPerc_txt.Text) + Convert.ToDecimal(SGSTPerc_txt.Text);
                     IGSTPerc_txt.Text = gstvalue.ToString();
 
@@ -622,10 +624,11 @@ namespace MelnoLor.Purchase
             string igst5 = "6";
             string igst12 = "9";
             string igst18 = "14";
-            // When transport is on, the full transport charge is added to each bucket with a
-            // positive amount, so it is taxed once per rate present.
+            // When transport is on, the transport charge is shared among the buckets with a
+            // positive amount, in proportion to each bucket's amount.
             if (TransportStatus_combo.Text == "True")
             {
+                decimal Trabase = Math.Max(xx2, 0m) + Math.Max(xx5, 0m) + Math.Max(xx8, 0m) + Math.Max(xx11, 0m);
                 if (GSt_combo.Text == "IncludeGst")
                 {
                     if (xx2 > 0)
@@ -636,7 +639,7 @@ namespace MelnoLor.Purchase
                         // The inclusive divisors are 100 + the full rate (105, 112, 118, 128)
                         // while the multiplier is the half-rate. For example, 1120 × 6 / 112 = 60
                         // for each of CGST and SGST.
-                        decimal xxx = (Convert.ToDecimal(xx2) + Tra) * Convert.ToDecimal(igst0);
+                        decimal xxx = (Convert.ToDecimal(xx2) + Tra * xx2 / Trabase) * Convert.ToDecimal(igst0);
                         Tax1 = xxx / 105;
                     }
                 }
@@ -646,7 +649,7 @@ namespace MelnoLor.Purchase
                     {
                         // Exclusive: half-rate on top. For example, 1000 × 2.5 / 100 = 25 per
                         // side.
-                        decimal MMM = (Convert.ToDecimal(xx2) + Tra) * Convert.ToDecimal(igst0);
+                        decimal MMM = (Convert.ToDecimal(xx2) + Tra * xx2 / Trabase) * Convert.ToDecimal(igst0);
                         Tax1 = MMM / 100;
                     }
                 }
@@ -657,7 +660,7 @@ namespace MelnoLor.Purchase
                 {
                     if (xx5 > 0)
                     {
-                        decimal xxxxx = (Convert.ToDecimal(xx5) + Tra) * Convert.ToDecimal(igst5);
+                        decimal xxxxx = (Convert.ToDecimal(xx5) + Tra * xx5 / Trabase) * Convert.ToDecimal(igst5);
                         Tax2 = xxxxx / 112;
                     }
                 }
@@ -665,7 +668,7 @@ namespace MelnoLor.Purchase
                 {
                     if (xx5 > 0)
                     {
-                        decimal ccccc = (Convert.ToDecimal(xx5) + Tra) * Convert.ToDecimal(igst5);
+                        decimal ccccc = (Convert.ToDecimal(xx5) + Tra * xx5 / Trabase) * Convert.ToDecimal(igst5);
                         Tax2 = ccccc / 100;
                     }
                 }
@@ -675,7 +678,7 @@ namespace MelnoLor.Purchase
 
                     if (xx8 > 0)
                     {
-                        decimal zzz = (Convert.ToDecimal(xx8) + Tra) * Convert.ToDecimal(igst12);
+                        decimal zzz = (Convert.ToDecimal(xx8) + Tra * xx8 / Trabase) * Convert.ToDecimal(igst12);
                         Tax3 = zzz / 118;
                     }
                 }
@@ -684,7 +687,7 @@ namespace MelnoLor.Purchase
 
                     if (xx8 > 0)
                     {
-                        decimal yyy = (Convert.ToDecimal(xx8) + Tra) * Convert.ToDecimal(igst12);
+                        decimal yyy = (Convert.ToDecimal(xx8) + Tra * xx8 / Trabase) * Convert.ToDecimal(igst12);
                         Tax3 = yyy / 100;
                     }
                 }
@@ -695,7 +698,7 @@ namespace MelnoLor.Purchase
 
                     if (xx11 > 0)
                     {
-                        decimal eee = (Convert.ToDecimal(xx11) + Tra) * Convert.ToDecimal(igst18);
+                        decimal eee = (Convert.ToDecimal(xx11) + Tra * xx11 / Trabase) * Convert.ToDecimal(igst18);
                         Tax4 = eee / 128;
                     }
                 }
@@ -703,7 +706,7 @@ namespace MelnoLor.Purchase
                 {
                     if (xx11 > 0)
                     {
-                        decimal ddd = (Convert.ToDecimal(xx11) + Tra) * Convert.ToDecimal(igst18);
+                        decimal ddd = (Convert.ToDecimal(xx11) + Tra * xx11 / Trabase) * Convert.ToDecimal(igst18);
                         Tax4 = ddd / 100;
                     }
                 }
@@ -813,14 +816,14 @@ namespace MelnoLor.Purchase
                 SGSTTotal_txt.Text = "0.00";
             }
 
-            // Inclusive: the taxable value is the gross total minus all the tax, and Taxable_txt
-            // then has the discount taken off. Exclusive: the tax is added to FinalTaxable to give
-            // the bill total.
+            // Inclusive: the taxable value is the gross total (already less the discount) minus
+            // all the tax, and Taxable_txt shows the same. Exclusive: the tax is added to
+            // FinalTaxable to give the bill total.
             if (GSt_combo.Text == "IncludeGst")
             {
                 decimal fffff = Convert.ToDecimal(Total_txt.Text) - (Convert.ToDecimal(TotalCGST_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(TotalIGST_txt.Text));
                 FinalTaxable_txt.Text = fffff.ToString("0.00");
-                decimal ssss = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+                decimal ssss = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = ssss.ToString("0.00");
             }
             else
