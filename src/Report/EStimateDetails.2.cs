@@ -49,7 +49,10 @@ namespace MelnoLor.Report
                     textleft += Convert.ToInt32(imgwidth);
                     using (MemoryStream logostream = new MemoryStream(logobytes))
                     {
-                        logoimg = Image.FromStream(logostream);
+                        using (Image streamimg = Image.FromStream(logostream))
+                        {
+                            logoimg = new Bitmap(streamimg);
+                        }
                     }
                     float logoheight = float.Parse(imgheight);
                     // Centres the logo vertically in a 120-unit header band. A logo 80 high gives
@@ -408,9 +411,10 @@ namespace MelnoLor.Report
                     }
                     else
                     { System.Windows.Forms.MessageBox.Show("Invalid Vat Percentage.."); }
+                }
 
                     // The labels and sums below are drawn at fixed positions. They show the totals
-                    // gathered up to this point in the row loop.
+                    // gathered over all rows.
                     e.Graphics.DrawString("CGST", new System.Drawing.Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(80, 600));
                     e.Graphics.DrawString("SGST", new System.Drawing.Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(140, 600));
                     e.Graphics.DrawString("IGST", new System.Drawing.Font("Cambria", 7, FontStyle.Bold), Brushes.Black, new Point(200, 600));
@@ -534,7 +538,6 @@ namespace MelnoLor.Report
                     e.Graphics.DrawString(IFSCCode, new System.Drawing.Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(65, 785));
                     e.Graphics.DrawString("For " + shopname, new System.Drawing.Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(340, 700));
 
-                }
 
                 // Reached only after the last item row is drawn. Resetting here means the next
                 // print or preview starts again from row 0 with serial number 1.
@@ -547,6 +550,8 @@ namespace MelnoLor.Report
             {
                 // Any failure while drawing, reading or parsing stops this page and shows only the
                 // message. HasMorePages stays false, so printing ends there.
+                m = 0;
+                serialno = 1;
                 System.Windows.Forms.MessageBox.Show(exe.Message);
             }
         }
