@@ -83,9 +83,14 @@ namespace MelnoLor.Report
                     // of 120 puts the header text at x 170.
                     x += Convert.ToInt32(imgwidth);
                     // The image is decoded from the stored bytes before it is drawn.
-                    using (MemoryStream ms = new MemoryStream(Logos))
+                    if (logoimg != null)
                     {
-                        logoimg = Image.FromStream(ms);
+                        logoimg.Dispose();
+                    }
+                    using (MemoryStream ms = new MemoryStream(Logos))
+                    using (Image decoded = Image.FromStream(ms))
+                    {
+                        logoimg = new Bitmap(decoded);
                     }
 
                     // This centres the logo vertically in the 156-pixel band above the first
@@ -576,10 +581,11 @@ namespace MelnoLor.Report
                 e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, 950));
                 e.Graphics.DrawString("Final Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, 975));
 
-                // The round-off box must hold a parsable decimal. Text that will not parse throws
-                // and ends drawing for the page.
+                // The round-off box is parsed as a decimal. Empty or non-numeric text is treated
+                // as zero and printed as it is.
                 string others = Others_txt.Text;
-                decimal Others = Convert.ToDecimal(others);
+                decimal Others;
+                decimal.TryParse(others, out Others);
 
                 e.Graphics.DrawString(Subatotal_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
                 e.Graphics.DrawString(OtherDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 903), format);
@@ -761,14 +767,17 @@ namespace MelnoLor.Report
                     serialno++;
                 }
                 // These resets run only after the last row is drawn, so the next print job starts
-                // at row 0, page 1 and serial 1. If printing ends early, they keep their last
-                // values.
+                // at row 0, page 1 and serial 1. If an exception ends printing early, the catch
+                // resets them.
                 posi = 0;
                 pg = 1;
                 serialno = 1;
             }
             catch (Exception ex)
             {
+                posi = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
 
