@@ -31,7 +31,8 @@ namespace MelnoLor.Report
         /// <summary>
         /// Prints one A5 page per call. The fields m (next grid row) and serialno (printed serial
         /// number) carry over between calls, so a later page resumes where the previous one
-        /// stopped. Header, party details, totals and bank details are drawn again on every page.
+        /// stopped. Header, party details and totals are drawn again on every page, bank details
+        /// only on the last.
         /// </summary>
         private void NongstA5print_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -69,7 +70,12 @@ namespace MelnoLor.Report
                     LogoX += Convert.ToInt32(W);
                     using (MemoryStream ms = new MemoryStream(imgbyte))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image src = Image.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            logoimg = copy;
+                        }
                     }
                     float H1 = float.Parse(H);
                     // Centres the logo vertically in a 120-high header band. An ImgHeight of 80
@@ -450,6 +456,8 @@ namespace MelnoLor.Report
                     {
                         MessageBox.Show("Invalid Vat Percentage..");
                     }
+                }
+
                     // Row position for the first item line on each page.
                     int x = 230;
 
@@ -534,7 +542,6 @@ namespace MelnoLor.Report
                     e.Graphics.DrawString(AccNo, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(65, 765));
                     e.Graphics.DrawString(IFSCCode, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(65, 785));
                     e.Graphics.DrawString("For " + shopname, new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(340, 700));
-                }
                 // Reached only after every grid row has been drawn. A page-break return skips it,
                 // so m and serialno keep their values for the next page. Resetting them here lets
                 // the next print job start again from row 0 and serial 1.
@@ -544,6 +551,8 @@ namespace MelnoLor.Report
 
             catch (Exception ex)
             {
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
