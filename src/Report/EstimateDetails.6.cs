@@ -68,7 +68,7 @@ namespace MelnoLor.Report
                     // ImgWidth 120 puts the text at x = 170. ImgWidth must be numeric, or Convert
                     // throws and the page ends in the catch.
                     logoimgheight = logoimgheight + Convert.ToInt32(imgname);
-                    using (MemoryStream ms = new MemoryStream(imageBytes)) { logoimg = Image.FromStream(ms); }
+                    using (MemoryStream ms = new MemoryStream(imageBytes)) using (Image tmpimg = Image.FromStream(ms)) { logoimg = new Bitmap(tmpimg); }
                     float tableHeight = float.Parse(imgheight);
                     // This centres the logo vertically in the 0–156 band above the party box. For
                     // example, ImgHeight 80 gives a top of (156 - 80) / 2 = 38. An image taller
@@ -474,10 +474,11 @@ namespace MelnoLor.Report
                 e.Graphics.DrawString(Subatotal_txt.Text, new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
                 e.Graphics.DrawString(OtherDis_txt.Text, new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(790, 903), format);
                 e.Graphics.DrawString(Transport_txt.Text, new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(790, 925), format);
-                // Others_txt must hold a number, or Convert.ToDecimal throws and the page ends in
-                // the catch.
+                // Others_txt holds the round-off amount. Empty or non-numeric text is treated as
+                // zero and printed as it is.
                 string others = Others_txt.Text;
-                decimal others2 = Convert.ToDecimal(others);
+                decimal others2;
+                decimal.TryParse(others, out others2);
                 // A negative round-off is printed with the sign moved to the end. For example,
                 // "-0.40" prints as "0.40-". Remove(0, 1) assumes the text starts with the minus
                 // sign.
@@ -594,6 +595,9 @@ namespace MelnoLor.Report
             }
             catch (Exception ex)
             {
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
