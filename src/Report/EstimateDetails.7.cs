@@ -36,10 +36,11 @@ namespace MelnoLor.Report {
                     imgwidth2 = dtrpdt["ImgWidth"].ToString();
                     imgheight = dtrpdt["ImgHeight"].ToString();
                     adjust = dtrpdt["Printheightlogoadjustno"].ToString();
-                    using (MemoryStream ms = new MemoryStream(img)) {
-                        // logoimg is a field, so the decoded logo is still held after this handler
-                        // returns.
-                        logoimg = Image.FromStream(ms);
+                    using (MemoryStream ms = new MemoryStream(img))
+                    using (Image decoded = Image.FromStream(ms)) {
+                        // logoimg is a field, so the logo, copied off the stream, is still held
+                        // after this handler returns.
+                        logoimg = new Bitmap(decoded);
                     }
                     // Centers the logo. The ImgWidth column is parsed with float.Parse, so a blank
                     // or non-numeric value throws and ends up in the catch. Example: printable
@@ -280,10 +281,10 @@ namespace MelnoLor.Report {
 
                 decimal sum2 = 0;
                 // The figure printed beside the quantity total is rebuilt from the grid as the sum
-                // over all rows of Cells[5] times the "rate" cell. It is independent of
+                // over all rows of Cells[4] times the "rate" cell. It is independent of
                 // FinalAmount_txt.
                 for(int e1=0;e1< dataGridView1.Rows.Count; e1++) {
-                    sum2 =sum2+ System.Convert.ToDecimal(dataGridView1.Rows[e1].Cells[5].Value) * System.Convert.ToDecimal(dataGridView1.Rows[e1].Cells["rate"].Value);
+                    sum2 =sum2+ System.Convert.ToDecimal(dataGridView1.Rows[e1].Cells[4].Value) * System.Convert.ToDecimal(dataGridView1.Rows[e1].Cells["rate"].Value);
                 }
                 string sum10 = sum2.ToString();
                 decimal sum22 = System.Convert.ToDecimal(sum10);
@@ -291,7 +292,7 @@ namespace MelnoLor.Report {
 
                 e.Graphics.DrawString("----------------------------------------------------------------------------------------------------------------------------------", new Font("Courier New", 10, FontStyle.Bold), Brushes.Black, new Point(0, yaxis = yaxis + 30));
                 // Tax is bucketed per slab for each of CGST, SGST and IGST. Rates are matched as
-                // exact strings, so "2.50" or "5" would not match "2.5" or "5.0" and would fall
+                // exact strings, so "2.50" would not match "2.5" and would fall
                 // into the message branch.
                 decimal cgst0 = 0, cgst25 = 0, cgst6 = 0, cgst9 = 0, cgst14 = 0;
                 decimal sgst0 = 0, sgst25 = 0, sgst6 = 0, sgst9 = 0, sgst14 = 0;
@@ -342,7 +343,7 @@ namespace MelnoLor.Report {
                     string gstper = dataGridView1.Rows[t].Cells["igstperc"].Value.ToString();
                     if (gstper == "0") {
                         igst0 = igst0 + System.Convert.ToDecimal(dataGridView1.Rows[t].Cells["igstamount"].Value);
-                    } else if (gstper == "5.0") {
+                    } else if (gstper == "5" || gstper == "5.0") {
                         igst5 = igst5 + System.Convert.ToDecimal(dataGridView1.Rows[t].Cells["igstamount"].Value);
                     } else if (gstper == "12") {
                         igst12 = igst12 + System.Convert.ToDecimal(dataGridView1.Rows[t].Cells["igstamount"].Value);
@@ -425,9 +426,8 @@ namespace MelnoLor.Report {
                 } else {
                 }
 
-                // DiscountTotal_txt must hold a number. An empty box throws here, while
-                // OtherDis_txt below is defaulted first.
-                decimal eligdis = System.Convert.ToDecimal(DiscountTotal_txt.Text);
+                // An empty DiscountTotal_txt counts as 0, as OtherDis_txt below does.
+                decimal eligdis = DiscountTotal_txt.Text == "" ? 0 : System.Convert.ToDecimal(DiscountTotal_txt.Text);
                 if (eligdis > 0) {
                     e.Graphics.DrawString("Item Discount : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, yaxis = yaxis + 22));
                     e.Graphics.DrawString(eligdis.ToString("0.00") + "-", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, 345, yaxis, format);
@@ -448,7 +448,7 @@ namespace MelnoLor.Report {
                 }
                 // The transport charge is added to the printout as a positive figure, with no
                 // trailing "-".
-                decimal trans = System.Convert.ToDecimal(Transport_txt.Text);
+                decimal trans = Transport_txt.Text == "" ? 0 : System.Convert.ToDecimal(Transport_txt.Text);
                 if (trans > 0) {
                     e.Graphics.DrawString("Transport Charges  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, yaxis = yaxis + 15));
                     e.Graphics.DrawString(trans.ToString("0.00"), new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, 345, yaxis, format);
@@ -487,7 +487,8 @@ namespace MelnoLor.Report {
             } catch (Exception ex) {
                 // Any failure (parse, overflow, a missing column, a database error) shows its
                 // message and ends the page. Whatever was drawn up to that point is still sent to
-                // the printer, and m is not reset.
+                // the printer, and m is reset for the next print.
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
         }
