@@ -31,7 +31,7 @@ namespace MelnoLor.Report
                     ImgHeight = sdr1["ImgHeight"].ToString();
                     Printheightlogoadjustnogreater75cm = sdr1["Printheightlogoadjustno"].ToString();
                     using (MemoryStream ms = new MemoryStream(img))
-                    { logoimg = System.Drawing.Image.FromStream(ms); }
+                    { using (Image tmp = System.Drawing.Image.FromStream(ms)) { logoimg = new Bitmap(tmp); } }
                     float ImgWidth1 = float.Parse(ImgWidth);
                     float ImgHeight1 = (e.PageSettings.PrintableArea.Width - ImgWidth1) / 2;
                     int NEWIMGWIDTH = System.Convert.ToInt16(ImgHeight1);
@@ -314,7 +314,7 @@ namespace MelnoLor.Report
                     {
                         IGSTAMOUNTPERC0 = IGSTAMOUNTPERC0 + System.Convert.ToDecimal(dataGridView1.Rows[i4].Cells["igstamount"].Value);
                     }
-                    else if (IGSTPERCHK == "5.0")
+                    else if (IGSTPERCHK == "5" || IGSTPERCHK == "5.0")
                     {
                         IGSTAMOUNTPERC5 = IGSTAMOUNTPERC5 + System.Convert.ToDecimal(dataGridView1.Rows[i4].Cells["igstamount"].Value);
                     }
@@ -434,7 +434,7 @@ namespace MelnoLor.Report
                     }
                 }
 
-                decimal DiscountTotal = System.Convert.ToDecimal(DiscountTotal_txt.Text);
+                decimal DiscountTotal = DiscountTotal_txt.Text == "" ? 0 : System.Convert.ToDecimal(DiscountTotal_txt.Text);
                 if (DiscountTotal > 0)
                 {
                     e.Graphics.DrawString("Item Discount : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, y = y + 22));
@@ -451,7 +451,7 @@ namespace MelnoLor.Report
                     e.Graphics.DrawString("Discount  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, y = y + 15));
                     e.Graphics.DrawString(OtherDis.ToString("0.00") + "-", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, 280, y, format);
                 }
-                decimal transportAmt = System.Convert.ToDecimal(Transport_txt.Text);
+                decimal transportAmt = Transport_txt.Text == "" ? 0 : System.Convert.ToDecimal(Transport_txt.Text);
                 if (transportAmt > 0)
                 {
                     e.Graphics.DrawString("Transport Charges  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, y = y + 15));
@@ -483,6 +483,7 @@ namespace MelnoLor.Report
 
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
 
