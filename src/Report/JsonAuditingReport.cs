@@ -104,7 +104,7 @@ namespace MelnoLor.Report
             dataGridView1.Rows.Clear();
             // Only sales that carry a buyer GSTIN count as business sales. Both ends of the range
             // use whole days, and BETWEEN includes both ends.
-            string qry = "select distinct gstno from SalesRound_tbl where dt between @fromdt and  @todt  and gstno != ''  order by  gstno asc ";
+            string qry = "select distinct gstno from SalesRound_tbl where dt between @fromdt and  @todt  and gstno != ''  and status = 'Process'  order by  gstno asc ";
             SqlCommand com = new SqlCommand(qry, Database.con);
             com.Parameters.AddWithValue("@fromdt", Convert.ToDateTime(dateTimePicker1.Text).Date);
             com.Parameters.AddWithValue("@todt", Convert.ToDateTime(dateTimePicker2.Text).Date);
@@ -347,8 +347,8 @@ namespace MelnoLor.Report
                 a = 0;
             }
             // Consumer section: one row per SGST rate over all 'Process' sales in the range,
-            // including sales that have a buyer GSTIN.
-            string qry6 = "select distinct sgstperc,sum(taxable),sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt between @fromdt and @todt and  status = 'Process'  group by sgstperc  ";
+            // excluding sales that have a buyer GSTIN.
+            string qry6 = "select distinct sgstperc,sum(taxable),sum(sgstamount), sum(cgstamount) as Gst from SalesDetails_tbl where dt between @fromdt and @todt and  status = 'Process'  and not exists (select 1 from SalesRound_tbl r where r.docno = SalesDetails_tbl.docno and r.dt = SalesDetails_tbl.dt and r.gstno != '')  group by sgstperc  ";
             SqlCommand com6 = new SqlCommand(qry6, Database.con);
             com6.Parameters.AddWithValue("@fromdt", Convert.ToDateTime(dateTimePicker1.Text).Date);
             com6.Parameters.AddWithValue("@todt", Convert.ToDateTime(dateTimePicker2.Text).Date);
