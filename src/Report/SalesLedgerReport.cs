@@ -190,6 +190,7 @@ namespace MelnoLor.Report
             {
                 // Clear existing rows in the DataGridView
                 dataGridView1.Rows.Clear();
+                OpeningBalance_txt.Text = "";
 
                 // Query to retrieve opening balance from the database
                 string sqlopbal = "select  openingbalance from SalesCustomer_tbl where name=@name and cusid=@cusid and mobile = @contact and openingbalance!=0  ";
@@ -233,9 +234,8 @@ namespace MelnoLor.Report
                 SqlDataReader readd = cmdd.ExecuteReader();
                 while (readd.Read())
                 {
-                    // The date comes back as the reader's string form and is written straight into
-                    // the per-date queries below.
-                    string select = readd[0].ToString();
+                    // The date is written into the per-date queries below as yyyy-MM-dd.
+                    string select = Convert.ToDateTime(readd[0]).ToString("yyyy-MM-dd");
                     // Query to retrieve sales round data from the database
                     string sql = "select  dt,billno,sum(final) from SalesRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt='" + select + "' group by dt,billno ";
                     SqlCommand cmd = new SqlCommand(sql, Database.con);
@@ -503,7 +503,7 @@ namespace MelnoLor.Report
             // whatever values they held before.
             if (readd.Read())
             {
-                string select = readd[0].ToString();
+                string select = Convert.ToDateTime(readd[0]).ToString("yyyy-MM-dd");
                 string selectdate = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy/MM/dd");
                 string constant = selectdate;
 
@@ -516,7 +516,7 @@ namespace MelnoLor.Report
                 datelast = Convert.ToDateTime(newDate).ToString("yyyy/MM/dd");
                 // The upper bound is the day before the From date, so transactions on the From day
                 // itself fall inside the report range, not in the brought-forward amount.
-                string sqlround = "select sum(final) from salesRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString() + "' ";
+                string sqlround = "select sum(final) from salesRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' ";
                 SqlCommand cmdround = new SqlCommand(sqlround, Database.con);
                 CustomerParameters(cmdround);
                 SqlDataReader readround = cmdround.ExecuteReader();
@@ -529,7 +529,7 @@ namespace MelnoLor.Report
                     round = "0";
                 }
 
-                string sqlsimple = "select sum(amount) from SalesPayment_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString() + "'  ";
+                string sqlsimple = "select sum(amount) from SalesPayment_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "'  ";
                 SqlCommand cmdsimple = new SqlCommand(sqlsimple, Database.con);
                 CustomerParameters(cmdsimple);
                 SqlDataReader readsimple = cmdsimple.ExecuteReader();
@@ -541,7 +541,7 @@ namespace MelnoLor.Report
                 {
                     simp = "0";
                 }
-                string sqlordinary = "select sum(final) from EstimateRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString() + "' and stockstatus='Yes' ";
+                string sqlordinary = "select sum(final) from EstimateRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' and stockstatus='Yes' ";
                 SqlCommand cmdordinary = new SqlCommand(sqlordinary, Database.con);
                 CustomerParameters(cmdordinary);
                 SqlDataReader readordinary = cmdordinary.ExecuteReader();
@@ -553,7 +553,7 @@ namespace MelnoLor.Report
                 {
                     ordinary = "0";
                 }
-                string sqlordinarypayment = "select sum(amount) from EstimatePayment_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString() + "' ";
+                string sqlordinarypayment = "select sum(amount) from EstimatePayment_tbl where name=@name and cusid=@cusid and contact = @contact and dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' ";
                 SqlCommand cmdordinarypayment = new SqlCommand(sqlordinarypayment, Database.con);
                 CustomerParameters(cmdordinarypayment);
                 SqlDataReader readordinarypayment = cmdordinarypayment.ExecuteReader();
@@ -628,7 +628,7 @@ namespace MelnoLor.Report
                     }
                     do
                     {
-                        string select = readaset[0].ToString();
+                        string select = Convert.ToDateTime(readaset[0]).ToString("yyyy-MM-dd");
                         string sql = "select  dt,billno,sum(final) from SalesRound_tbl where name=@name and cusid=@cusid and contact = @contact and dt='" + select + "' group by dt,billno ";
                         SqlCommand cmd = new SqlCommand(sql, Database.con);
                         CustomerParameters(cmd);
@@ -907,9 +907,9 @@ namespace MelnoLor.Report
                         dataGridView1.Rows[n].Cells[0].Value = "";
                         dataGridView1.Rows[n].Cells[1].Value = "";
                         dataGridView1.Rows[n].Cells[2].Value = purtype;
-                        dataGridView1.Rows[n].Cells[3].Value = closingbalance;
+                        dataGridView1.Rows[n].Cells[3].Value = openingbalance;
                         dataGridView1.Rows[n].Cells[4].Value = "0";
-                        OpeningBalance_txt.Text = closingbalance;
+                        OpeningBalance_txt.Text = openingbalance;
                     }
 
                 }
@@ -1062,7 +1062,7 @@ namespace MelnoLor.Report
             SqlDataReader readd = cmdd.ExecuteReader();
             if (readd.Read())
             {
-                string select = readd[0].ToString();
+                string select = Convert.ToDateTime(readd[0]).ToString("yyyy-MM-dd");
                 string selectdate = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy/MM/dd");
                 string constant = selectdate;
 
@@ -1073,7 +1073,7 @@ namespace MelnoLor.Report
                 // datelast is shared with closingbal. Whichever ran last decides the date on the
                 // opening row.
                 datelast = Convert.ToDateTime(newDate).ToString("yyyy/MM/dd");
-                string sqlround = "select sum(final) from salesRound_tbl where  dt between '" + select + "'  and '" + newDate.ToString() + "' ";
+                string sqlround = "select sum(final) from salesRound_tbl where  dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' ";
                 SqlCommand cmdround = new SqlCommand(sqlround, Database.con);
                 SqlDataReader readround = cmdround.ExecuteReader();
                 if (readround.Read())
@@ -1085,7 +1085,7 @@ namespace MelnoLor.Report
                     round = "0";
                 }
 
-                string sqlsimple = "select sum(amount) from SalesPayment_tbl where  dt between '" + select + "'  and '" + newDate.ToString() + "'  ";
+                string sqlsimple = "select sum(amount) from SalesPayment_tbl where  dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "'  ";
                 SqlCommand cmdsimple = new SqlCommand(sqlsimple, Database.con);
                 SqlDataReader readsimple = cmdsimple.ExecuteReader();
                 if (readsimple.Read())
@@ -1096,7 +1096,7 @@ namespace MelnoLor.Report
                 {
                     simp = "0";
                 }
-                string sqlordinary = "select sum(final) from EstimateRound_tbl where  dt between '" + select + "'  and '" + newDate.ToString() + "' and stockstatus='Yes' ";
+                string sqlordinary = "select sum(final) from EstimateRound_tbl where  dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' and stockstatus='Yes' ";
                 SqlCommand cmdordinary = new SqlCommand(sqlordinary, Database.con);
                 SqlDataReader readordinary = cmdordinary.ExecuteReader();
                 if (readordinary.Read())
@@ -1107,7 +1107,7 @@ namespace MelnoLor.Report
                 {
                     ordinary = "0";
                 }
-                string sqlordinarypayment = "select sum(amount) from EstimatePayment_tbl where  dt between '" + select + "'  and '" + newDate.ToString() + "' ";
+                string sqlordinarypayment = "select sum(amount) from EstimatePayment_tbl where  dt between '" + select + "'  and '" + newDate.ToString("yyyy-MM-dd") + "' ";
                 SqlCommand cmdordinarypayment = new SqlCommand(sqlordinarypayment, Database.con);
                 SqlDataReader readordinarypayment = cmdordinarypayment.ExecuteReader();
                 if (readordinarypayment.Read())
@@ -1168,7 +1168,7 @@ namespace MelnoLor.Report
             SqlDataReader readaset = cmdaset.ExecuteReader();
             while (readaset.Read())
             {
-                string select = readaset[0].ToString();
+                string select = Convert.ToDateTime(readaset[0]).ToString("yyyy-MM-dd");
                 // Grouped by dt only, so all customers' sales for the day collapse into one row.
                 string sql = "select  dt,sum(final) from SalesRound_tbl where  dt='" + select + "' group by dt ";
                 SqlCommand cmd = new SqlCommand(sql, Database.con);
@@ -1707,15 +1707,15 @@ namespace MelnoLor.Report
                             decimal cre = Convert.ToDecimal(amountC);
                             if (cre > 0.00m)
                             {
-                                e.Graphics.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 750, linespace, format);
+                                e.Graphics.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 620, linespace, format);
                             }
                             else if (cre < 0.00m)
                             {
                                 // A negative amount is printed with the sign moved to the end. For
                                 // example, -1,250.00 prints as 1,250.00-.
-                                e.Graphics.DrawString(amountC.Remove(0, 1).ToString() + "-", new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 750, linespace, format);
+                                e.Graphics.DrawString(amountC.Remove(0, 1).ToString() + "-", new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 620, linespace, format);
                             }
-                            e.Graphics.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 620, linespace, format);
+                            e.Graphics.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new Font("Cambria", 10, System.Drawing.FontStyle.Bold), Brushes.Black, 750, linespace, format);
 
                             i++;
                             linespace = linespace + 30;
@@ -1756,7 +1756,7 @@ namespace MelnoLor.Report
                     string paytot = "";
                     double totdebit = 0.00;
                     // With Datewise, the debit total adds the opening balance to sales. Without
-                    // it, sales alone are shown. For example, 7,000 + 1,000 gives 8,000.00.
+                    // it, the opening balance is added the same way. For example, 7,000 + 1,000 gives 8,000.00.
                     if (checkBox1.Checked == true)
                     {
                         totdebit = Convert.ToDouble(TotalSales_txt.Text) + Convert.ToDouble(OpeningBalance_txt.Text);
@@ -1766,7 +1766,7 @@ namespace MelnoLor.Report
                     }
                     else
                     {
-                        totdebit = Convert.ToDouble(TotalSales_txt.Text);
+                        totdebit = Convert.ToDouble(TotalSales_txt.Text) + Convert.ToDouble(OpeningBalance_txt.Text);
                         CultureInfo cult = new CultureInfo("en-IN");
                         paytot = string.Format(cult, "{0:#,0.00}", totdebit);
 
@@ -1927,7 +1927,7 @@ namespace MelnoLor.Report
             Excel.Range columnsRange = workSheet.get_Range("A4", "E4");
             columnsRange.Font.Bold = true;
             columnsRange.Font.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Black);
-            columnsRange.Interior.Color = System.Drawing.ColorTranslator.FromHtml("#E6E6E6");
+            columnsRange.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.ColorTranslator.FromHtml("#E6E6E6"));
             workSheet.Columns.AutoFit();
             //Save file in desired location
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
