@@ -55,8 +55,11 @@ namespace MelnoLor.Sales
                     // centred.
                     xcord += Convert.ToInt32(x);
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(img1))
+                    using (Image src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        Bitmap copy = new Bitmap(src);
+                        copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                        logoimg = copy;
                     }
 
                     // ImgWidth and ImgHeight are stored as text and parsed here, so non-numeric
@@ -390,8 +393,8 @@ namespace MelnoLor.Sales
 
 
                 }
-                // IGST carries the full rate, so it is matched on "5.0", "12", "18" and "28". The
-                // strings must match the grid text exactly, one per summary row.
+                // IGST carries the full rate, so it is matched on "5.0" or "5", "12", "18" and "28".
+                // The strings must match the grid text exactly, one per summary row.
                 for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                 {
                     string tax = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
@@ -400,7 +403,7 @@ namespace MelnoLor.Sales
                         gstsfive += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
 
                     }
-                    else if (tax == "5.0")
+                    else if (tax == "5.0" || tax == "5")
                     {
                         gstsczten += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
@@ -565,8 +568,7 @@ namespace MelnoLor.Sales
 
                 // This reset runs only after the last row is printed. A page break returns before
                 // reaching it, so a later print or preview starts again from row 0 and serial 1.
-                // Any early exit that skips this line leaves the next print starting part-way down
-                // the grid.
+                // The catch below resets them as well.
                 m = 0;
                 serialno = 1;
 
@@ -575,7 +577,9 @@ namespace MelnoLor.Sales
             catch (Exception ex)
             {
                 // Any exception shows its message and ends this page. HasMorePages is then false,
-                // so printing stops there, and m and serialno keep the values they had.
+                // so printing stops there, and m and serialno are reset for the next print.
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
 
