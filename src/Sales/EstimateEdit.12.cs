@@ -280,7 +280,7 @@ namespace MelnoLor.Sales
                         vatg4 += Convert.ToDecimal(dataGridView1.Rows[rr].Cells["igstamount"].Value);
 
                     }
-                    else if (invetn == "5")
+                    else if (invetn == "5" || invetn == "5.0")
                     {
                         gst42 += Convert.ToDecimal(dataGridView1.Rows[rr].Cells["igstamount"].Value);
                     }
@@ -400,6 +400,8 @@ namespace MelnoLor.Sales
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                m = 0;
+                serialno = 1;
             }
         }
     }
