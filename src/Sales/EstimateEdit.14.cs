@@ -76,11 +76,11 @@ namespace MelnoLor.Sales
                     decimal total9 = 0;
 
                     // Rows are bucketed by tax slab. The IGST check reads the full-rate column
-                    // ("0", "5.0", "12", "18", "28"), and the other path reads the half-rate SGST
-                    // column ("0", "2.5", "6", "9", "14"). Both land in the same five buckets, so
-                    // the bucket names follow the half rate, not the variable names. The match is
-                    // an exact string match: a cell holding "5" or "2.50" falls to the warning and
-                    // is left out of every bucket. A null cell throws.
+                    // ("0", "5.0" or "5", "12", "18", "28"), and the other path reads the half-rate
+                    // SGST column ("0", "2.5", "6", "9", "14"). Both land in the same five buckets,
+                    // so the bucket names follow the half rate, not the variable names. The match
+                    // is an exact string match: a cell holding "2.50" falls to the warning and is
+                    // left out of every bucket. A null cell throws.
                     if (GSt_combo.Text == "IncludeGst")
                     {
                         if (IGST_Check.Checked == true)
@@ -93,7 +93,7 @@ namespace MelnoLor.Sales
                                 {
                                     cgst2 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
-                                else if (each == "5.0")
+                                else if (each == "5.0" || each == "5")
                                 {
                                     cgst5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
@@ -179,7 +179,7 @@ namespace MelnoLor.Sales
                                 {
                                     cgst2 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
-                                else if (each == "5.0")
+                                else if (each == "5.0" || each == "5")
                                 {
                                     cgst5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
@@ -271,9 +271,9 @@ namespace MelnoLor.Sales
                     string val3 = "9";
                     string val4 = "14";
 
-                    // When TransportStatus_combo is "True", the transport charge is added to every
-                    // slab that has a positive amount before tax is worked out. A charge of 100 is
-                    // therefore taxed once per such slab, not just once.
+                    // When TransportStatus_combo is "True", the transport charge is added to the
+                    // first slab, in the order below, that has a positive amount before tax is
+                    // worked out. A charge of 100 is therefore taxed just once.
                     if (TransportStatus_combo.Text == "True")
                     {
                         if (GSt_combo.Text == "IncludeGst")
@@ -286,6 +286,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t8value = ((Convert.ToDecimal(cgst2totalcount) + mulvalue) * Convert.ToDecimal(val1));
                                 total3 = t8value / Convert.ToDecimal(105);
+                                mulvalue = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -294,6 +295,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t8value = ((Convert.ToDecimal(cgst2totalcount) + mulvalue) * Convert.ToDecimal(val1));
                                 total3 = t8value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (GSt_combo.Text == "IncludeGst")
@@ -302,6 +304,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t9value = ((Convert.ToDecimal(cgst5totalcount) + mulvalue) * Convert.ToDecimal(val2));
                                 total5 = t9value / Convert.ToDecimal(112);
+                                mulvalue = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -310,6 +313,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t9value = ((Convert.ToDecimal(cgst5totalcount) + mulvalue) * Convert.ToDecimal(val2));
                                 total5 = t9value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (GSt_combo.Text == "IncludeGst")
@@ -318,6 +322,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t10value = ((Convert.ToDecimal(cgst6totalcount) + mulvalue) * Convert.ToDecimal(val3));
                                 total6 = t10value / Convert.ToDecimal(118);
+                                mulvalue = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -326,6 +331,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t10value = ((Convert.ToDecimal(cgst6totalcount) + mulvalue) * Convert.ToDecimal(val3));
                                 total6 = t10value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (GSt_combo.Text == "IncludeGst")
@@ -334,6 +340,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t11value = ((Convert.ToDecimal(Sgst9totalcount) + mulvalue) * Convert.ToDecimal(val4));
                                 total9 = t11value / Convert.ToDecimal(128);
+                                mulvalue = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -342,6 +349,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t11value = ((Convert.ToDecimal(Sgst9totalcount) + mulvalue) * Convert.ToDecimal(val4));
                                 total9 = t11value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                     }
@@ -437,9 +445,9 @@ namespace MelnoLor.Sales
                     {
                         decimal c = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                         FinalTaxable_txt.Text = c.ToString("0.00");
-                        // The discount is taken off FinalTaxable_txt a second time here to fill
-                        // Taxable_txt, which also feeds the next recalculation.
-                        decimal c1 = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        // Taxable_txt takes the already discounted value of FinalTaxable_txt, and
+                        // it also feeds the next recalculation.
+                        decimal c1 = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = c1.ToString("0.00");
                     }
                     else
