@@ -38,8 +38,14 @@ namespace MelnoLor.Sales
                     str2 = dt["ImgWidth"].ToString();
                     str3 = dt["ImgHeight"].ToString();
                     str4 = dt["Printheightlogoadjustno"].ToString();
+                    if (this.logoimg != null)
+                        this.logoimg.Dispose();
                     using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(numArray3))
-                        this.logoimg = Image.FromStream((System.IO.Stream)memoryStream);
+                    using (Image image = Image.FromStream((System.IO.Stream)memoryStream))
+                    {
+                        this.logoimg = new Bitmap(image);
+                        ((Bitmap)this.logoimg).SetResolution(image.HorizontalResolution, image.VerticalResolution);
+                    }
                     // float.Parse uses the current culture, so the stored width must be written
                     // with that culture's decimal separator.
                     float x = float.Parse(str2);
@@ -328,12 +334,12 @@ namespace MelnoLor.Sales
                 }
                 for (int index = 0; index < this.dataGridView1.Rows.Count; ++index)
                 {
-                    // The IGST rates are matched as "5.0", "12", "18" and "28". The text must look
-                    // exactly like that for the amount to land in a bucket.
+                    // The IGST rates are matched as "5.0" or "5", "12", "18" and "28". The text must
+                    // look exactly like that for the amount to land in a bucket.
                     string str31 = this.dataGridView1.Rows[index].Cells["igstperc"].Value.ToString();
                     if (str31 == "0")
                         num28 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
-                    else if (str31 == "5.0")
+                    else if (str31 == "5.0" || str31 == "5")
                         num29 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
                     else if (str31 == "12")
                         num30 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
@@ -508,8 +514,10 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
-                // Any failure shows only the message. Whatever was drawn before the failure still
-                // goes to the printer. m is not reset on this path.
+                // Any failure cancels the print job and shows the message. m is reset so the
+                // next print starts again at the first grid row.
+                e.Cancel = true;
+                this.m = 0;
                 MessageBox.Show(ex.Message);
             }
         }
