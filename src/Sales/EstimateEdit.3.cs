@@ -153,7 +153,7 @@ namespace MelnoLor.Sales
                             decimal fs = d3;
                             ProTotal_txt.Text = fs.ToString("0.00");
                         }
-                        else if (GSt_combo.Text == "IncludeGst")
+                        else if (GSt_combo.Text != "NonGst")
                         {
                             decimal txt = Convert.ToDecimal(Qty_txt.Text) * Convert.ToDecimal(PerAmount_txt.Text);
                             decimal dp = Convert.ToDecimal(DisAmt_txt.Text) * 100;
