@@ -316,7 +316,7 @@ namespace MelnoLor.Sales
                         {
                             Isumvat0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                         }
-                        else if (perc == "5")
+                        else if (perc == "5" || perc == "5.0")
                         {
                             Isumvat5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                         }
@@ -549,9 +549,9 @@ namespace MelnoLor.Sales
                     decimal total = Convert.ToDecimal(TotalFin_txt.Text);
                     decimal othdis = Convert.ToDecimal(OtherDis_txt.Text);
                     decimal others = Convert.ToDecimal(Others_txt.Text);
-                    // Others are subtracted here as well as the discount, so a positive value in
-                    // Others_txt lowers the final amount.
-                    decimal final = total - others - othdis;
+                    // TotalFin_txt already has the other discount taken off, and Others_txt is the
+                    // round-off, added as Others_txt_KeyDown adds it.
+                    decimal final = total + others;
                     // When Others is "0" the final amount is not rounded. For example, a total of
                     // 1000.40 with no discount gives 1000.40 and a difference of 0.00.
                     if (Others_txt.Text == "0")
@@ -568,9 +568,8 @@ namespace MelnoLor.Sales
                         // going away from zero. For example, 1000.50 minus 0 others becomes 1001.
                         decimal total1 = Math.Round(final, MidpointRounding.AwayFromZero);
                         FinalAmount_txt.Text = total1.ToString("0.00");
-                        // Others_txt is overwritten with the signed difference from the grid
-                        // total. Clicking again therefore uses that difference as the new others
-                        // value, which changes the result.
+                        // Others_txt is overwritten with the signed difference from the total, so
+                        // clicking again gives the same result.
                         decimal rem = total1 - total;
                         Others_txt.Text = rem.ToString();
                         Save_btn.Focus();
