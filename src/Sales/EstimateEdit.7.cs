@@ -236,8 +236,8 @@ namespace MelnoLor.Sales
                         if (gst == true)
                         {
                             // Rows are grouped by an exact text match on the stored percentage:
-                            // IGST uses "0", "5.0", "12", "18" and "28", and SGST uses the half
-                            // rates "0", "2.5", "6", "9" and "14". Any other text, such as "5" or
+                            // IGST uses "0", "5.0" or "5", "12", "18" and "28", and SGST uses the
+                            // half rates "0", "2.5", "6", "9" and "14". Any other text, such as
                             // "12.0", shows a message for each such row. That row is left out of
                             // every slab but still counts in the grand total. A null percentage
                             // cell throws and ends up in the catch below.
@@ -249,7 +249,7 @@ namespace MelnoLor.Sales
                                 {
                                     Zero += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
                                 }
-                                else if (igstchk == "5.0")
+                                else if (igstchk == "5.0" || igstchk == "5")
                                 {
                                     Five += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
                                 }
@@ -335,7 +335,7 @@ namespace MelnoLor.Sales
                                 {
                                     Zero += Convert.ToDecimal(dataGridView1.Rows[j].Cells["taxable"].Value);
                                 }
-                                else if (igstchk == "5.0")
+                                else if (igstchk == "5.0" || igstchk == "5")
                                 {
                                     Five += Convert.ToDecimal(dataGridView1.Rows[j].Cells["taxable"].Value);
                                 }
@@ -434,9 +434,9 @@ namespace MelnoLor.Sales
                     string eighteen = "9";
                     string twentyeight = "14";
                     // When TransportStatus_combo is "True", the whole transport charge is added to
-                    // every slab with a positive amount, not split between them. A charge of 100
-                    // with both a 5% and an 18% slab is taxed in both. Slabs at zero or below add
-                    // no tax in either branch.
+                    // the first slab, in the order below, that has a positive amount, so a charge
+                    // of 100 is taxed just once. Slabs at zero or below add no tax in either
+                    // branch.
                     if (TransportStatus_combo.Text == "True")
                     {
                         if (GSt_combo.Text == "IncludeGst")
@@ -445,6 +445,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(FiveTot) + Ships) * Convert.ToDecimal(five);
                                 FirstSub = cc / 105;
+                                Ships = 0;
                             }
 
                         }
@@ -454,6 +455,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(FiveTot) + Ships) * Convert.ToDecimal(five);
                                 FirstSub = cc / 100;
+                                Ships = 0;
                             }
 
                         }
@@ -463,6 +465,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(TwelveTot) + Ships) * Convert.ToDecimal(twelve);
                                 FirstSub1 = cc / 112;
+                                Ships = 0;
                             }
 
                         }
@@ -472,6 +475,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(TwelveTot) + Ships) * Convert.ToDecimal(twelve);
                                 FirstSub1 = cc / 100;
+                                Ships = 0;
                             }
 
                         }
@@ -481,6 +485,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(EighteenTot) + Ships) * Convert.ToDecimal(eighteen);
                                 FirstSub2 = cc / 118;
+                                Ships = 0;
                             }
 
                         }
@@ -490,6 +495,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(EighteenTot) + Ships) * Convert.ToDecimal(eighteen);
                                 FirstSub2 = cc / 100;
+                                Ships = 0;
                             }
 
                         }
@@ -499,6 +505,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(TwentyEightTot) + Ships) * Convert.ToDecimal(twentyeight);
                                 FirstSub3 = cc / 128;
+                                Ships = 0;
                             }
 
                         }
@@ -508,6 +515,7 @@ namespace MelnoLor.Sales
                             {
                                 Decimal cc = (Convert.ToDecimal(TwentyEightTot) + Ships) * Convert.ToDecimal(twentyeight);
                                 FirstSub3 = cc / 100;
+                                Ships = 0;
                             }
 
                         }
@@ -612,7 +620,7 @@ namespace MelnoLor.Sales
                     {
                         Decimal TToTal = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                         FinalTaxable_txt.Text = TToTal.ToString("0.00");
-                        Decimal Ftold = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        Decimal Ftold = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = Ftold.ToString("0.00");
                     }
                     else
