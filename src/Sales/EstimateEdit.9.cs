@@ -97,11 +97,14 @@ namespace MelnoLor.Sales
                     imgHt = drIn15["ImgHeight"].ToString();
                     startwt += Convert.ToInt32(imgWt);
                   
-                    // Image.FromStream is given a stream that is disposed when this using block
-                    // ends, while logoimg is still drawn further down.
+                    // The image is copied into its own bitmap before the stream is disposed at the
+                    // end of this using block, since logoimg is still drawn further down.
                     using (var ms = new MemoryStream(logoImg))
+                    using (var src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        var copy = new Bitmap(src);
+                        copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                        logoimg = copy;
                     }
 
                     float ff = float.Parse(imgHt);
@@ -544,9 +547,9 @@ namespace MelnoLor.Sales
 
 
 
-                // The rate is matched on its exact text, so "2.50" or "5" does not equal "2.5" or
-                // "5.0". Any other text shows a message box and leaves that row out of the
-                // summary. A null cell value makes ToString throw.
+                // The rate is matched on its exact text, so "2.50" does not equal "2.5"; the IGST
+                // five slab takes "5.0" or "5". Any other text shows a message box and leaves that
+                // row out of the summary. A null cell value makes ToString throw.
                 for (int gvcgst = 0; gvcgst < dataGridView1.Rows.Count; ++gvcgst)
 
                 {
@@ -624,7 +627,7 @@ namespace MelnoLor.Sales
                         i011 += Convert.ToDecimal(dataGridView1.Rows[gvigst].Cells["igstamount"].Value);
                     }
 
-                    else if (IGST == "5.0")
+                    else if (IGST == "5.0" || IGST == "5")
                     {
                         i012 += Convert.ToDecimal(dataGridView1.Rows[gvigst].Cells["igstamount"].Value);
                     }
@@ -902,7 +905,10 @@ namespace MelnoLor.Sales
             {
                 // Any failure stops drawing this page at the point reached and shows only the
                 // message. HasMorePages stays false, so the job ends with whatever was drawn, and
-                // m, pg and serialno keep their values into the next print.
+                // m, pg and serialno are reset so the next print starts from the beginning.
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
