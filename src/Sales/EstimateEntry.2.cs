@@ -311,6 +311,11 @@ namespace MelnoLor.Sales
                             }
 
                         }
+                        ZeroI_txt.Text = Isumvat0.ToString("0.00");
+                        FiveI_txt.Text = Isumvat5.ToString("0.00");
+                        TwelveI_txt.Text = Isumvat12.ToString("0.00");
+                        EighteenI_txt.Text = Isumvat18.ToString("0.00");
+                        TwoEightI_txt.Text = Isumvat28.ToString("0.00");
                         // The entry fields are cleared only after a successful add, so a rejected
                         // entry keeps what the user typed for correction.
                         Product_combo.Text = "";
@@ -473,8 +478,8 @@ namespace MelnoLor.Sales
                             TotalFin_txt.Text = finaltot.ToString("0.00");
 
                             // As in Add, the sums are zeroed before each pass. The SGST bucket
-                            // values computed here are not written to the text boxes in this
-                            // method.
+                            // values computed here are written to the text boxes after the
+                            // loop.
                             sumvat0 = 0;
                             sumvat5 = 0;
                             sumvat12 = 0;
@@ -518,6 +523,12 @@ namespace MelnoLor.Sales
                             }
 
                            
+
+                            ZeroS_txt.Text = sumvat0.ToString("0.00");
+                            FiveS_txt.Text = sumvat5.ToString("0.00");
+                            TwelveS_txt.Text = sumvat12.ToString("0.00");
+                            EighteenS_txt.Text = sumvat18.ToString("0.00");
+                            TwoEightS_txt.Text = sumvat28.ToString("0.00");
 
                             Csumvat0 = 0;
                             Csumvat5 = 0;
@@ -607,6 +618,11 @@ namespace MelnoLor.Sales
                                 }
 
                             }
+                            ZeroI_txt.Text = Isumvat0.ToString("0.00");
+                            FiveI_txt.Text = Isumvat5.ToString("0.00");
+                            TwelveI_txt.Text = Isumvat12.ToString("0.00");
+                            EighteenI_txt.Text = Isumvat18.ToString("0.00");
+                            TwoEightI_txt.Text = Isumvat28.ToString("0.00");
                             // Deleting a line clears the extra discount, extra charges and final
                             // amount, so the final amount has to be worked out again before
                             // saving.
