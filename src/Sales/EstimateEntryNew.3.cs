@@ -47,8 +47,11 @@ namespace MelnoLor.Sales
                     // logo instead of overlapping it.
                     startX += Convert.ToInt32(ImgWidth);
                     using (var ms = new MemoryStream(Logoimg))
+                    using (var tmp = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        var copy = new Bitmap(tmp);
+                        copy.SetResolution(tmp.HorizontalResolution, tmp.VerticalResolution);
+                        logoimg = copy;
                     }
 
                     float logoHeight = float.Parse(ImgHeight);
@@ -429,13 +432,12 @@ namespace MelnoLor.Sales
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     string sss = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
-                    // IGST matches full rates, and 5 matches only the exact text "5.0". An IGST
-                    // rate stored as "5" falls through to the invalid branch instead.
+                    // IGST matches full rates, and 5 matches the text "5.0" or "5".
                     if (sss == "0")
                     {
                         IGST5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
-                    else if (sss == "5.0")
+                    else if (sss == "5.0" || sss == "5")
                     {
                         IGST2_5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
@@ -590,9 +592,9 @@ namespace MelnoLor.Sales
                 e.Graphics.DrawString(AccNo, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(65, 765));
                 e.Graphics.DrawString(IFSCCode, new Font("Cambria", 8, FontStyle.Bold), Brushes.Black, new Point(65, 785));
                 e.Graphics.DrawString("For " + shopname, new Font("Cambria", 10, FontStyle.Bold), Brushes.Black, new Point(340, 700));
-                // m and serialno are reset only after the last row has been printed, so the next
-                // print job starts again from the first row and serial number 1. If an exception
-                // is caught below, they keep their mid-list values.
+                // m and serialno are reset after the last row has been printed, so the next
+                // print job starts again from the first row and serial number 1. The catch below
+                // resets them as well.
                 m = 0;
                 serialno = 1;
             }
@@ -600,6 +602,8 @@ namespace MelnoLor.Sales
             {
                 // Any failure shows only the message text. HasMorePages stays false, so printing
                 // stops after the current page.
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
