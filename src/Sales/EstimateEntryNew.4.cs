@@ -243,9 +243,10 @@ namespace MelnoLor.Sales
                             {
 
                                 // With transport on, the transport amount is added to this slab's
-                                // discounted total before the tax is taken out. Each slab that has
-                                // a positive amount adds it separately.
+                                // discounted total before the tax is taken out. Only the first slab
+                                // that has a positive amount adds it.
                                 decimal sgst_1_5 = ((Convert.ToDecimal(vat_2_5HH) + totalFin) * Convert.ToDecimal(_1_5_VatPerc));
+                                totalFin = 0;
                                 // Divisor 105 is 100 plus twice the 2.5 rate, so this takes one
                                 // half of the tax out of a tax-inclusive amount. For example, 1050
                                 // × 2.5 / 105 = 25, which is both the SGST and the CGST on a
@@ -264,6 +265,7 @@ namespace MelnoLor.Sales
 
 
                                 decimal SgstPer_1_5 = ((Convert.ToDecimal(vat_2_5HH) + (totalFin)) * Convert.ToDecimal(_1_5_VatPerc));
+                                totalFin = 0;
                                 // Prices here exclude tax, so the half-rate is applied straight to
                                 // the base. For example, (1000 + 0) × 2.5 / 100 = 25.
                                 Sgstearance_0 = SgstPer_1_5 / 100;
@@ -283,6 +285,7 @@ namespace MelnoLor.Sales
 
 
                                 decimal Sgst6 = ((Convert.ToDecimal(Findedcimal_6) + (totalFin)) * Convert.ToDecimal(_6_VatPerc));
+                                totalFin = 0;
                                 // Divisor 112 is 100 plus twice the 6 rate. For example, 1120 × 6
                                 // / 112 = 60 for each of SGST and CGST on a taxable 1000.
                                 Sgstearance_2_5 = Sgst6 / 112;
@@ -298,6 +301,7 @@ namespace MelnoLor.Sales
                             {
 
                                 decimal Percentage6 = ((Convert.ToDecimal(Findedcimal_6) + (totalFin)) * Convert.ToDecimal(_6_VatPerc));
+                                totalFin = 0;
                                 Sgstearance_2_5 = Percentage6 / 100;
 
                             }
@@ -310,6 +314,7 @@ namespace MelnoLor.Sales
                             {
 
                                 decimal Sgst9 = ((Convert.ToDecimal(Findedcimal_9) + (totalFin)) * Convert.ToDecimal(_9_VatPerc));
+                                totalFin = 0;
                                 // Divisor 118 is 100 plus twice the 9 rate. For example, 1180 × 9
                                 // / 118 = 90 per half.
                                 Sgstearance_6 = Sgst9 / 118;
@@ -323,6 +328,7 @@ namespace MelnoLor.Sales
                             {
 
                                 decimal Percentage9 = ((Convert.ToDecimal(Findedcimal_9) + (totalFin)) * Convert.ToDecimal(_9_VatPerc));
+                                totalFin = 0;
                                 Sgstearance_6 = Percentage9 / 100;
 
                             }
@@ -336,6 +342,7 @@ namespace MelnoLor.Sales
 
 
                                 decimal Sgst14 = ((Convert.ToDecimal(Findedcimal_14) + (totalFin)) * Convert.ToDecimal(_14_VatPerc));
+                                totalFin = 0;
                                 // Divisor 128 is 100 plus twice the 14 rate. For example, 1280 ×
                                 // 14 / 128 = 140 per half.
                                 Sgstearance_9 = Sgst14 / 128;
@@ -350,6 +357,7 @@ namespace MelnoLor.Sales
                             {
 
                                 decimal Percentage14 = ((Convert.ToDecimal(Findedcimal_14) + (totalFin)) * Convert.ToDecimal(_14_VatPerc));
+                                totalFin = 0;
                                 Sgstearance_9 = Percentage14 / 100;
 
                             }
@@ -506,9 +514,9 @@ namespace MelnoLor.Sales
 
 
 
-                        // The discount is taken off again here, after FinalTaxable_txt has been
-                        // written. That is why this runs after the line above.
-                        decimal Taxable = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        // The taxable value is read back from FinalTaxable_txt, which already
+                        // has the discount removed. That is why this runs after the line above.
+                        decimal Taxable = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = Taxable.ToString("0.00");
                     }
                     else
