@@ -74,7 +74,11 @@ namespace MelnoLor.Sales
                     oo = oo + Convert.ToInt32(b);
                     using (MemoryStream stmBLOBData = new MemoryStream(imagee))
                     {
-                        logoimg = Image.FromStream(stmBLOBData);
+                        using (Image streamImg = Image.FromStream(stmBLOBData))
+                        {
+                            logoimg = new Bitmap(streamImg);
+                            ((Bitmap)logoimg).SetResolution(streamImg.HorizontalResolution, streamImg.VerticalResolution);
+                        }
                     }
                         // The logo is centred vertically in the 156-unit header band. A stored
                         // height of 100, for example, gives (156 - 100) / 2 = 28 as the top edge.
@@ -417,7 +421,7 @@ namespace MelnoLor.Sales
                     {
                         gst0b = gst0b + Convert.ToDecimal(dataGridView1.Rows[k2].Cells["igstamount"].Value);
                     }
-                    else if (value2 == "5")
+                    else if (value2 == "5" || value2 == "5.0")
                     {
                         gst25b = gst25b + Convert.ToDecimal(dataGridView1.Rows[k2].Cells["igstamount"].Value);
                     }
@@ -629,8 +633,8 @@ namespace MelnoLor.Sales
                     serialno += 1;
 
                 }
-                // Reset only after the last row, so a later print of the same form starts from the
-                // first row on page 1.
+                // Reset after the last row, and in the catch below, so a later print of the same
+                // form starts from the first row on page 1.
                 m = 0; pg = 1;
                 serialno = 1;
 
@@ -638,6 +642,8 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0; pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
