@@ -94,7 +94,12 @@ namespace MelnoLor.Sales
                     LogoX = LogoX + Convert.ToInt32(imgwidth);
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(ImgLogo))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image src = Image.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            logoimg = copy;
+                        }
                     }
                     float tryclen = float.Parse(imgheight);
                     // This centres the logo vertically in a 120-unit header band. For example, a
@@ -406,7 +411,7 @@ namespace MelnoLor.Sales
                     {
                         firstvatigst += Convert.ToDecimal(dataGridView1.Rows[j].Cells["igstamount"].Value);
                     }
-                    else if (third == "5")
+                    else if (third == "5" || third == "5.0")
                     {
                         secondvatigst += Convert.ToDecimal(dataGridView1.Rows[j].Cells["igstamount"].Value);
                     }
@@ -511,6 +516,8 @@ namespace MelnoLor.Sales
             catch (Exception ex)
             {
                 // Any error while drawing is shown as a message, and the page ends as it stands.
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
 
