@@ -275,7 +275,7 @@ namespace MelnoLor.Sales
                             {
                                 Isumvat0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
-                            else if (ax == "5.0")
+                            else if (ax == "5.0" || ax == "5")
                             {
                                 Isumvat5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
@@ -560,7 +560,7 @@ namespace MelnoLor.Sales
                             {
                                 Isumvat0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
-                            else if (ax == "5")
+                            else if (ax == "5.0" || ax == "5")
                             {
                                 Isumvat5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
