@@ -77,12 +77,21 @@ namespace MelnoLor.Sales
                     // 120 puts the text at x 170, clear of a logo drawn at x 30.
                     imgw = imgw + Convert.ToInt32(getimgw);
 
+                    if (logoimg != null)
+                    {
+                        logoimg.Dispose();
+                    }
                     using (MemoryStream ms = new MemoryStream(imageBytes))
                     {
 
-                        // Image.FromStream needs its stream for the image's whole lifetime. This
-                        // image is drawn after the stream is disposed.
-                        logoimg = Image.FromStream(ms);
+                        // Image.FromStream needs its stream for the image's whole lifetime, so a
+                        // copy that does not depend on the stream is kept for drawing.
+                        using (Image src = Image.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            logoimg = copy;
+                        }
 
                     }
 
@@ -627,9 +636,9 @@ namespace MelnoLor.Sales
                 e.Graphics.DrawString("Final Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, 975));
 
                 string rdisamt = Others_txt.Text;
-                // Convert.ToDecimal throws on an empty or non-numeric Others_txt. That aborts the
-                // page through the catch below, so the round-off box must always hold a number.
-                decimal numbs = Convert.ToDecimal(rdisamt);
+                // An empty or non-numeric Others_txt is treated as zero and printed as it is.
+                decimal numbs;
+                decimal.TryParse(rdisamt, out numbs);
 
                 e.Graphics.DrawString(Subatotal_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
                 e.Graphics.DrawString(OtherDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 903), format);
@@ -861,8 +870,11 @@ namespace MelnoLor.Sales
             catch (Exception ex)
             {
                 // Any failure ends the page early with the frame only partly drawn, and
-                // HasMorePages stays false, so printing stops. m, pg and serialno are not reset
+                // HasMorePages stays false, so printing stops. m, pg and serialno are reset
                 // here.
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
