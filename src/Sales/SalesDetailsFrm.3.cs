@@ -71,9 +71,12 @@ namespace MelnoLor.Sales
                     ShopnameYpos = ShopnameYpos + Convert.ToInt32(ImgWidth);
                     using (MemoryStream ms = new MemoryStream(logobytes))
                     {
-                        // The image is built from a stream that is disposed right after this
-                        // block, yet the image is drawn later.
-                        logoimg = Image.FromStream(ms);
+                        // The image is copied into a bitmap while the stream is still open, so it
+                        // can be drawn after this block.
+                        using (Image streamImg = Image.FromStream(ms))
+                        {
+                            logoimg = new Bitmap(streamImg);
+                        }
                     }
                     float logoheigth = float.Parse(ImgHeight);
                     //120 is my pictureBox height
@@ -425,9 +428,7 @@ namespace MelnoLor.Sales
 
 
 
-                // This loop both sums IGST by rate and contains the item-drawing loop. The drawing
-                // loop consumes all remaining rows during the first iteration (k = 0); later
-                // iterations only add IGST and redraw the bank details and terms.
+                // This loop sums IGST by rate. The item-drawing loop follows it.
                 for (int k = 0; k < dataGridView1.Rows.Count; k++)
                 {
                     string x = (dataGridView1.Rows[k].Cells["igstperc"].Value.ToString());
@@ -455,6 +456,7 @@ namespace MelnoLor.Sales
                             MessageBox.Show("Invalid Vat Percentage..");
                             break;
                     }
+                }
 
                     // Contents of the Report
                     int y = 230;
@@ -561,7 +563,6 @@ namespace MelnoLor.Sales
                         SizeF proposedSizeap = gap.MeasureString(Description2, new Font(new FontFamily("cambria"), 9, FontStyle.Bold), 200);
                         gap.DrawString(Description2, new Font(new FontFamily("cambria"), 9, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(350, 770), proposedSizeap), StringFormat.GenericTypographic);
                     }
-                }
                 // Runs only after a full pass with no early return. This rewinds the row cursor
                 // and serial number so a later print starts from the first row again.
                 m = 0;
@@ -570,6 +571,9 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
+                serialno = 1;
+                pg = 1;
                 MessageBox.Show(ex.Message);
             }
         }
