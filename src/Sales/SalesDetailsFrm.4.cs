@@ -64,8 +64,9 @@ namespace MelnoLor.Sales
 					// 170.
 					textX += Convert.ToInt32(imgWidth);
 					using (MemoryStream stream = new MemoryStream(buffer))
+					using (Image decoded = Image.FromStream(stream))
 					{
-						logoimg = Image.FromStream(stream);
+						logoimg = new Bitmap(decoded);
 					}
 					// The logo is centred vertically in the 156-unit band above the party box.
 					// Example: ImgHeight 100 gives (156 - 100) / 2 = 28. A logo taller than 156
@@ -381,10 +382,11 @@ namespace MelnoLor.Sales
 				e.Graphics.DrawString(Subatotal_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
 				e.Graphics.DrawString(OtherDis_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 903), format);
 				e.Graphics.DrawString(Transport_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 925), format);
-				// Others_txt holds the round-off amount. Convert.ToDecimal throws on empty or
-				// non-numeric text, and the catch below then ends drawing for this page.
+				// Others_txt holds the round-off amount. Empty or non-numeric text is treated as
+				// zero and printed as it is.
 				string roundOffText = Others_txt.Text;
-				decimal roundOff = Convert.ToDecimal(roundOffText);
+				decimal roundOff;
+				decimal.TryParse(roundOffText, out roundOff);
 				if (roundOff >= 0m)
 				{
 					e.Graphics.DrawString(Others_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 950), format);
@@ -497,6 +499,9 @@ namespace MelnoLor.Sales
 			}
 			catch (Exception ex)
 			{
+				m = 0;
+				pg = 1;
+				serialno = 1;
 				MessageBox.Show(ex.Message);
 			}
 		}
