@@ -48,7 +48,8 @@ namespace MelnoLor.Sales
                     logoadjustno = Drdr["Printheightlogoadjustno"].ToString();
 
                     using (MemoryStream mstm = new MemoryStream(img))
-                        logoimg = Image.FromStream(mstm);
+                    using (Image decoded = Image.FromStream(mstm))
+                        logoimg = new Bitmap(decoded);
 
                     // Centres the logo horizontally. For example, a printable width of 280 and an
                     // ImgWidth of 200 give an x of 40. Convert.ToInt16 rounds the float and throws
@@ -391,15 +392,14 @@ namespace MelnoLor.Sales
                 decimal vati0 = 0, vati5 = 0, vati12 = 0, vati18 = 0, vati28 = 0;
                 for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                 {
-                    // Matches "5.0" rather than "5" for the 5% rate, so the cell text must be
-                    // exactly "5.0". A Value of null throws here and ends the print through the
-                    // catch.
+                    // The 5% rate is matched on "5" or "5.0". A Value of null throws here and
+                    // ends the print through the catch.
                     string igstperc = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
                     if (igstperc == "0")
                     {
                         vati0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
-                    else if (igstperc == "5.0")
+                    else if (igstperc == "5" || igstperc == "5.0")
                     {
                         vati5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
@@ -522,9 +522,8 @@ namespace MelnoLor.Sales
                     }
                 }
 
-                // DiscountTotal_txt must hold a number. Empty text throws here and stops the rest
-                // of the receipt.
-                decimal FIdis = Convert.ToDecimal(DiscountTotal_txt.Text);
+                // An empty DiscountTotal_txt counts as 0.
+                decimal FIdis = DiscountTotal_txt.Text == "" ? 0 : Convert.ToDecimal(DiscountTotal_txt.Text);
                 if(FIdis > 0)
                 {
                     e.Graphics.DrawString("Item Discount : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Mindis = Mindis + 22));
@@ -549,8 +548,8 @@ namespace MelnoLor.Sales
                     e.Graphics.DrawString("Discount  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Mindis = Mindis + 15));
                     e.Graphics.DrawString(fodis.ToString("0.00") + "-", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, 280, Mindis, format);
                 }
-                // Transport_txt gets no empty check, so it must already hold a number.
-                decimal transcharge = Convert.ToDecimal(Transport_txt.Text);
+                // An empty Transport_txt counts as 0.
+                decimal transcharge = Transport_txt.Text == "" ? 0 : Convert.ToDecimal(Transport_txt.Text);
                 if (transcharge > 0)
                 {
                     e.Graphics.DrawString("Transport Charges  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Mindis = Mindis + 15));
@@ -628,6 +627,7 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
         }
