@@ -15,7 +15,7 @@ namespace MelnoLor.Sales
         // 4 Inch Print
         private void print4Inch_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // One try block wraps the whole page. Any failed conversion, such as an empty or
+            // One try block wraps the whole page. Any failed conversion, such as a
             // non-numeric Transport_txt, rate or qty, stops drawing at that point and shows only
             // the exception message. Whatever was drawn before the failure stays on the page.
             try
@@ -44,8 +44,9 @@ namespace MelnoLor.Sales
                     incre = dr1["Printheightlogoadjustno"].ToString();
 
                     using (MemoryStream stream = new MemoryStream(imageByte))
+                    using (Image decoded = Image.FromStream(stream))
                     {
-                        logoimg = Image.FromStream(stream);
+                        logoimg = new Bitmap(decoded);
                     }
 
                     float centerimgWidth = float.Parse(width);
@@ -210,7 +211,7 @@ namespace MelnoLor.Sales
                 {
                     
                     // The row index m is a field, not a local, so it carries across calls. It is
-                    // set back to 0 only after the page finishes without an exception. Any change
+                    // set back to 0 when the page finishes or an exception ends it. Any change
                     // that starts printing at a later row depends on that value being kept between
                     // pages.
                     while (m < dataGridView1.Rows.Count)
@@ -465,10 +466,10 @@ namespace MelnoLor.Sales
                 decimal TotalQtydecimal = default(decimal);  
                 for (int row = 0; row < dataGridView1.Rows.Count; row++)  
                 {
-                    // This sums cell 5 × "rate" over every grid row and prints the result in the
+                    // This sums cell 4 × "rate" over every grid row and prints the result in the
                     // Amount column of the totals line. For example, rows with 2 × 10.5 and 1 × 4
                     // give 25.00.
-                    TotalQtydecimal = TotalQtydecimal + Convert.ToDecimal(dataGridView1.Rows[row].Cells[5].Value) * Convert.ToDecimal(dataGridView1.Rows[row].Cells["rate"].Value); 
+                    TotalQtydecimal = TotalQtydecimal + Convert.ToDecimal(dataGridView1.Rows[row].Cells[4].Value) * Convert.ToDecimal(dataGridView1.Rows[row].Cells["rate"].Value); 
                 }
 
                 // The total goes through a string and back to decimal before it is formatted. The
@@ -568,14 +569,13 @@ namespace MelnoLor.Sales
                 while (z5 < dataGridView1.Rows.Count)
                 {
                     string IVATpecGrid1 = dataGridView1.Rows[z5].Cells["igstperc"].Value.ToString();
-                    // The IGST 5% slab is matched only on the text "5.0", unlike the CGST and SGST
-                    // slabs. An igstperc cell reading "5" is not counted and shows the message
-                    // instead.
+                    // The IGST 5% slab is matched on the text "5" or "5.0", unlike the single
+                    // texts matched for the CGST and SGST slabs.
                     if (IVATpecGrid1 == "0")
                     {
                         IVAT0pecGrid = IVAT0pecGrid + Convert.ToDecimal(dataGridView1.Rows[z5].Cells["igstamount"].Value);
                     }
-                    else if (IVATpecGrid1 == "5.0")
+                    else if (IVATpecGrid1 == "5" || IVATpecGrid1 == "5.0")
                     {
                         IVAT5pecGrid = IVAT5pecGrid + Convert.ToDecimal(dataGridView1.Rows[z5].Cells["igstamount"].Value);
                     }
@@ -716,9 +716,8 @@ namespace MelnoLor.Sales
                 else
                 {
                 }
-                // DiscountTotal_txt must contain a number. An empty box throws here, and the rest
-                // of the page is not drawn.
-                decimal disamo = Convert.ToDecimal(DiscountTotal_txt.Text);
+                // An empty DiscountTotal_txt counts as 0.
+                decimal disamo = DiscountTotal_txt.Text == "" ? 0 : Convert.ToDecimal(DiscountTotal_txt.Text);
                 if (disamo > 0)
                 {
                     e.Graphics.DrawString("Item Discount : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Height=Height+22));
@@ -739,9 +738,8 @@ namespace MelnoLor.Sales
                     e.Graphics.DrawString("Discount  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Height = Height + 15));
                     e.Graphics.DrawString(DisTotal.ToString("0.00") + "-", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, 345, Height, format);
                 }
-                // Transport_txt has no empty check, unlike the other-discount box, so it must
-                // already hold a number.
-                decimal tracharges = Convert.ToDecimal(Transport_txt.Text);
+                // An empty Transport_txt counts as 0.
+                decimal tracharges = Transport_txt.Text == "" ? 0 : Convert.ToDecimal(Transport_txt.Text);
                 if (tracharges > 0)
                 {
                     e.Graphics.DrawString("Transport Charges  : ", new Font("Courier New", 9, FontStyle.Bold), Brushes.Black, new Point(3, Height = Height + 15));
@@ -804,13 +802,14 @@ namespace MelnoLor.Sales
                     e.Graphics.DrawString("Technology Partner Example Software - 000 000 0000", new Font("Courier New", 7, FontStyle.Bold), Brushes.Black, new Point(ax1, Height = Height + 15));
                 }
                 // Resetting m and j here lets the next print job start again from the first grid
-                // row. If an exception reaches the catch below, this line is skipped and m keeps
-                // its last value.
+                // row. If an exception reaches the catch below, this line is skipped and the
+                // catch resets m instead.
                 m = 0;
                 j = 1;
             }
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
         }
