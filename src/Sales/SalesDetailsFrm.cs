@@ -67,9 +67,12 @@ namespace MelnoLor.Sales
                     leftlogo = leftlogo + Convert.ToInt32(base64widthString);
                     using (MemoryStream ms = new MemoryStream(imageBytes))
                     {
-                        // Image.FromStream needs its stream for the image's lifetime. Here the
-                        // image is drawn after the MemoryStream has been disposed.
-                        logoimg = Image.FromStream(ms);
+                        // Image.FromStream needs its stream for the image's lifetime, so an
+                        // independent copy is kept for drawing after the MemoryStream is disposed.
+                        using (Image streamImg = Image.FromStream(ms))
+                        {
+                            logoimg = new Bitmap(streamImg);
+                        }
 
                     }
                     float logoheight = float.Parse(base64heightString);
@@ -678,7 +681,7 @@ namespace MelnoLor.Sales
 
                 // Resetting here, after the last row has been printed, lets a later print or
                 // preview start again from row 0 with serial number 1. If an exception is thrown
-                // first, the catch skips this line and m keeps its old value.
+                // first, the catch resets them instead.
                 m = 0; serialno = 1;
 
             }
@@ -687,6 +690,7 @@ namespace MelnoLor.Sales
                 // Any failure during page drawing, such as a missing logo row column, a bad number
                 // or a null cell, shows a message and ends the page with whatever was already
                 // drawn. HasMorePages stays false, so the job stops there.
+                m = 0; serialno = 1; pg = 1;
                 MessageBox.Show(x1.Message);
             }
         }
