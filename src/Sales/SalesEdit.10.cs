@@ -62,7 +62,9 @@ namespace MelnoLor.Sales
                     // Header text starts 50 units past the stored image width, so it begins to the
                     // right of the logo drawn at x = 30.
                     w = w + System.Convert.ToInt32(wdth);
-                    using (System.IO.MemoryStream ms = new System.IO.MemoryStream(img))
+                    // The stream is left open because the image reads from it for its whole
+                    // lifetime.
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream(img);
                     {
                         logoimg = System.Drawing.Image.FromStream(ms);
                     }
@@ -453,14 +455,12 @@ namespace MelnoLor.Sales
 
                     string igstperc = this.dataGridView1.Rows[k].Cells["igstperc"].Value.ToString();
 
-                    // IGST is matched against "5.0" rather than "5", unlike the plain integer keys
-                    // used for the other rates. A grid value of "5" would fall into the else
-                    // branch.
+                    // IGST 5% is matched as "5" or "5.0"; the other rates as plain integers.
                     if (igstperc == "0")
                     {
                         igstzeroper = igstzeroper + Convert.ToDecimal(this.dataGridView1.Rows[k].Cells["igstamount"].Value);
                     }
-                    else if (igstperc == "5.0")
+                    else if (igstperc == "5" || igstperc == "5.0")
                     {
                         igstfiveper = igstfiveper + Convert.ToDecimal(this.dataGridView1.Rows[k].Cells["igstamount"].Value);
                     }
@@ -731,6 +731,10 @@ namespace MelnoLor.Sales
 
             catch (Exception ex)
             {
+                e.HasMorePages = false;
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
