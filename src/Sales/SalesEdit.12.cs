@@ -52,7 +52,12 @@ namespace MelnoLor.Sales
 					headertext += Convert.ToInt32(wlogo);
 					using (MemoryStream originalM = new MemoryStream(imageBytes))
 					{
-						logoimg = System.Drawing.Image.FromStream(originalM);
+						using (System.Drawing.Image streamImg = System.Drawing.Image.FromStream(originalM))
+						{
+							Bitmap logoCopy = new Bitmap(streamImg);
+							logoCopy.SetResolution(streamImg.HorizontalResolution, streamImg.VerticalResolution);
+							logoimg = logoCopy;
+						}
 					}
 					float height = float.Parse(hlogo);
 					// Centres the logo vertically in a 120-unit band. For example, a stored height
@@ -471,13 +476,16 @@ namespace MelnoLor.Sales
 					SizeF layoutSize5 = desc2.MeasureString(Description2, new Font(new FontFamily("cambria"), 9f, FontStyle.Bold), 200);
 					desc2.DrawString(Description2, new Font(new FontFamily("cambria"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(350f, 770f), layoutSize5), StringFormat.GenericTypographic);
 				}
-				// Row position and serial number are reset only after a complete run, so the next
-				// print starts again from the first grid row.
+				// Row position and serial number are reset after a complete run, as after a failed
+				// one below, so the next print starts again from the first grid row.
 				m = 0;
 				serialno = 1;
 			}
 			catch (Exception ex)
 			{
+				pg = 1;
+				m = 0;
+				serialno = 1;
 				global::System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 		}
