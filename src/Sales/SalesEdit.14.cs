@@ -317,10 +317,10 @@ namespace MelnoLor.Sales
             if (IGST_Check.Checked)
             {
                 // This adds both fields, so the branch is entered when either one is non-empty. An
-                // empty one will then fail conversion.
+                // empty one counts as zero.
                 if (SGSTPerc_txt.Text != "" || CGSTPerc_txt.Text != "")
                 {
-                    decimal sum = Convert.ToDecimal(CGSTPerc_txt.Text) + Convert.ToDecimal(SGSTPerc_txt.Text);
+                    decimal sum = (CGSTPerc_txt.Text == "" ? 0 : Convert.ToDecimal(CGSTPerc_txt.Text)) + (SGSTPerc_txt.Text == "" ? 0 : Convert.ToDecimal(SGSTPerc_txt.Text));
                     IGSTPerc_txt.Text = sum.ToString();
                     SGSTPerc_txt.Text = "0";
                     CGSTPerc_txt.Text = "0";
@@ -386,14 +386,14 @@ namespace MelnoLor.Sales
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
                         string igst_per = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
-                        // Slabs are matched by exact cell text. A value formatted differently,
-                        // such as 5 instead of 5.0, falls to the invalid branch and is left out of
-                        // every bucket. fin1 holds zero-rate lines and never contributes tax.
+                        // Slabs are matched by exact cell text, 5% as "5" or "5.0". Another form,
+                        // such as 12.0, falls to the invalid branch and is left out of every
+                        // bucket. fin1 holds zero-rate lines and never contributes tax.
                         if (igst_per == "0")
                         {
                             fin1 = fin1 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                         }
-                        else if (igst_per == "5.0")
+                        else if (igst_per == "5" || igst_per == "5.0")
                         {
                             fin2 = fin2 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                         }
@@ -478,7 +478,7 @@ namespace MelnoLor.Sales
                         {
                             fin1 = fin1 + Convert.ToDecimal(dataGridView1.Rows[r].Cells["taxable"].Value);
                         }
-                        else if (igst_per == "5.0")
+                        else if (igst_per == "5" || igst_per == "5.0")
                         {
                             fin2 = fin2 + Convert.ToDecimal(dataGridView1.Rows[r].Cells["taxable"].Value);
                         }
