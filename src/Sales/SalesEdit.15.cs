@@ -55,8 +55,11 @@ namespace MelnoLor.Sales
                     Height = dr["ImgHeight"].ToString();
                     prntadj = dr["Printheightlogoadjustno"].ToString();
                     using (var ms = new System.IO.MemoryStream(data))
+                    using (var src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        Bitmap copy = new Bitmap(src);
+                        copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                        logoimg = copy;
                     }
 
                     // ImgWidth must parse as a number. The logo is centred on the printable width,
@@ -558,8 +561,7 @@ namespace MelnoLor.Sales
 
                 }
 
-                // IGST rates are matched as "0", "5.0", "12", "18" and "28". The 5% bucket only
-                // takes the text "5.0", unlike the CGST and SGST rates.
+                // IGST rates are matched as "0", "5" or "5.0", "12", "18" and "28".
                 for (int o = 0; o < dataGridView1.Rows.Count; o++)
                 {
                     string str87 = dataGridView1.Rows[o].Cells["igstperc"].Value.ToString();
@@ -568,7 +570,7 @@ namespace MelnoLor.Sales
                     {
                         igstp += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
-                    else if (str87 == "5.0")
+                    else if (str87 == "5" || str87 == "5.0")
                     {
                         igstp1 += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
@@ -999,6 +1001,7 @@ namespace MelnoLor.Sales
             }
             catch (Exception EX)
             {
+                m = 0;
                 MessageBox.Show(EX.Message);
             }
 
