@@ -110,7 +110,12 @@ namespace MelnoLor.Sales
                         // it is drawn.
                         using (MemoryStream ms = new MemoryStream(imageData))
                         {                           
-                            logoimg = Image.FromStream(ms);
+                            using (Image tmp = Image.FromStream(ms))
+                            {
+                                Bitmap copy = new Bitmap(tmp);
+                                copy.SetResolution(tmp.HorizontalResolution, tmp.VerticalResolution);
+                                logoimg = copy;
+                            }
                         }                       
 
                         float imgwidth = float.Parse(width);                           
@@ -632,14 +637,14 @@ namespace MelnoLor.Sales
                 }
                 for (int y = 0; y < dataGridView1.Rows.Count; y++)
                 {
-                    // IGST 5% is matched only as the text "5.0", unlike the whole-number text used
-                    // for the other slabs.
+                    // IGST 5% is matched as the text "5" or "5.0", the other slabs as whole
+                    // numbers.
                     string itemrate = dataGridView1.Rows[y].Cells["igstperc"].Value.ToString();
                     if (itemrate == "0")
                     {
                         IGST0 = IGST0 + Convert.ToDecimal(dataGridView1.Rows[y].Cells["igstamount"].Value);
                     }
-                    else if (itemrate == "5.0")
+                    else if (itemrate == "5" || itemrate == "5.0")
                     {
                         IGST5 = IGST5 + Convert.ToDecimal(dataGridView1.Rows[y].Cells["igstamount"].Value);
                     }
@@ -911,6 +916,7 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
 
