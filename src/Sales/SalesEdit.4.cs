@@ -171,7 +171,7 @@ namespace MelnoLor.Sales
                         newDataRow.Cells[0].Value = Product_combo.Text;
                         newDataRow.Cells[1].Value = Category_Combo.Text;
                         newDataRow.Cells[2].Value = Type_combo.Text;
-                        newDataRow.Cells[3].Value = "";
+                        newDataRow.Cells[3].Value = HSN_txt.Text;
                         newDataRow.Cells[4].Value = Qty_txt.Text;
 
                         newDataRow.Cells[5].Value = PerAmount_txt.Text;
@@ -395,8 +395,7 @@ namespace MelnoLor.Sales
                 Igettotvat28 = 0;
 
                 // Integrated tax carries the full rate. The 5 percent slab is matched on the text
-                // "5.0", while the other slabs are matched on whole numbers such as "12". A value
-                // of "5" lands in the warning branch.
+                // "5" or "5.0", while the other slabs are matched on whole numbers such as "12".
                 for (int o = 0; o < dataGridView1.Rows.Count; ++o)
                 {
                     string dq = dataGridView1.Rows[o].Cells["igstperc"].Value.ToString();
@@ -404,7 +403,7 @@ namespace MelnoLor.Sales
                     {
                         Isumvat0 += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
-                    else if (dq == "5.0")
+                    else if (dq == "5" || dq == "5.0")
                     {
                         Isumvat5 += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
