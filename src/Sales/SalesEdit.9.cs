@@ -56,9 +56,9 @@ namespace MelnoLor.Sales
                     // The shop text is placed after the logo. For example, a logo 100 wide puts
                     // the text at x = 150.
                     xpos = xpos + Convert.ToInt32(logowidth);
-                    // The stream is disposed once the image has been created from it, and the
-                    // image is kept in the field logoimg.
-                    using (MemoryStream logooms = new MemoryStream(imgg))
+                    // The stream stays open because the image created from it still reads it, and
+                    // the image is kept in the field logoimg.
+                    MemoryStream logooms = new MemoryStream(imgg);
                         logoimg = Image.FromStream(logooms);
                     float x = float.Parse(logoheight);
                     // Centres the logo vertically in a header band 120 high. For example, a logo
@@ -420,7 +420,7 @@ namespace MelnoLor.Sales
                         igst00 = igst00 + Convert.ToDecimal(dataGridView1.Rows[x].Cells["igstamount"].Value);
 
                     }
-                    else if (igstperc1 == "5.0")
+                    else if (igstperc1 == "5" || igstperc1 == "5.0")
                     {
                         igst25 = igst25 + Convert.ToDecimal(dataGridView1.Rows[x].Cells["igstamount"].Value);
 
@@ -613,8 +613,11 @@ namespace MelnoLor.Sales
             }
             catch (Exception g)
             {
-                // An exception here ends the page without reaching the resets. m and serialno then
-                // keep whatever values they had when it was thrown.
+                // An exception here ends the page, so the counters are reset here too and the
+                // next print starts again from page 1 and row 0.
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(g.Message);
             }
         }
