@@ -36,9 +36,10 @@ namespace MelnoLor.Sales
             dataGridView4.Columns[3].ReadOnly = true;
             dataGridView4.Columns[4].ReadOnly = true;
 
-            int rowscount = Convert.ToInt32(Qty_txt.Text);
-            // Adds one row per unit of Qty_txt; Convert.ToInt32 throws FormatException on
-            // non-numeric text, and zero or negative adds no rows.
+            int rowscount;
+            if (!int.TryParse(Qty_txt.Text, out rowscount) || rowscount <= 0)
+                return;
+            // Adds one row per unit of Qty_txt; non-numeric text, zero or negative adds no rows.
             for (int i = 0; i < rowscount; i++)
             {
                 
@@ -55,7 +56,7 @@ namespace MelnoLor.Sales
             }
             // Resets the running number so the next call numbers its rows from 1 again.
             serino = 1;
-            // Assumes at least one row was added; with a quantity of zero or less, Rows[0] throws.
+            // At least one row was added above, so Rows[0] exists.
             var cellToBeSelected = dataGridView4.Rows[0].Cells[5];
             dataGridView4.CurrentCell = cellToBeSelected;
             dataGridView4.BeginEdit(true);
