@@ -63,7 +63,12 @@ namespace MelnoLor.Sales
 
                     using (var imgStream = new MemoryStream(file))
                     {
-                        logoimg = System.Drawing.Image.FromStream(imgStream);
+                        using (var streamImg = System.Drawing.Image.FromStream(imgStream))
+                        {
+                            Bitmap copy = new Bitmap(streamImg);
+                            copy.SetResolution(streamImg.HorizontalResolution, streamImg.VerticalResolution);
+                            logoimg = copy;
+                        }
                     }
                     // ImgHeight and ImgWidth come from the table as text. A non-numeric value
                     // throws and ends up in the catch below.
@@ -580,7 +585,10 @@ namespace MelnoLor.Sales
             catch (Exception ex)
             {
                 // Any exception ends the page with HasMorePages left false, so the print job stops
-                // there. m, pg and serialno are not reset on this path.
+                // there. m, pg and serialno are reset so the next print starts from the first row.
+                pg = 1;
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
