@@ -15,13 +15,13 @@ namespace MelnoLor.Sales
         {
             if (IGST_Check.Checked)
             {
-                // Both boxes are parsed below, so each must hold a number whenever either one is
+                // Both boxes are parsed below; an empty box is read as 0 when the other one is
                 // non-empty.
                 if (SGSTPerc_txt.Text != "" || CGSTPerc_txt.Text != "")
                 {
                     // The two shares are added because the integrated rate equals central plus
                     // state.
-                    decimal length2 = Convert.ToDecimal(CGSTPerc_txt.Text) + Convert.ToDecimal(SGSTPerc_txt.Text);
+                    decimal length2 = (CGSTPerc_txt.Text == "" ? 0 : Convert.ToDecimal(CGSTPerc_txt.Text)) + (SGSTPerc_txt.Text == "" ? 0 : Convert.ToDecimal(SGSTPerc_txt.Text));
                     IGSTPerc_txt.Text = length2.ToString();
                     // The split shares are zeroed so the same tax is not counted both ways.
                     SGSTPerc_txt.Text = "0";
@@ -178,7 +178,7 @@ namespace MelnoLor.Sales
             decimal ll = 0;
             decimal df = 0;
             // Slabs are matched by comparing the cell's text, not its numeric value. The
-            // integrated 5% slab must read exactly "5.0", while the state-share slabs are "0",
+            // integrated 5% slab reads "5.0" or "5", while the state-share slabs are "0",
             // "2.5", "6", "9" and "14".
             string igstvat2 = "0";
             string igstvat = "5.0";
@@ -207,7 +207,7 @@ namespace MelnoLor.Sales
                         {
                             opu += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                         }
-                        else if (length == igstvat)
+                        else if (length == igstvat || length == "5")
                         {
                             pi += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                         }
@@ -294,7 +294,7 @@ namespace MelnoLor.Sales
                         {
                             opu += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                         }
-                        else if (length == igstvat)
+                        else if (length == igstvat || length == "5")
                         {
                             pi += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                         }
