@@ -53,7 +53,12 @@ namespace MelnoLor.Sales
 
                     using (MemoryStream ms = new MemoryStream(data))
                     {
-                        logoimg = System.Drawing.Image.FromStream(ms);
+                        using (System.Drawing.Image tmp = System.Drawing.Image.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(tmp);
+                            copy.SetResolution(tmp.HorizontalResolution, tmp.VerticalResolution);
+                            logoimg = copy;
+                        }
                     }
                     var height = Single.Parse(imgheight);//finding the centre height of image to put image within tax invoice border
                     float dd = (156 - height) / 2;
@@ -444,7 +449,7 @@ namespace MelnoLor.Sales
                     {
                         igstzero = igstzero + Convert.ToDecimal(dataGridView1.Rows[k].Cells["igstamount"].Value);
                     }
-                    else if (VatRowVal3 == "5.0")
+                    else if (VatRowVal3 == "5" || VatRowVal3 == "5.0")
                     {
                         Igst6per = Igst6per + Convert.ToDecimal(dataGridView1.Rows[k].Cells["igstamount"].Value);
                     }
@@ -730,6 +735,9 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
 
