@@ -319,8 +319,8 @@ namespace MelnoLor.Sales
                         Igettotvat18 = 0;
                         Igettotvat28 = 0;
 
-                        // IGST is matched on full rates, and the 5% slab only matches the text
-                        // "5.0". A plain "5" gives the warning and is left out.
+                        // IGST is matched on full rates, and the 5% slab matches the text "5" or
+                        // "5.0".
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                         {
                             string Vat1 = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
@@ -328,7 +328,7 @@ namespace MelnoLor.Sales
                             {
                                 Isumvat0 = Isumvat0 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
-                            else if (Vat1 == "5.0")
+                            else if (Vat1 == "5" || Vat1 == "5.0")
                             {
                                 Isumvat5 = Isumvat5 + Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                             }
