@@ -169,6 +169,8 @@ namespace MelnoLor.Sales
         {
             if (e.KeyData == Keys.Return)
             {
+                getid = "";
+                openningbal = 0;
                 grid();
             }
         }
