@@ -267,10 +267,10 @@ namespace MelnoLor.Setting
         /// </summary>
         private void Save_btn_Click(object sender, EventArgs e)
         {
-            // This check runs before the role and user check, so at least one tick is always
-            // needed. A module whose sub-menus are all unticked therefore cannot be saved from
-            // this screen, and its existing rows keep their old status.
-            if (checkedListBox1.CheckedItems.Count == 0)
+            // This check runs before the role and user check, so the list must hold at least one
+            // sub-menu. A module whose sub-menus are all unticked can still be saved, and then
+            // every one of its rows is stored as denied.
+            if (checkedListBox1.Items.Count == 0)
             {
                 MessageBox.Show("Kindly add type in type setting..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
