@@ -632,6 +632,7 @@ namespace MelnoLor.Setting
         private void Print_btn_Click_1(object sender, EventArgs e)
         {
             grid();
+            getid = "";
             Save_btn.Enabled = true;
             Name_txt.ReadOnly = false;
             // This undoes the lock a row click puts on the balance box.
