@@ -143,14 +143,14 @@ namespace MelnoLor.Stock
                         SqlDataReader dt8 = com45.ExecuteReader();
                         if (dt8.Read())
                         {
-                            string Names2 = "select id,item,salesrate,curqty from StockMng_tbl where  item =@item and curqty!= 0 ";
+                            string Names2 = "select barcode,prodname,salesamount,curstock from StockMng_tbl where  prodname =@item and curstock!= 0 ";
                             SqlDataAdapter sda7 = new SqlDataAdapter(Names2, Database.con);
                             sda7.SelectCommand.Parameters.AddWithValue("@item", ProductName_combo.Text);
                             DataTable dt3 = new DataTable();
                             sda7.Fill(dt3);
                             dataGridView2.DataSource = dt3;
                             dataGridView2.Columns["salesamount"].DefaultCellStyle.BackColor = Color.LightGray;
-                            dataGridView2.Columns["item"].Width = 140;
+                            dataGridView2.Columns["prodname"].Width = 140;
                         }
                         get();
                     }
@@ -178,7 +178,7 @@ namespace MelnoLor.Stock
                             SqlDataReader dt8 = com45.ExecuteReader();
                             if (dt8.Read())
                             {
-                                string Names2 = "select id,item,salesrate,curqty from StockMng_tbl where  item =@item ";
+                                string Names2 = "select barcode,prodname,salesamount,curstock from StockMng_tbl where  prodname =@item ";
                                 SqlDataAdapter sda7 = new SqlDataAdapter(Names2, Database.con);
                                 sda7.SelectCommand.Parameters.AddWithValue("@item", ProductName_combo.Text);
                                 DataTable dt3 = new DataTable();
@@ -212,7 +212,7 @@ namespace MelnoLor.Stock
         {
             if (Add_radio.Checked == true || subtract_radio.Checked == true)
             {
-                string transfer = "select * from StockMng_tbl where id=@id";
+                string transfer = "select * from StockMng_tbl where barcode=@id";
                 SqlCommand cmd23 = new SqlCommand(transfer, Database.con);
                 // barcode_txt is used as the batch key. It is filled by the Enter handler on the
                 // batch grid, so saving before picking a batch finds no row and shows the barcode
@@ -227,9 +227,8 @@ namespace MelnoLor.Stock
                         // Subtract only goes ahead when the batch stock is at least the entered
                         // quantity. Equal is allowed: with stock 10 and quantity 10 the batch ends
                         // at 0, while a quantity of 11 is rejected. An empty or non-numeric
-                        // Qty_txt makes Convert.ToDecimal throw here, and nothing in this method
-                        // catches it.
-                        if (Convert.ToDecimal(stock) >= Convert.ToDecimal(Qty_txt.Text))
+                        // Qty_txt is rejected the same way.
+                        if (decimal.TryParse(Qty_txt.Text, out decimal qty) && Convert.ToDecimal(stock) >= qty)
                         {
                             string itemview = "select * from item_tbl where item=@item";
                             SqlCommand cmd = new SqlCommand(itemview, Database.con);
@@ -253,7 +252,7 @@ namespace MelnoLor.Stock
                                 update1.Parameters.AddWithValue("@item", ProductName_combo.Text);
                                 update1.ExecuteNonQuery();
                             }
-                            string loc = "select * from StockMng_tbl where id=@id";
+                            string loc = "select * from StockMng_tbl where barcode=@id";
                             SqlCommand cmd1 = new SqlCommand(loc, Database.con);
                             cmd1.Parameters.AddWithValue("@id", barcode_txt.Text);
                             SqlDataReader read1 = cmd1.ExecuteReader();
@@ -264,7 +263,7 @@ namespace MelnoLor.Stock
                                 // Batch figure is curstock minus the entered quantity, for example
                                 // 10 - 4 = 6.
                                 lqty = Convert.ToDouble(lname) - Convert.ToDouble(Qty_txt.Text);
-                                string update1 = "update StockMng_tbl set curqty=@qty where id=@id ";
+                                string update1 = "update StockMng_tbl set curstock=@qty where barcode=@id ";
                                 SqlCommand update2 = new SqlCommand(update1, Database.con);
                                 update2.Parameters.AddWithValue("@qty", lqty);
                                 update2.Parameters.AddWithValue("@id", barcode_txt.Text);
