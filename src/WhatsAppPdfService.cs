@@ -92,7 +92,7 @@ namespace MelnoLor
 
             // The remote name is built from the trail id, so DeleteAllPreviousFiles finds and
             // removes this customer's earlier bills by that id. If you change this format, keep
-            // the id in the name or the cleanup misses old files.
+            // the id followed by " - " at the start of the name or the cleanup misses old files.
             string fileName = $"{trailId} - {status} - Bill No - {billno}.pdf";
             string localFilePath = Path.Combine("C:", "Velnomex", "Software", "PdfFiles", status, fileName);
             string ftpUrl = $"ftp://{ftpHost}{ftpFolder}{fileName}";
@@ -105,9 +105,9 @@ namespace MelnoLor
             {
 
 
-                // The delete runs before the upload, and both catch their own exceptions and show
-                // a box. Because of that, a failed delete or upload does not stop the next step,
-                // and the link can still be sent for a file that never reached the server.
+                // The delete runs before the upload. The delete catches its own exceptions and
+                // shows a box, so a failed delete does not stop the upload. A failed upload shows
+                // a box and is rethrown, so no link is sent for a file that never reached the server.
                 DeleteAllPreviousFiles(ftpHost, ftpFolder, ftpUsername, ftpPassword, trailId);
                 UploadFileUsingFluentFTP(ftpHost, ftpUsername, ftpPassword, localFilePath, remoteFilePath);
                 await SendPdfViaWhatsApp(phoneNumber, publicFileUrl, cusname, billno, amount, shopname, messages);
@@ -147,10 +147,8 @@ namespace MelnoLor
             string formattedPhoneNumbers = "\"" + phoneNumbers.Replace(",", "\",\"") + "\"";
 
 
-            // Only the untrimmed input is used for the gateway number; the cleaned, "91"-prefixed
-            // value built above is not sent. A number typed as "+91 98765 43210" goes out as
-            // "91+91 98765 43210", because StartsWith("91") fails on the leading '+'.
-            phoneNumber = phoneNumber.Trim();
+            // The cleaned, "91"-prefixed value built above is sent as the gateway number.
+            phoneNumber = phoneNumbers;
 
 
             if (!phoneNumber.StartsWith("91"))
@@ -245,8 +243,7 @@ namespace MelnoLor
 
 
         /// <summary>
-        /// Exceptions are shown in a message box and swallowed, so the caller cannot tell that the
-        /// upload failed.
+        /// Exceptions are shown in a message box and then rethrown to the caller.
         /// </summary>
         static void UploadFileUsingFluentFTP(string ftpHost, string ftpUsername, string ftpPassword, string localFilePath, string remoteFilePath)
         {
@@ -261,6 +258,7 @@ namespace MelnoLor
             catch (Exception ex)
             {
                 MessageBox.Show("Upload failed: " + ex.Message);
+                throw;
             }
         }
 
@@ -276,10 +274,9 @@ namespace MelnoLor
                     string normalizedFolder = ftpFolder.TrimEnd('/') + "/";
                     foreach (var item in client.GetListing(normalizedFolder, FtpListOption.SizeModify))
                     {
-                        // Name.Contains matches anywhere in the file name, so it also matches
-                        // other trail ids that contain this one. For example, trail id "12" also
-                        // matches files named for "123". Subfolders are never deleted.
-                        if (item.Type == FtpObjectType.File  && item.Name.Contains(trailid))  // skip subfolders, delete only files
+                        // Only names that start with this trail id followed by " - " match.
+                        // Subfolders are never deleted.
+                        if (item.Type == FtpObjectType.File  && item.Name.StartsWith(trailid + " - ", StringComparison.Ordinal))  // skip subfolders, delete only files
                         {
                             client.DeleteFile(item.FullName);
                         }
