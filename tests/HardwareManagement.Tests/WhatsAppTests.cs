@@ -102,7 +102,7 @@ namespace HardwareManagement.Tests
                     var sale = new SalesEntry_txt("", "SHOP", "ADMIN", "ADMIN", "", "", "", "");
                     sale.Show();
                     Ui.Set(sale, "CustomerName_txt", "Wa Customer W1");
-                    Ui.Set(sale, "Contact_txt", "9876500417");
+                    Ui.Set(sale, "Contact_txt", "+91 98765 00417");
                     Ui.Get<ComboBox>(sale, "Product_combo").Text = "WaBolt1";
                     foreach (string grid in new[] { "guna2DataGridView1", "dataGridView3" })
                     {
@@ -114,6 +114,9 @@ namespace HardwareManagement.Tests
                     Ui.Click(sale, "Add_btn");
                     Ui.Get<ComboBox>(sale, "Paytype_Combo").Text = "Cash";
                     billno = Ui.Get<Control>(sale, "SerialNo_txt").Text;
+                    // An earlier bill of this customer and one of customer 9904171, whose id starts with this one.
+                    File.WriteAllText(Path.Combine(standIns.FtpRoot, "bills", "990417 - Sales - Bill No - 0.pdf"), "%PDF");
+                    File.WriteAllText(Path.Combine(standIns.FtpRoot, "bills", "9904171 - Sales - Bill No - 1.pdf"), "%PDF");
                     boxes.Texts.Clear();
                     Ui.Click(sale, "Save_btn"); // saves, then print() makes the PDF and sends it (SalesEntry_txt.2.cs)
                     for (var until = DateTime.Now.AddSeconds(60); !boxes.Texts.Contains("Successfully saved your sales details..") && DateTime.Now < until; Thread.Sleep(20))
@@ -123,6 +126,7 @@ namespace HardwareManagement.Tests
                 }
                 string file = "990417 - Sales - Bill No - " + billno + ".pdf";
                 Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(standIns.FtpRoot, "bills", file)));
+                Assert.Equal(new[] { file, "9904171 - Sales - Bill No - 1.pdf" }, Directory.GetFiles(Path.Combine(standIns.FtpRoot, "bills")).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal));
                 JObject message = JObject.Parse(File.ReadAllLines(standIns.Outbox).Last());
                 Assert.Equal("919876500417", (string)message["number"]);
                 Assert.Equal("https://files.shop.example/bills/" + file, (string)message["mediaData"]["link"]);
