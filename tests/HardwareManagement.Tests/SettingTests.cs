@@ -319,6 +319,29 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void A_purchase_customer_picked_and_then_refreshed_away_is_not_deleted()
+        {
+            using (var boxes = new MessageBoxes { Answer = DialogResult.Yes })
+            {
+                var customers = new PurchaseCustomerSetting("SHOP", "ADMIN", "ADMIN");
+                customers.Show();
+                Ui.Set(customers, "Name_txt", "Setting Supplier Ten");
+                Ui.Set(customers, "Contact_txt", "9000000910");
+                Ui.Click(customers, "Save_btn");
+                var grid = Ui.Get<DataGridView>(customers, "dataGridView1");
+                int row = Array.IndexOf(Listed(customers, "Name"), "Setting Supplier Ten");
+                grid.CurrentCell = grid.Rows[row].Cells[0];
+                Ui.Call(customers, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, row));
+                Assert.Equal("9000000910", Ui.Get<Control>(customers, "Contact_txt").Text);
+                Ui.Click(customers, "Print_btn");
+                Ui.Click(customers, "Delete_btn");
+                customers.Close();
+                Assert.Equal(new[] { "Successfully saved your purchase customer details..", "Kindly select grid cells to delete.." }, boxes.Texts);
+                Assert.Equal(1, (int)Ui.Scalar("select count(*) from PurchaserInfo_tbl where name='Setting Supplier Ten'"));
+            }
+        }
+
+        [Fact]
         public void Payment_methods_migrations_and_default_settings_are_listed_and_changed()
         {
             object itemCode = Ui.Scalar("select status from Default_tbl where type='ItemCode'");
