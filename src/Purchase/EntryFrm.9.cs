@@ -492,10 +492,11 @@ namespace MelnoLor.Purchase
         {
             if (IGST_Check.Checked)
             {
-                // Needs both boxes to hold a number: one empty box with the other filled would
-                // make Convert.ToDecimal throw.
+                // One empty box with the other filled counts as 0.
                 if (SGSTPerc_txt.Text != "" || CGSTPerc_txt.Text != "")
                 {
+                    if (SGSTPerc_txt.Text == "") SGSTPerc_txt.Text = "0";
+                    if (CGSTPerc_txt.Text == "") CGSTPerc_txt.Text = "0";
                     decimal aa = Convert.ToDecimal(CGSTPerc_txt.Text) + Convert.ToDecimal(SGSTPerc_txt.Text);
                     IGSTPerc_txt.Text = aa.ToString();
                     SGSTPerc_txt.Text = "0";
