@@ -203,6 +203,94 @@ namespace HardwareManagement.Tests
             }
         }
 
+        [Fact]
+        public void Transport_is_taxed_once_over_a_bill_of_two_GST_rates_in_New_and_Edit_Purchase()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Licence(30))
+            {
+                Masters("T1");
+                Item("Nut T1", "T1", 10, 12, 9);
+                Item("Hook T1", "T1", 4, 5, 6);
+                PurchaseTransport("True");
+                try
+                {
+                    var admin = Dashboard();
+                    EntryFrm entry = NewPurchase(admin, "Supplier T1", "INV-T1", new DateTime(2016, 8, 9), ("Nut T1", 10), ("Hook T1", 5));
+                    // 100 at 18% and 20 at 12%: the transport of 100 goes 5/6 with the first and 1/6 with
+                    // the second, so each of CGST and SGST is 183.33 * 9% + 36.67 * 6% = 18.70.
+                    Assert.Equal(new[] { "18.70", "18.70", "18.70" }, TransportTax(entry));
+                    string docno = Ui.Get<Control>(entry, "SerialNo_txt").Text;
+                    Ui.Click(entry, "Save_btn");
+                    Assert.Equal(18.7, Convert.ToDouble(Ui.Scalar("select cgstamount from PurchaseRound_tbl where docno=@d", "@d", docno)), 2);
+
+                    var edit = (PurchaseEdit)Open(admin, "EditPurchase_btn");
+                    Find(edit, docno);
+                    Assert.Equal(new[] { "18.70", "18.70", "18.70" }, TransportTax(edit));
+                    admin.Dispose();
+                }
+                finally
+                {
+                    PurchaseTransport("False");
+                }
+            }
+        }
+
+        [Fact]
+        public void A_line_changed_then_deleted_in_New_Purchase_takes_its_own_stock_out_of_the_bill()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Licence(30))
+            {
+                Masters("D1");
+                Item("Nut D1", "D1", 10, 12, 9);
+                Item("Washer D1", "D1", 4, 5, 9);
+                var admin = Dashboard();
+                EntryFrm entry = NewPurchase(admin, "Supplier D1", "INV-D1", new DateTime(2016, 9, 10), ("Nut D1", 10), ("Washer D1", 5));
+                Pick(entry, 0); // the nut line is changed to 12, then deleted
+                Ui.Set(entry, "Qty_txt", "12");
+                Ui.Call(entry, "Qty_txt_KeyDown", null, Enter);
+                Ui.Call(entry, "Dis_txt_KeyDown", null, Enter);
+                Ui.Click(entry, "Add_btn");
+                Pick(entry, 0);
+                Ui.Click(entry, "Delete_btn");
+                Totals(entry);
+                Ui.Click(entry, "Save_btn");
+                Assert.Equal("Successfully saved your purchase details..", boxes.Texts.Last());
+                Assert.Null(Ui.Scalar("select curqty from StockMng_tbl where item='Nut D1'"));
+                Assert.Equal(5.0, Convert.ToDouble(Ui.Scalar("select curqty from StockMng_tbl where item='Washer D1' and warehouse='SHOP'")));
+                admin.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Slips_on_New_and_Edit_Purchase_get_a_message_not_a_crash()
+        {
+            using (var boxes = new MessageBoxes())
+            using (new Licence(30))
+            {
+                var admin = Saved("C1", new DateTime(2016, 10, 11), out string docno);
+                foreach (string button in new[] { "NewPurchase_btn", "EditPurchase_btn" })
+                {
+                    Form form = Open(admin, button);
+                    if (form is PurchaseEdit edit)
+                        Find(edit, docno);
+                    boxes.Texts.Clear();
+                    Ui.Set(form, "SalesRate_txt", ""); // Enter on an empty sales rate
+                    Ui.Call(form, "SalesRate_txt_KeyDown", null, Enter);
+                    Assert.Single(boxes.Texts);
+                    Ui.Set(form, "CGSTPerc_txt", "9"); // IGST ticked with SGST left blank
+                    Ui.Set(form, "SGSTPerc_txt", "");
+                    Ui.Get<CheckBox>(form, "IGST_Check").Checked = true;
+                    Assert.Equal("9", Ui.Get<Control>(form, "IGSTPerc_txt").Text);
+                    Ui.Set(form, "Others_txt", "-"); // a lone minus as the others amount
+                    Ui.Call(form, "Others_txt_KeyDown", null, Enter);
+                    Assert.Equal("Kindly check Your Others amount...", boxes.Texts.Last());
+                }
+                admin.Dispose();
+            }
+        }
+
         // ---- the program's own screens, driven as a user does ----
 
         static void Master(Form form, string box, string text)
@@ -316,13 +404,13 @@ namespace HardwareManagement.Tests
         }
 
         /// <summary>Clicks a grid line as a user does (its first two cells selected).</summary>
-        static void Pick(PurchaseEdit edit, int row)
+        static void Pick(Form form, int row)
         {
-            var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+            var grid = Ui.Get<DataGridView>(form, "dataGridView1");
             grid.ClearSelection();
             grid.Rows[row].Selected = true;
             grid.Rows[row].Cells[0].Selected = grid.Rows[row].Cells[1].Selected = true;
-            Ui.Call(edit, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, row));
+            Ui.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, row));
         }
 
         static void Totals(Form form)
@@ -332,6 +420,31 @@ namespace HardwareManagement.Tests
             Ui.Set(form, "Transport_txt", "0");
             Ui.Call(form, "Transport_txt_KeyDown", null, Enter);
             Ui.Click(form, "GetResult_btn");
+        }
+
+        /// <summary>A transport of 100, then Enter on the bill discount, the transport and the discount
+        /// percent in turn (each recomputes the taxes); the CGST total after each.</summary>
+        static string[] TransportTax(Form form)
+        {
+            Ui.Set(form, "Discount_txt", "0");
+            Ui.Set(form, "DiscountPerc_txt", "0");
+            Ui.Set(form, "Transport_txt", "100");
+            return new[] { "Discount_txt", "Transport_txt", "DiscountPerc_txt" }.Select(box =>
+            {
+                Ui.Call(form, box + "_KeyDown", null, Enter);
+                return Ui.Get<Control>(form, "TotalCGST_txt").Text;
+            }).ToArray();
+        }
+
+        /// <summary>Saves on GST Details whether transport is taxed on purchases.</summary>
+        static void PurchaseTransport(string taxed)
+        {
+            var gst = new GSTNEW("SHOP", "ADMIN", "ADMIN");
+            Ui.Get<ComboBox>(gst, "Type_combo").SelectedItem = "Purchase";
+            Ui.Get<ComboBox>(gst, "Transport_combo").SelectedItem = taxed;
+            if (Ui.Get<ComboBox>(gst, "GstPrint_combo").Text == "") Ui.Get<ComboBox>(gst, "GstPrint_combo").SelectedItem = "True";
+            Ui.Click(gst, "Save_btn");
+            gst.Dispose();
         }
 
         /// <summary>A registration row as a registration writes it (PLAN §5), expiring in the given days; removed at the end.</summary>
