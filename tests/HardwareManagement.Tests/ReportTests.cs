@@ -174,9 +174,9 @@ namespace HardwareManagement.Tests
             Assert.Equal((buyer, "8301", "10-05-2013", 118m, "R"), ((string)b2b["ctin"], (string)invoice["inum"], (string)invoice["idt"], (decimal)invoice["val"], (string)invoice["inv_typ"]));
             JToken item = invoice["itms"].Single()["itm_det"];
             Assert.Equal((18, 100m, 9m, 9m), ((int)item["rt"], (decimal)item["txval"], (decimal)item["camt"], (decimal)item["samt"]));
-            // B2CS sums every bill line of the month, the B2B bill's too (gaps/50 §7).
+            // B2CS sums the bill lines of the month that are not in B2B.
             JToken b2cs = gstr["b2cs"].Single();
-            Assert.Equal((18, "INTRA", 300m, 27m), ((int)b2cs["rt"], (string)b2cs["sply_ty"], (decimal)b2cs["txval"], (decimal)b2cs["camt"]));
+            Assert.Equal((18, "INTRA", 200m, 18m), ((int)b2cs["rt"], (string)b2cs["sply_ty"], (decimal)b2cs["txval"], (decimal)b2cs["camt"]));
             JToken hsn = gstr["hsn"]["data"].Single();
             Assert.Equal(("7318", 6m, 300m), ((string)hsn["hsn_sc"], (decimal)hsn["qty"], (decimal)hsn["txval"]));
         }
