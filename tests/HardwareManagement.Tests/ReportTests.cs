@@ -58,23 +58,31 @@ namespace HardwareManagement.Tests
         {
             using (var boxes = new MessageBoxes())
             {
-                var customers = new SalesCustomerSetting("SHOP", "ADMIN", "ADMIN");
-                Ui.Set(customers, "Name_txt", "Ledger Traders");
-                Ui.Set(customers, "Contact_txt", "9000000008");
-                Ui.Set(customers, "OpeningBalance_txt", "100");
-                string cusid = Screens.Text(customers, "cusid_txt");
-                Ui.Click(customers, "Save_btn");
-                customers.Dispose();
-                object[] customer = { "@name", "Ledger Traders", "@cusid", cusid, "@contact", "9000000008" };
-                Bills.Sale("LG8-1", 8201, new DateTime(2012, 4, 2), 500, "Cash", customer);
-                Bills.Sale("LG8-2", 8202, new DateTime(2012, 4, 9), 300, "Credit", customer);
+                var customer = new List<object[]>();
+                foreach (var (name, contact, opening) in new[] { ("Ledger Traders", "9000000008", "100"), ("Ledger Two", "9000000018", "0") })
+                {
+                    var customers = new SalesCustomerSetting("SHOP", "ADMIN", "ADMIN");
+                    Ui.Set(customers, "Name_txt", name);
+                    Ui.Set(customers, "Contact_txt", contact);
+                    Ui.Set(customers, "OpeningBalance_txt", opening);
+                    customer.Add(new object[] { "@name", name, "@cusid", Screens.Text(customers, "cusid_txt"), "@contact", contact });
+                    Ui.Click(customers, "Save_btn");
+                    customers.Dispose();
+                }
+                Bills.Sale("LG8-1", 8201, new DateTime(2012, 4, 2), 500, "Cash", customer[0]);
+                Bills.Sale("LG8-2", 8202, new DateTime(2012, 4, 9), 300, "Credit", customer[0]);
+                Bills.Sale("LG8-3", 8203, new DateTime(2012, 4, 20), 200, "Credit", customer[1]);
 
                 var form = new SalesLedgerReport("SHOP", "ADMIN", "ADMIN");
                 form.Show();
-                Ui.Get<ComboBox>(form, "CustomerName_txt").SelectedItem = "Ledger Traders";
-                var pick = Ui.Get<DataGridView>(form, "dataGridView4");
-                pick.Rows[0].Cells[0].Selected = true;
-                Screens.Raise(pick, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Action<string> pick = name =>
+                {
+                    Ui.Get<ComboBox>(form, "CustomerName_txt").SelectedItem = name;
+                    var grid = Ui.Get<DataGridView>(form, "dataGridView4");
+                    grid.Rows[0].Cells[0].Selected = true;
+                    Screens.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                };
+                pick("Ledger Traders");
                 var ledger = new[] { "||Opening Balance|100.00|0", "LG8-1|02-04-2012|Sales|500.00|",
                     "8201|02-04-2012|Sales Cash Receipt||500.00", "LG8-2|09-04-2012|Sales|300.00|" };
                 Assert.Equal(ledger, Screens.Rows(form));
@@ -98,8 +106,16 @@ namespace HardwareManagement.Tests
                 Screens.Search(form, new DateTime(2012, 4, 5), new DateTime(2012, 4, 30));
                 Assert.Equal(new[] { "|04-04-2012|Opening Balance|100.00|", "LG8-2|09-04-2012|Sales|300.00|" }, Screens.Rows(form));
                 Assert.Equal(("300.00", "0.00", "400.00"), (Screens.Text(form, "TotalSales_txt"), Screens.Text(form, "TotalPayment_txt"), Screens.Text(form, "Bal_txt")));
+                // A period with no bills of its own still brings forward what came before it.
+                Screens.Search(form, new DateTime(2012, 5, 1), new DateTime(2012, 5, 31));
+                Assert.Equal(new[] { "||Opening Balance|400.00|0" }, Screens.Rows(form));
+                Assert.Equal("400.00", Screens.Text(form, "Bal_txt"));
+                // The next customer, of no opening balance, owes only its own bill.
+                pick("Ledger Two");
+                Assert.Equal(new[] { "LG8-3|20-04-2012|Sales|200.00|" }, Screens.Rows(form));
+                Assert.Equal("200.00", Screens.Text(form, "Bal_txt"));
                 form.Close();
-                Assert.Equal(new[] { "Successfully saved your sales customer details..", "Successfully converted to excel..!" }, boxes.Texts);
+                Assert.Equal(new[] { "Successfully saved your sales customer details..", "Successfully saved your sales customer details..", "Successfully converted to excel..!" }, boxes.Texts);
             }
         }
 
