@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -198,6 +199,37 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void SalesDetails_prints_a_bill_of_igst_5_percent_on_the_receipt_layouts()
+        {
+            DateTime day = new DateTime(2015, 2, 3);
+            Bills.Sale("RP8-1", 8501, day, 105, "Cash");
+            Bills.Line(8501, "RP8-1", day, 2, 50, 40, 0);
+            Ui.Exec("update SalesDetails_tbl set igstperc=5, igstamount=5, total=105 where billno='RP8-1'");
+            object size = Ui.Scalar("select size from KitchenPrinter_tbl where type='Sales'");
+            try
+            {
+                foreach (string layout in new[] { "3Inch", "4Inch" })
+                {
+                    Ui.Exec("update KitchenPrinter_tbl set size=@size where type='Sales'", "@size", layout);
+                    using (var boxes = new MessageBoxes())
+                    using (var previews = new Previews())
+                    {
+                        var details = new SalesDetailsFrm("RP8-1", day.ToString(), "SHOP", "ADMIN", "ADMIN");
+                        details.Show();
+                        Ui.Click(details, "button1");
+                        details.Close();
+                        Assert.NotEqual(0, previews.Pages);
+                        Assert.Empty(boxes.Texts);
+                    }
+                }
+            }
+            finally
+            {
+                Ui.Exec("update KitchenPrinter_tbl set size=@size where type='Sales'", "@size", size);
+            }
+        }
+
+        [Fact]
         public void Graphs_plot_the_sales_and_purchase_totals_of_their_periods()
         {
             DateTime today = DateTime.Today;
@@ -253,6 +285,31 @@ namespace HardwareManagement.Tests
             graph.Close();
             return points;
         }
+    }
+
+    /// <summary>Test helper: renders the pages of each print preview that opens, as the preview does (its own
+    /// painting of them crashes under Mono here), counts them and closes the preview as a user would.</summary>
+    sealed class Previews : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        public int Pages { get; private set; }
+        public Previews()
+        {
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                foreach (var f in Application.OpenForms.OfType<PrintPreviewDialog>().Where(f => f.Visible).ToArray())
+                {
+                    f.Document.PrintController = new PreviewPrintController();
+                    f.Document.PrintPage += (d, page) => Pages++;
+                    f.Document.Print();
+                    f.Close();
+                }
+                timer.Start();
+            };
+            timer.Start();
+        }
+        public void Dispose() => timer.Dispose();
     }
 
     /// <summary>Test data written with the INSERT statements of the sales and purchase code
