@@ -68,8 +68,11 @@ namespace MelnoLor.Sales
                     startPosition += Convert.ToInt32(logoWidth);
 
                     using (MemoryStream ms = new MemoryStream(logoByte))
+                    using (Image src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        Bitmap copy = new Bitmap(src);
+                        copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                        logoimg = copy;
                     }
                     // ImgWidth and ImgHeight are stored as text and parsed here and above. A
                     // non-numeric value throws and ends printing through the catch.
@@ -480,7 +483,7 @@ namespace MelnoLor.Sales
                     {
                         igstitem1 += Convert.ToDecimal(dataGridView1.Rows[row].Cells["igstamount"].Value);
                     }
-                    else if (igstperc == "5")
+                    else if (igstperc == "5" || igstperc == "5.0")
                     {
                         igstitem2 += Convert.ToDecimal(dataGridView1.Rows[row].Cells["igstamount"].Value);
                     }
@@ -708,6 +711,9 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
