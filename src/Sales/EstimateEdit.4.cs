@@ -435,14 +435,14 @@ namespace MelnoLor.Sales
                     Igettotvat28 = 0;
                     for (int i = 0; i < dataGridView1.Rows.Count; ++i)
                     {
-                        // IGST keys are full rates, and the five band expects the exact text
-                        // "5.0". A value of "5" falls to the invalid message.
+                        // IGST keys are full rates, and the five band takes the exact text "5.0"
+                        // or "5".
                         string getvat = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
                         if (getvat == "0")
                         {
                             Isumvat0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                         }
-                        else if (getvat == "5.0")
+                        else if (getvat == "5.0" || getvat == "5")
                         {
                             Isumvat5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                         }
