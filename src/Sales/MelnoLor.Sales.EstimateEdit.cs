@@ -382,8 +382,8 @@ namespace MelnoLor.Sales
             string t2 = "9";
             string t3 = "14";
 
-            // When transport is charged, it is added to every slab that has a positive amount
-            // before the tax on that slab is worked out.
+            // When transport is charged, it is added to the first slab, in the order below, that
+            // has a positive amount before the tax on that slab is worked out, so it is taxed once.
             if (TransportStatus_combo.Text == "True")
             {
                 if (GSt_combo.Text == "IncludeGst")
@@ -395,6 +395,7 @@ namespace MelnoLor.Sales
                         // half.
                         decimal totamt = (Convert.ToDecimal(distot5) + transport) * Convert.ToDecimal(t0);
                         Taxable5 = totamt / 105;
+                        transport = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -403,6 +404,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot5) + transport) * Convert.ToDecimal(t0);
                         Taxable5 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -412,6 +414,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot12) + transport) * Convert.ToDecimal(t1);
                         Taxable12 = totamt / 112;
+                        transport = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -420,6 +423,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot12) + transport) * Convert.ToDecimal(t1);
                         Taxable12 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -429,6 +433,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot18) + transport) * Convert.ToDecimal(t2);
                         Taxable18 = totamt / 118;
+                        transport = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -439,6 +444,7 @@ namespace MelnoLor.Sales
                         // Exclusive example for the 18% slab: 900 × 9 / 100 = 81 per half, added
                         // on top of the taxable amount.
                         Taxable18 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -448,6 +454,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot28) + transport) * Convert.ToDecimal(t3);
                         Taxable28 = totamt / 128;
+                        transport = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -456,6 +463,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot28) + transport) * Convert.ToDecimal(t3);
                         Taxable28 = totamt / 100;
+                        transport = 0;
                     }
                 }
             }
@@ -547,13 +555,13 @@ namespace MelnoLor.Sales
                 SGSTTotal_txt.Text = "0.00";
             }
             // The inclusive branch relies on TotalFin_txt having been set earlier in this method.
-            // Taxable is the final total less all tax, and Taxable_txt then has the overall
-            // discount taken off again.
+            // Taxable is the final total less all tax, which already has the overall discount
+            // taken off, and Taxable_txt takes the same value.
             if (GSt_combo.Text == "IncludeGst")
             {
                 decimal taxableamt = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                 FinalTaxable_txt.Text = taxableamt.ToString("0.00");
-                decimal tax = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                decimal tax = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = tax.ToString("0.00");
             }
             else
