@@ -90,8 +90,11 @@ namespace MelnoLor.Sales
                     // text at x = 170.
                     logowid = logowid + Convert.ToInt32(logowidth);
                     using (var ms = new MemoryStream(img))
+                    using (var src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        var copy = new Bitmap(src);
+                        copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                        logoimg = copy;
                     }
                     // The logo is centred vertically in the 0 to 156 band above the party-details
                     // box. For example, ImgHeight 100 gives a top of (156 - 100) / 2 = 28.
@@ -489,7 +492,7 @@ namespace MelnoLor.Sales
                     {
                         igstvat0 = igstvat0 + Convert.ToDecimal(dataGridView1.Rows[l].Cells["igstamount"].Value);
                     }
-                    else if (vatp == "5")
+                    else if (vatp == "5" || vatp == "5.0")
                     {
                         igstvat5 = igstvat5 + Convert.ToDecimal(dataGridView1.Rows[l].Cells["igstamount"].Value);
                     }
@@ -698,6 +701,9 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
+                pg = 1;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
 
