@@ -48,12 +48,14 @@ namespace MelnoLor.Sales
                         imgwidth = dr1["ImgWidth"].ToString();
                         imgheight = dr1["ImgHeight"].ToString();
                         printheightlogoadjust = dr1["Printheightlogoadjustno"].ToString();
-                        // The stream is disposed as soon as FromStream returns, and logoimg is
-                        // drawn afterwards. The drawing relies on the image still being usable
-                        // once its stream is gone.
+                        // The image read from the stream is copied into a new bitmap before the
+                        // stream is disposed, so logoimg stays usable when it is drawn afterwards.
                         using (MemoryStream mem = new MemoryStream(data))
+                        using (Image src = Image.FromStream(mem))
                         {
-                            logoimg = Image.FromStream(mem);
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            logoimg = copy;
                         }
                         float imgs = float.Parse(imgwidth);
                         // The logo is centred using the stored ImgWidth, not the real pixel width
@@ -199,9 +201,9 @@ namespace MelnoLor.Sales
                 // From here the cursor is height, which starts 14 units below the column heading
                 // rule. k is no longer advanced.
                 int height = k + 14;
-                // m is a field and is not reset before this loop. It has to be 0 when printing
-                // starts. The reset at the end of the try block is skipped if an exception is
-                // thrown, so a later print would start mid-list.
+                // m is a field and is set to 0 here, so printing always starts from the first
+                // row, even when an earlier print ended with an exception.
+                m = 0;
                 while (m < dataGridView1.Rows.Count)
                 {
                     string brand2 = dataGridView1.Rows[m].Cells["brand"].FormattedValue.ToString();
@@ -247,15 +249,15 @@ namespace MelnoLor.Sales
 						{
 							Graphics gfx = e.Graphics;
 							// The size is measured on the item name alone, wrapped at a width of
-							// 100. The drawing rectangle has that size, so a longer "brand-item"
-							// string can be clipped.
+							// 100. The drawing rectangle has that size. The brand branch below
+							// measures the "brand-item" string instead.
 							SizeF size = gfx.MeasureString(dataGridView1.Rows[m].Cells["itemval"].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, System.Drawing.FontStyle.Bold), 100);
 							gfx.DrawString(dataGridView1.Rows[m].Cells["itemval"].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, System.Drawing.FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, height), size), StringFormat.GenericTypographic);
 						}
 						else
 						{
 							Graphics gfx = e.Graphics;
-							SizeF size = gfx.MeasureString(dataGridView1.Rows[m].Cells["itemval"].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, System.Drawing.FontStyle.Bold), 100);
+							SizeF size = gfx.MeasureString(brand2 + "-" + dataGridView1.Rows[m].Cells["itemval"].FormattedValue.ToString(), new Font(new FontFamily("Calibri"), 9f, System.Drawing.FontStyle.Bold), 100);
 							gfx.DrawString(brand2 + "-" + dataGridView1.Rows[m].Cells["itemval"].FormattedValue.ToString() , new Font(new FontFamily("Calibri"), 9f, System.Drawing.FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(45, height), size), StringFormat.GenericTypographic);
 						}
 
@@ -384,9 +386,8 @@ namespace MelnoLor.Sales
 						MessageBox.Show("Invalid Vat Percentage..");
 					}
 				}
-				// IGST slabs are matched as "5.0", "12", "18" and "28", which is a different
-				// pattern from the CGST/SGST strings above. A value of "5" does not land in the 5%
-				// total.
+				// IGST slabs are matched as "5.0" or "5", "12", "18" and "28", which is a different
+				// pattern from the CGST/SGST strings above.
 				for (int ike = 0; ike < dataGridView1.Rows.Count; ike++)
 				{
 					string taxableperc2 = dataGridView1.Rows[ike].Cells["igstperc"].Value.ToString();
@@ -394,7 +395,7 @@ namespace MelnoLor.Sales
 					{
 						totigst0 += Convert.ToDecimal(dataGridView1.Rows[ike].Cells["igstamount"].Value.ToString());
 					}
-					else if (taxableperc2 == "5.0")
+					else if (taxableperc2 == "5.0" || taxableperc2 == "5")
 					{
 						totigst5 += Convert.ToDecimal(dataGridView1.Rows[ike].Cells["igstamount"].Value.ToString());
 					}
@@ -626,7 +627,11 @@ namespace MelnoLor.Sales
                     str3 = dt["ImgHeight"].ToString();
                     str4 = dt["Printheightlogoadjustno"].ToString();
                     using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(numArray3))
-                        this.logoimg = Image.FromStream((System.IO.Stream)memoryStream);
+                    using (Image image = Image.FromStream((System.IO.Stream)memoryStream))
+                    {
+                        this.logoimg = new Bitmap(image);
+                        ((Bitmap)this.logoimg).SetResolution(image.HorizontalResolution, image.VerticalResolution);
+                    }
                     // float.Parse uses the current culture, so the stored width must be written
                     // with that culture's decimal separator.
                     float x = float.Parse(str2);
@@ -915,12 +920,12 @@ namespace MelnoLor.Sales
                 }
                 for (int index = 0; index < this.dataGridView1.Rows.Count; ++index)
                 {
-                    // The IGST rates are matched as "5.0", "12", "18" and "28". The text must look
-                    // exactly like that for the amount to land in a bucket.
+                    // The IGST rates are matched as "5.0" or "5", "12", "18" and "28". The text must
+                    // look exactly like that for the amount to land in a bucket.
                     string str31 = this.dataGridView1.Rows[index].Cells["igstperc"].Value.ToString();
                     if (str31 == "0")
                         num28 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
-                    else if (str31 == "5.0")
+                    else if (str31 == "5.0" || str31 == "5")
                         num29 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
                     else if (str31 == "12")
                         num30 += System.Convert.ToDecimal(this.dataGridView1.Rows[index].Cells["igstamount"].Value);
@@ -1095,8 +1100,10 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
-                // Any failure shows only the message. Whatever was drawn before the failure still
-                // goes to the printer. m is not reset on this path.
+                // Any failure cancels the print job and shows the message. m is reset so the
+                // next print starts again at the first grid row.
+                e.Cancel = true;
+                this.m = 0;
                 MessageBox.Show(ex.Message);
             }
         }
