@@ -1092,7 +1092,7 @@ namespace MelnoLor.Sales
                             decimal fs = d3;
                             ProTotal_txt.Text = fs.ToString("0.00");
                         }
-                        else if (gstmethod == "IncludeGst")
+                        else if (gstmethod != "NonGst")
                         {
                             decimal txt = Convert.ToDecimal(Qty_txt.Text) * Convert.ToDecimal(PerAmount_txt.Text);
                             decimal dp = Convert.ToDecimal(DisAmt_txt.Text) * 100;
@@ -1519,9 +1519,9 @@ namespace MelnoLor.Sales
                     decimal total = Convert.ToDecimal(TotalFin_txt.Text);
                     decimal othdis = Convert.ToDecimal(OtherDis_txt.Text);
                     decimal others = Convert.ToDecimal(Others_txt.Text);
-                    // Others are subtracted here as well as the discount, so a positive value in
-                    // Others_txt lowers the final amount.
-                    decimal final = total - others - othdis;
+                    // TotalFin_txt already has the other discount taken off, and Others_txt is the
+                    // round-off, added as Others_txt_KeyDown adds it.
+                    decimal final = total + others;
                     // When Others is "0" the final amount is not rounded. For example, a total of
                     // 1000.40 with no discount gives 1000.40 and a difference of 0.00.
                     if (Others_txt.Text == "0")
@@ -1538,9 +1538,8 @@ namespace MelnoLor.Sales
                         // going away from zero. For example, 1000.50 minus 0 others becomes 1001.
                         decimal total1 = Math.Round(final, MidpointRounding.AwayFromZero);
                         FinalAmount_txt.Text = total1.ToString("0.00");
-                        // Others_txt is overwritten with the signed difference from the grid
-                        // total. Clicking again therefore uses that difference as the new others
-                        // value, which changes the result.
+                        // Others_txt is overwritten with the signed difference from the total, so
+                        // clicking again gives the same result.
                         decimal rem = total1 - total;
                         Others_txt.Text = rem.ToString();
                         Save_btn.Focus();
@@ -1794,11 +1793,11 @@ namespace MelnoLor.Sales
                     decimal total9 = 0;
 
                     // Rows are bucketed by tax slab. The IGST check reads the full-rate column
-                    // ("0", "5.0", "12", "18", "28"), and the other path reads the half-rate SGST
-                    // column ("0", "2.5", "6", "9", "14"). Both land in the same five buckets, so
-                    // the bucket names follow the half rate, not the variable names. The match is
-                    // an exact string match: a cell holding "5" or "2.50" falls to the warning and
-                    // is left out of every bucket. A null cell throws.
+                    // ("0", "5.0" or "5", "12", "18", "28"), and the other path reads the half-rate
+                    // SGST column ("0", "2.5", "6", "9", "14"). Both land in the same five buckets,
+                    // so the bucket names follow the half rate, not the variable names. The match
+                    // is an exact string match: a cell holding "2.50" falls to the warning and is
+                    // left out of every bucket. A null cell throws.
                     if (gstmethod == "IncludeGst")
                     {
                         if (IGST_Check.Checked == true)
@@ -1811,7 +1810,7 @@ namespace MelnoLor.Sales
                                 {
                                     cgst2 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
-                                else if (each == "5.0")
+                                else if (each == "5.0" || each == "5")
                                 {
                                     cgst5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
@@ -1897,7 +1896,7 @@ namespace MelnoLor.Sales
                                 {
                                     cgst2 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
-                                else if (each == "5.0")
+                                else if (each == "5.0" || each == "5")
                                 {
                                     cgst5 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
@@ -1989,9 +1988,9 @@ namespace MelnoLor.Sales
                     string val3 = "9";
                     string val4 = "14";
 
-                    // When transportstatus is "True", the transport charge is added to every
-                    // slab that has a positive amount before tax is worked out. A charge of 100 is
-                    // therefore taxed once per such slab, not just once.
+                    // When transportstatus is "True", the transport charge is added to the first
+                    // slab, in the order below, that has a positive amount before tax is worked
+                    // out. A charge of 100 is therefore taxed just once.
                     if (transportstatus == "True")
                     {
                         if (gstmethod == "IncludeGst")
@@ -2004,6 +2003,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t8value = ((Convert.ToDecimal(cgst2totalcount) + mulvalue) * Convert.ToDecimal(val1));
                                 total3 = t8value / Convert.ToDecimal(105);
+                                mulvalue = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -2012,6 +2012,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t8value = ((Convert.ToDecimal(cgst2totalcount) + mulvalue) * Convert.ToDecimal(val1));
                                 total3 = t8value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -2020,6 +2021,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t9value = ((Convert.ToDecimal(cgst5totalcount) + mulvalue) * Convert.ToDecimal(val2));
                                 total5 = t9value / Convert.ToDecimal(112);
+                                mulvalue = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -2028,6 +2030,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t9value = ((Convert.ToDecimal(cgst5totalcount) + mulvalue) * Convert.ToDecimal(val2));
                                 total5 = t9value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -2036,6 +2039,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t10value = ((Convert.ToDecimal(cgst6totalcount) + mulvalue) * Convert.ToDecimal(val3));
                                 total6 = t10value / Convert.ToDecimal(118);
+                                mulvalue = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -2044,6 +2048,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t10value = ((Convert.ToDecimal(cgst6totalcount) + mulvalue) * Convert.ToDecimal(val3));
                                 total6 = t10value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -2052,6 +2057,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t11value = ((Convert.ToDecimal(Sgst9totalcount) + mulvalue) * Convert.ToDecimal(val4));
                                 total9 = t11value / Convert.ToDecimal(128);
+                                mulvalue = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -2060,6 +2066,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal t11value = ((Convert.ToDecimal(Sgst9totalcount) + mulvalue) * Convert.ToDecimal(val4));
                                 total9 = t11value / Convert.ToDecimal(100);
+                                mulvalue = 0;
                             }
                         }
                     }
@@ -2155,9 +2162,9 @@ namespace MelnoLor.Sales
                     {
                         decimal c = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                         FinalTaxable_txt.Text = c.ToString("0.00");
-                        // The discount is taken off FinalTaxable_txt a second time here to fill
-                        // Taxable_txt, which also feeds the next recalculation.
-                        decimal c1 = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        // Taxable_txt takes the already discounted value of FinalTaxable_txt, and
+                        // it also feeds the next recalculation.
+                        decimal c1 = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = c1.ToString("0.00");
                     }
                     else
@@ -2662,8 +2669,8 @@ namespace MelnoLor.Sales
             string t2 = "9";
             string t3 = "14";
 
-            // When transport is charged, it is added to every slab that has a positive amount
-            // before the tax on that slab is worked out.
+            // When transport is charged, it is added to the first slab, in the order below, that
+            // has a positive amount before the tax on that slab is worked out, so it is taxed once.
             if (transportstatus == "True")
             {
                 if (gstmethod == "IncludeGst")
@@ -2675,6 +2682,7 @@ namespace MelnoLor.Sales
                         // half.
                         decimal totamt = (Convert.ToDecimal(distot5) + transport) * Convert.ToDecimal(t0);
                         Taxable5 = totamt / 105;
+                        transport = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -2683,6 +2691,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot5) + transport) * Convert.ToDecimal(t0);
                         Taxable5 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -2692,6 +2701,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot12) + transport) * Convert.ToDecimal(t1);
                         Taxable12 = totamt / 112;
+                        transport = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -2700,6 +2710,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot12) + transport) * Convert.ToDecimal(t1);
                         Taxable12 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -2709,6 +2720,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot18) + transport) * Convert.ToDecimal(t2);
                         Taxable18 = totamt / 118;
+                        transport = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -2719,6 +2731,7 @@ namespace MelnoLor.Sales
                         // Exclusive example for the 18% slab: 900 × 9 / 100 = 81 per half, added
                         // on top of the taxable amount.
                         Taxable18 = totamt / 100;
+                        transport = 0;
                     }
                 }
 
@@ -2728,6 +2741,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot28) + transport) * Convert.ToDecimal(t3);
                         Taxable28 = totamt / 128;
+                        transport = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -2736,6 +2750,7 @@ namespace MelnoLor.Sales
                     {
                         decimal totamt = (Convert.ToDecimal(distot28) + transport) * Convert.ToDecimal(t3);
                         Taxable28 = totamt / 100;
+                        transport = 0;
                     }
                 }
             }
@@ -2827,13 +2842,13 @@ namespace MelnoLor.Sales
                 SGSTTotal_txt.Text = "0.00";
             }
             // The inclusive branch relies on TotalFin_txt having been set earlier in this method.
-            // Taxable is the final total less all tax, and Taxable_txt then has the overall
-            // discount taken off again.
+            // Taxable is the final total less all tax, which already has the overall discount
+            // taken off, and Taxable_txt takes the same value.
             if (gstmethod == "IncludeGst")
             {
                 decimal taxableamt = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                 FinalTaxable_txt.Text = taxableamt.ToString("0.00");
-                decimal tax = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                decimal tax = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = tax.ToString("0.00");
             }
             else
