@@ -132,6 +132,90 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void Transport_is_taxed_once_and_discounts_are_taken_once_on_a_new_and_an_edited_estimate()
+        {
+            Estimates.Item("EstH Hinge", 100, 10);
+            Estimates.Item("EstH Washer", 100, 10, half: 2.5);
+            var day = new DateTime(2015, 10, 11);
+            object transport = Ui.Scalar("select transportstatus from GstSetting_tbl where type='Sales'");
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                try
+                {
+                    var gst = new GSTNEW("SHOP", "ADMIN", "ADMIN");
+                    Ui.Get<ComboBox>(gst, "Type_combo").SelectedItem = "Sales";
+                    Ui.Get<ComboBox>(gst, "Status_combo").SelectedItem = "Gst";
+                    Ui.Get<ComboBox>(gst, "Method_combo").SelectedItem = "ExcludeGst";
+                    Ui.Get<ComboBox>(gst, "Transport_combo").SelectedItem = "True";
+                    if (Ui.Get<ComboBox>(gst, "GstPrint_combo").Text == "") Ui.Get<ComboBox>(gst, "GstPrint_combo").SelectedItem = "True";
+                    Ui.Click(gst, "Save_btn");
+                    gst.Dispose();
+
+                    // 100 at 18% and 100 at 5%, 20 off (10%) and 100 transport: 280 taxable, and the
+                    // transport is taxed in the 5% slab only: 2 x (190 x 2.5% + 90 x 9%) = 25.70.
+                    EstimateEntryNew form = Estimates.Entry(day, ("EstH Hinge", "1"), ("EstH Washer", "1"));
+                    Ui.Set(form, "Transport_txt", "100");
+                    Ui.Set(form, "OtherDis_txt", "20");
+                    Ui.Call(form, "OtherDis_txt_KeyDown", Ui.Get<Control>(form, "OtherDis_txt"), Enter);
+                    Assert.Equal("305.70", Screens.Text(form, "TotalFin_txt"));
+                    string bill = Estimates.Save(form, "Cash");
+                    Assert.Equal("305.70", Estimates.Final(bill));
+
+                    // 10 off the 5% line adds its tax on top of the 90 left; then 20 off (10.53%) and the
+                    // transport again: 270 taxable, 2 x ((80.52 + 100) x 2.5% + 89.47 x 9%) = 25.14.
+                    EstimateEdit edit = Estimates.Edit(day, bill);
+                    var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+                    grid.ClearSelection();
+                    grid.Rows[1].Selected = true;
+                    Ui.Call(edit, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 1));
+                    Ui.Set(edit, "DisAmt_txt", "10");
+                    Ui.Call(edit, "DisAmt_txt_KeyDown", Ui.Get<Control>(edit, "DisAmt_txt"), Enter);
+                    Assert.Equal("94.50", Screens.Text(edit, "ProTotal_txt"));
+                    Ui.Click(edit, "Add_btn");
+                    Ui.Set(edit, "OtherDis_txt", "20");
+                    Ui.Call(edit, "Transport_txt_KeyDown", Ui.Get<Control>(edit, "Transport_txt"), Enter);
+                    Assert.Equal("295.14", Screens.Text(edit, "TotalFin_txt"));
+                    Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                    Ui.Click(edit, "Save_btn");
+                    edit.Close();
+                    Assert.Equal("295.14", Estimates.Final(bill));
+                }
+                finally
+                {
+                    Ui.Exec("update GstSetting_tbl set transportstatus=@t where type='Sales'", "@t", transport);
+                }
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kin") || t.StartsWith("Invalid") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void An_IGST_line_of_an_item_stored_at_5_percent_counts_in_the_5_percent_IGST_box_on_a_new_and_an_edited_estimate()
+        {
+            Estimates.Item("EstI Hinge", 100, 10, half: 2.5, igst: 5);
+            var day = new DateTime(2015, 11, 12);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                EstimateEntryNew form = Estimates.Entry(day);
+                Ui.Get<CheckBox>(form, "IGST_Check").Checked = true;
+                Estimates.Line(form, "EstI Hinge", "1");
+                Assert.Equal("5.00", Screens.Text(form, "FiveI_txt"));
+                string bill = Estimates.Save(form, "Cash");
+                Assert.Equal(5.0, Convert.ToDouble(Ui.Scalar("select igst5 from EstimateRound_tbl where billno=@b", "@b", bill)));
+
+                EstimateEdit edit = Estimates.Edit(day, bill);
+                var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+                grid.Rows[0].Selected = true;
+                Ui.Call(edit, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 0));
+                Ui.Call(edit, "Qty_txt_KeyDown", Ui.Get<Control>(edit, "Qty_txt"), Enter);
+                Ui.Call(edit, "Disperc_txt_KeyDown", Ui.Get<Control>(edit, "Disperc_txt"), Enter);
+                Ui.Click(edit, "Add_btn");
+                Assert.Equal("5.00", Screens.Text(edit, "FiveI_txt"));
+                edit.Close();
+                Assert.DoesNotContain("Invalid Vat Percentage..", boxes.Texts);
+            }
+        }
+
+        [Fact]
         public void EstimateReport_lists_a_quotation_opens_its_details_and_converts_it_into_a_saved_sales_bill()
         {
             long hinge = Estimates.Item("EstC Hinge", 50, 10);
@@ -276,11 +360,12 @@ namespace HardwareManagement.Tests
     /// screen's inserts (src/Purchase/EntryFrm.4.cs).</summary>
     static class Estimates
     {
-        /// <summary>An item of 9% SGST and 9% CGST at the given rate, with its stock row; returns the stock row's id.</summary>
-        public static long Item(string name, double rate, double qty, double purrate = 30)
+        /// <summary>An item at the given rate, with its stock row, of SGST and CGST at the half rate (9% each unless told)
+        /// and the stored IGST rate; returns the stock row's id.</summary>
+        public static long Item(string name, double rate, double qty, double purrate = 30, double half = 9, double igst = 0)
         {
             Ui.Exec("insert into ItemInfo_tbl values(@item,@itemno,@text2,@measure,@igstperc,@finalval,@igstamount,@qty,@serialno,@category,@subcategory,@brand,@warehouse,@grade)",
-                "@item", name, "@itemno", "8302", "@text2", (decimal)purrate, "@measure", (decimal)rate, "@igstperc", 9m, "@finalval", 9m, "@igstamount", 0m, "@qty", (decimal)qty,
+                "@item", name, "@itemno", "8302", "@text2", (decimal)purrate, "@measure", (decimal)rate, "@igstperc", (decimal)half, "@finalval", (decimal)half, "@igstamount", (decimal)igst, "@qty", (decimal)qty,
                 "@serialno", "1", "@category", "Fittings", "@subcategory", "Steel", "@brand", "Nos", "@warehouse", "SHOP", "@grade", 0m);
             Ui.Exec("insert into ProductName_tbl values(@category,@subcategory,@item,@itemno,@serialno,@warehouse,@brand)",
                 "@category", "Fittings", "@subcategory", "Steel", "@item", name, "@itemno", "8302", "@serialno", "1", "@warehouse", "SHOP", "@brand", "Nos");
