@@ -306,14 +306,14 @@ namespace MelnoLor.Sales
 							for (int j = 0; j < dataGridView1.Rows.Count; j++)
 							{
 								string igst = dataGridView1.Rows[j].Cells["igstperc"].Value.ToString();
-								// Buckets are matched on exact text, so "5.0" matches but "5" or
+								// Buckets are matched on exact text, so "5" or "5.0" matches but
 								// "12.0" does not and raises the message. That row is then left
 								// out of every bucket.
 								if (igst == "0")
 								{
 									zeroAmount += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
 								}
-								else if (igst == "5.0")
+								else if (igst == "5" || igst == "5.0")
 								{
 									fiveAmount += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
 								}
@@ -395,7 +395,7 @@ namespace MelnoLor.Sales
 									// total.
 									zeroAmount += Convert.ToDecimal(dataGridView1.Rows[m].Cells["taxable"].Value);
 								}
-								else if (igst2 == "5.0")
+								else if (igst2 == "5" || igst2 == "5.0")
 								{
 									fiveAmount += Convert.ToDecimal(dataGridView1.Rows[m].Cells["taxable"].Value);
 								}
