@@ -77,7 +77,7 @@ namespace MelnoLor.Sales
                                 {
                                     vat_0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
-                                else if (vat_perc == "5.0")
+                                else if (vat_perc == "5" || vat_perc == "5.0")
                                 {
                                     vat_1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
@@ -168,7 +168,7 @@ namespace MelnoLor.Sales
                                 {
                                     vat_0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
-                                else if (vat_perc == "5.0")
+                                else if (vat_perc == "5" || vat_perc == "5.0")
                                 {
                                     vat_1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
