@@ -66,7 +66,9 @@ namespace MelnoLor.Sales
                     // width. For example, a width of 120 puts the text at 170, which leaves 20 px
                     // past the logo's right edge at 30 + 120 = 150.
                     num3 += Convert.ToInt32(width);
-                    using (MemoryStream memoryStream = new MemoryStream(this.piclogoimg))
+                    // The stream is left open because the image reads from it for its whole
+                    // lifetime.
+                    MemoryStream memoryStream = new MemoryStream(this.piclogoimg);
                     {
                         this.logoimg = Image.FromStream(memoryStream);
                     }
@@ -556,7 +558,10 @@ namespace MelnoLor.Sales
             {
                 // Any failure, whether a database error, a failed conversion or a failed cast,
                 // stops drawing this page and shows only the message. HasMorePages is not set on
-                // this path.
+                // this path. The counters are reset so the next print starts from the first row.
+                this.m = 0;
+                this.pg = 1;
+                this.serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
