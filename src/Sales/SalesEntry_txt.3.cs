@@ -74,9 +74,9 @@ namespace MelnoLor.Sales
                     imghgt = da["ImgHeight"].ToString();
                     // For example, a logo 100 wide moves the shop text to x=150.
                     CenterLogo = CenterLogo + Convert.ToInt32(imgwidth);
-                    // The stream is disposed as soon as FromStream returns, and logoimg is drawn
-                    // after that.
-                    using (MemoryStream ms = new MemoryStream(Images))
+                    // The stream is left open because logoimg, drawn after this, reads from it
+                    // for its whole lifetime.
+                    MemoryStream ms = new MemoryStream(Images);
                     {
                         logoimg = Image.FromStream(ms);
                     }
@@ -545,7 +545,7 @@ namespace MelnoLor.Sales
                     }
                 }
 
-                // IGST is grouped by full rates. The 5% rate must be the text "5.0", not "5".
+                // IGST is grouped by full rates. The 5% rate is the text "5" or "5.0".
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     string atype = dataGridView1.Rows[i].Cells["igstperc"].Value.ToString();
@@ -553,7 +553,7 @@ namespace MelnoLor.Sales
                     {
                         igstzerovat += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
-                    else if (atype == "5.0")
+                    else if (atype == "5" || atype == "5.0")
                     {
                         igstfivevat += Convert.ToDecimal(dataGridView1.Rows[i].Cells["igstamount"].Value);
                     }
@@ -836,14 +836,16 @@ namespace MelnoLor.Sales
                     }
                 }
 
-                // The row index and serial number are reset only when the handler gets this far
-                // without breaking for a new page. Otherwise the next print would begin where this
-                // one stopped.
+                // The row index and serial number are reset when the handler gets this far
+                // without breaking for a new page, or fails below. Otherwise the next print would
+                // begin where this one stopped.
                 m = 0;
                 serialno = 1;
             }
             catch (Exception ex)
             {
+                m = 0;
+                serialno = 1;
                 MessageBox.Show(ex.Message);
             }
         }
