@@ -76,7 +76,9 @@ namespace MelnoLor.Sales
 					// drawn at x = 30. For example, ImgWidth 120 puts the text at x = 170.
 					logowidth = logowidth + Convert.ToInt32(Str1);
 
-					using (MemoryStream ms = new MemoryStream(imgdata))
+					// The stream is left open because the image reads from it for its whole
+					// lifetime.
+					MemoryStream ms = new MemoryStream(imgdata);
 					{
 						logoimg = Image.FromStream(ms);
 					}
@@ -477,14 +479,17 @@ namespace MelnoLor.Sales
 					m++;
 					serialno++;
 				}
-				// These resets run only after the last row has printed. The next print job then
-				// starts again at row 0, page 1, serial 1.
+				// These resets run after the last row has printed, as after a failure below. The
+				// next print job then starts again at row 0, page 1, serial 1.
 				m = 0;
 				pg = 1;
 				serialno = 1;
 			}
 			catch (Exception ex)
 			{
+				m = 0;
+				pg = 1;
+				serialno = 1;
 				MessageBox.Show(ex.Message);
 			}
 		}
