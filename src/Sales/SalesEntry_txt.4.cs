@@ -95,8 +95,8 @@ namespace MelnoLor.Sales
                     if (gstmethod == "IncludeGst")
                     {
                         // The IGST grid column holds the full rate, so the slabs are keyed "0",
-                        // "5.0", "12", "18" and "28". The match is an exact string match, so "5"
-                        // or "12.0" would not land in a slab.
+                        // "5" or "5.0", "12", "18" and "28". The match is an exact string match, so
+                        // "12.0" would not land in a slab.
                         if (IGST_Check.Checked)
                         {
                             for (int j = 0; j < dataGridView1.Rows.Count; j++)
@@ -112,7 +112,7 @@ namespace MelnoLor.Sales
                                     // again in this method.
                                     zeroP += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
                                 }
-                                else if (taxablecheck == "5.0")
+                                else if (taxablecheck == "5" || taxablecheck == "5.0")
                                 {
                                     fiveS += Convert.ToDecimal(dataGridView1.Rows[j].Cells["total"].Value);
 
@@ -210,7 +210,7 @@ namespace MelnoLor.Sales
 
                                     zeroP += Convert.ToDecimal(dataGridView1.Rows[j].Cells["taxable"].Value);
                                 }
-                                else if (taxablecheck == "5.0")
+                                else if (taxablecheck == "5" || taxablecheck == "5.0")
                                 {
                                     fiveS += Convert.ToDecimal(dataGridView1.Rows[j].Cells["taxable"].Value);
 
