@@ -883,8 +883,7 @@ namespace MelnoLor.Sales
                     }
                     decimal d1 = Convert.ToDecimal(TotalFin_txt.Text);
                     decimal d2 = Convert.ToDecimal(OtherDis_txt.Text);
-                    decimal d3 = Convert.ToDecimal(Others_txt.Text);
-                    decimal value = d1 - d3 - d2;
+                    decimal value = d1 - d2;
                     decimal roundvalue = Math.Round(value, MidpointRounding.AwayFromZero);
                     decimal bala = roundvalue - d1;
                     Others_txt.Text = bala.ToString();
@@ -1061,7 +1060,7 @@ namespace MelnoLor.Sales
                                 {
                                     vat_0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
-                                else if (vat_perc == "5.0")
+                                else if (vat_perc == "5" || vat_perc == "5.0")
                                 {
                                     vat_1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["total"].Value);
                                 }
@@ -1152,7 +1151,7 @@ namespace MelnoLor.Sales
                                 {
                                     vat_0 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
-                                else if (vat_perc == "5.0")
+                                else if (vat_perc == "5" || vat_perc == "5.0")
                                 {
                                     vat_1 += Convert.ToDecimal(dataGridView1.Rows[i].Cells["taxable"].Value);
                                 }
