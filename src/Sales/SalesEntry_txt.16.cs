@@ -37,7 +37,9 @@ namespace MelnoLor.Sales
                     widht = dr["ImgWidth"].ToString();
                     Height = dr["ImgHeight"].ToString();
                     prntadj = dr["Printheightlogoadjustno"].ToString();
-                    using (var ms = new System.IO.MemoryStream(data))
+                    // The stream is left open because the image reads from it for its whole
+                    // lifetime.
+                    var ms = new System.IO.MemoryStream(data);
                     {
                         logoimg = Image.FromStream(ms);
                     }
@@ -454,7 +456,7 @@ namespace MelnoLor.Sales
                     {
                         igstp += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
-                    else if (str87 == "5.0")
+                    else if (str87 == "5" || str87 == "5.0")
                     {
                         igstp1 += Convert.ToDecimal(dataGridView1.Rows[o].Cells["igstamount"].Value);
                     }
@@ -830,6 +832,7 @@ namespace MelnoLor.Sales
             }
             catch (Exception EX)
             {
+                m = 0;
                 MessageBox.Show(EX.Message);
             }
 
