@@ -37,7 +37,9 @@ namespace MelnoLor.Sales
                         height = ((reader["ImgHeight"]).ToString());
                         logoadjust =(reader["Printheightlogoadjustno"]).ToString();
 
-                        using (MemoryStream ms = new MemoryStream(imageData))
+                        // The stream is left open because the image reads from it for its whole
+                        // lifetime.
+                        MemoryStream ms = new MemoryStream(imageData);
                         {                           
                             logoimg = Image.FromStream(ms);
                         }                       
@@ -507,7 +509,7 @@ namespace MelnoLor.Sales
                     {
                         IGST0 = IGST0 + Convert.ToDecimal(dataGridView1.Rows[y].Cells["igstamount"].Value);
                     }
-                    else if (itemrate == "5.0")
+                    else if (itemrate == "5" || itemrate == "5.0")
                     {
                         IGST5 = IGST5 + Convert.ToDecimal(dataGridView1.Rows[y].Cells["igstamount"].Value);
                     }
@@ -747,6 +749,7 @@ namespace MelnoLor.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
 
