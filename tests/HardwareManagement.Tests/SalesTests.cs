@@ -112,6 +112,32 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void A_bill_at_5_percent_IGST_is_totalled_and_edited_keeping_its_hsn_and_a_rounding_pressed_twice()
+        {
+            Stock("SaleIgstNut", 106, 5);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            using (Licence(30))
+            {
+                var form = NewSale();
+                Ui.Get<CheckBox>(form, "IGST_Check").Checked = true; // a buyer from another state
+                string billno = SaveBill(form, "Igst Buyer", ("SaleIgstNut", "1", "0"));
+                var edit = Open(billno);
+                Pick(edit, 0);
+                Ui.Call(edit, "Qty_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Call(edit, "Disperc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Click(edit, "Add_btn");
+                Ui.Click(edit, "button2"); // 111.30 rounded to 111
+                Ui.Click(edit, "button2");
+                Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                Ui.Click(edit, "Save_btn");
+                edit.Close();
+                Assert.DoesNotContain("Invalid Vat Percentage..", boxes.Texts);
+            }
+            Assert.Equal(new object[] { "5.3", "111", "-0.3" }, Round("Igst Buyer", "igst5", "final", "others"));
+            Assert.Equal("7318", Ui.Scalar("select hsn from SalesDetails_tbl where item='SaleIgstNut'"));
+        }
+
+        [Fact]
         public void SalesDetailsFrm_shows_a_saved_bill()
         {
             Stock("SaleShowNut", 10, 18);
@@ -258,9 +284,11 @@ namespace HardwareManagement.Tests
         }
 
         /// <summary>Makes a cash bill through the new sales screen and saves it; returns its bill number.</summary>
-        static string SaveBill(string customer, params (string item, string qty, string disperc)[] lines)
+        static string SaveBill(string customer, params (string item, string qty, string disperc)[] lines) =>
+            SaveBill(NewSale(), customer, lines);
+
+        static string SaveBill(SalesEntry_txt form, string customer, params (string item, string qty, string disperc)[] lines)
         {
-            var form = NewSale();
             Ui.Set(form, "CustomerName_txt", customer);
             Ui.Set(form, "Contact_txt", "9000000555");
             foreach (var (item, qty, disperc) in lines)
