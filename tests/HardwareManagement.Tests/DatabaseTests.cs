@@ -35,7 +35,7 @@ namespace HardwareManagement.Tests
 
             Exception failure = Record.Exception(() => new Script().Scripts());
             if (NetworkInterface.GetIsNetworkAvailable())
-                Assert.IsType<InvalidOperationException>(failure); // its last block reads con1 (PLAN §5)
+                Assert.IsType<InvalidOperationException>(failure); // its last block reads con1
             else
                 Assert.Null(failure);
             new StateScript().StateScripts();

@@ -451,7 +451,7 @@ namespace HardwareManagement.Tests
             return bill;
         }
 
-        /// <summary>Runs a save behind the Amc_tbl check with a registration row in place (PLAN §5).</summary>
+        /// <summary>Runs a save behind the Amc_tbl check with a registration row in place.</summary>
         public static void Licensed(Action save)
         {
             Ui.Exec("insert into Amc_tbl(serialno,macid,dt,expirydt,status,type) values('EST1','00-00',@today,@future,'Trail','Active')",

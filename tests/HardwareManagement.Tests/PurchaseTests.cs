@@ -447,7 +447,7 @@ namespace HardwareManagement.Tests
             gst.Dispose();
         }
 
-        /// <summary>A registration row as a registration writes it (PLAN §5), expiring in the given days; removed at the end.</summary>
+        /// <summary>A registration row as a registration writes it, expiring in the given days; removed at the end.</summary>
         sealed class Licence : IDisposable
         {
             public Licence(int days) =>

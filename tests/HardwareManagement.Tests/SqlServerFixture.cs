@@ -60,7 +60,7 @@ namespace HardwareManagement.Tests
             }
             // Prepares the database as Login_Load does on the first start.
             new MelnoLor.Database().db();
-            try { new MelnoLor.Script().Scripts(); } catch (InvalidOperationException) { } // its last block reads con1 (PLAN §5)
+            try { new MelnoLor.Script().Scripts(); } catch (InvalidOperationException) { } // its last block reads con1
             new MelnoLor.StateScript().StateScripts();
         }
 

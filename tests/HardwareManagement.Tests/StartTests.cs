@@ -68,7 +68,7 @@ namespace HardwareManagement.Tests
                 Assert.Contains("SHOP", shops.Items.Cast<object>().Select(o => o.ToString()));
                 Assert.Equal(1, Ui.Scalar("select count(*) from INFORMATION_SCHEMA.COLUMNS where table_name='Amc_tbl' and column_name='type'"));
                 // The registration server refuses: Script's last step fails on it and Login_Load stops
-                // there with the error (PLAN §5); no registration is written.
+                // there with the error; no registration is written.
                 if (NetworkInterface.GetIsNetworkAvailable())
                     Assert.Single(boxes.Texts);
                 Assert.Equal(0, Ui.Scalar("select count(*) from Amc_tbl"));

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace HardwareManagement.Tests
 {
-    /// <summary>The stock, purchase, ledger and sales reports of issue 11, on two purchases (12 and 13 Aug 2019,
+    /// <summary>The stock, purchase, ledger and sales reports, on two purchases (12 and 13 Aug 2019,
     /// one paid in part on the 14th) and two bills (13 and 14 Aug 2019) that only these tests write.</summary>
     [Collection("Program")]
     public class StockReportTests : IClassFixture<StockReportTests.Data>

@@ -70,7 +70,7 @@ namespace HardwareManagement.Tests
             Ui.Exec("insert into ItemInfo_tbl(item,hsn,purchaseamount,amount,cgstperc,sgstperc,igstperc,qty,serialno,category,subcategory,measurement,brand,mrp) values(@item,'7318',40,40,9,9,18,10,0,@cat,@type,@type,'',0)", v);
             Ui.Exec("insert into ProductName_tbl(cat,type,prodname,hsn,serialno,brand,measure) values(@cat,@type,@item,'7318',0,'',@type)", v);
             Ui.Exec("insert into StockMng_tbl values('SHOP',@item,10,10,@cat,@type,@type,40,40,'',0,0,0)", v);
-            // The registration rows the program reads for the file name and the gateway's instance and token (test's own, PLAN §5).
+            // The registration rows the program reads for the file name and the gateway's instance and token (the test's own).
             Ui.Exec("insert into Amc_tbl(serialno,macid,dt,expirydt,status,type) values('W1','00-00',@today,@expiry,'Trail','Active')", v);
             Ui.Exec("insert into TrailUserRegistration_tbl(trailid,software,trailstatus) values('990417','HardwareManagement','Trail')");
             Ui.Exec("insert into WhatsappTokenStore_tbl(trailid,instanceid,tokennumber) values(990417,'INST-W1','TOKEN-W1')");
