@@ -357,7 +357,7 @@ namespace HardwareManagement.Tests
     }
 
     /// <summary>Estimates as the estimate screens make them; items and stock written with the purchase
-    /// screen's inserts (src/Purchase/EntryFrm.4.cs).</summary>
+    /// screen's inserts (src/Purchase/EntryFrm.SaveAndDelete.cs).</summary>
     static class Estimates
     {
         /// <summary>An item at the given rate, with its stock row, of SGST and CGST at the half rate (9% each unless told)

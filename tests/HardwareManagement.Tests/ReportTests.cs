@@ -313,7 +313,7 @@ namespace HardwareManagement.Tests
     }
 
     /// <summary>Test data written with the INSERT statements of the sales and purchase code
-    /// (src/Sales/SalesEntry_txt.15.cs, src/Purchase/EntryFrm.4.cs); a value not given is 0.</summary>
+    /// (src/Sales/SalesEntry_txt.SaveAndDelete.cs, src/Purchase/EntryFrm.SaveAndDelete.cs); a value not given is 0.</summary>
     static class Bills
     {
         const string Round = "insert into SalesRound_tbl values(@docno,@dt,@name,@cusid,@contact,@count,@qty,@taxable,@sgstamount,@cgstamount,@igstamount,@totamount,@othersdis,@others,@final,@remaining,@paid,'Process',@role,@warehouse,@username,@sgst0,@sgst5,@sgst12,@sgst18,@sgst28,@cgst0,@cgst5,@cgst12,@cgst18,@cgst28,@igst0,@igst5,@igst12,@igst18,@igst28,@gstmethod,@billno,@paytype,@finaltaxable,@disperc,@proddis,@qty,@transportstatus,@transport,@gstno)";

@@ -238,7 +238,7 @@ namespace HardwareManagement.Tests
         }
 
         /// <summary>An item with its stock, written with the item master's and the purchase screen's inserts
-        /// (src/Setting/SearchProduct_check.cs, src/Purchase/EntryFrm.4.cs).</summary>
+        /// (src/Setting/SearchProduct_check.cs, src/Purchase/EntryFrm.SaveAndDelete.cs).</summary>
         static void Stock(string item, double rate, double gst)
         {
             object[] v = { "@item", item, "@cat", "Hardware", "@type", "Nos", "@rate", rate, "@gst", gst, "@half", gst / 2 };

@@ -73,7 +73,7 @@ namespace HardwareManagement.Tests
                 bank.Dispose();
                 Assert.Equal(1, Ui.Scalar("select count(*) from BankDetails_tbl"));
 
-                // The values the bill's print pages draw (SalesEntry_txt.3.cs, .6.cs).
+                // The values the bill's print pages draw (SalesEntry_txt.A5Print.cs, .NonGstA4Print.cs).
                 var sale = NewSale();
                 Assert.Equal(new[] { "Set Bank Of Tests", "900100200", "SETB0009", "Goods once sold are not taken back", "Subject to Set jurisdiction", "Set Hardware Shop" },
                     new[] { "BankName", "AccNo", "IFSCCode", "Description1", "Description2", "shopname" }.Select(f => Ui.Get<string>(sale, f)));

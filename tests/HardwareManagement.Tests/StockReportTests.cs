@@ -20,7 +20,7 @@ namespace HardwareManagement.Tests
         static readonly DateTime From = new DateTime(2019, 8, 12), To = new DateTime(2019, 8, 14);
 
         /// <summary>Writes the purchases, the payment and the bills with the statements of the purchase, purchase
-        /// payment, sales and stock range screens (src/Purchase/EntryFrm.4.cs, PurchasePay.cs, src/Sales/SalesEntry_txt.15.cs,
+        /// payment, sales and stock range screens (src/Purchase/EntryFrm.SaveAndDelete.cs, PurchasePay.cs, src/Sales/SalesEntry_txt.SaveAndDelete.cs,
         /// src/Stock/StockRange.cs); a value not given is 0.</summary>
         public class Data
         {

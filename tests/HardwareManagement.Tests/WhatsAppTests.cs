@@ -118,7 +118,7 @@ namespace HardwareManagement.Tests
                     File.WriteAllText(Path.Combine(standIns.FtpRoot, "bills", "990417 - Sales - Bill No - 0.pdf"), "%PDF");
                     File.WriteAllText(Path.Combine(standIns.FtpRoot, "bills", "9904171 - Sales - Bill No - 1.pdf"), "%PDF");
                     boxes.Texts.Clear();
-                    Ui.Click(sale, "Save_btn"); // saves, then print() makes the PDF and sends it (SalesEntry_txt.2.cs)
+                    Ui.Click(sale, "Save_btn"); // saves, then print() makes the PDF and sends it (SalesEntry_txt.PrintAndWhatsApp.cs)
                     for (var until = DateTime.Now.AddSeconds(60); !boxes.Texts.Contains("Successfully saved your sales details..") && DateTime.Now < until; Thread.Sleep(20))
                         Application.DoEvents();
                     sale.Close();
