@@ -209,9 +209,9 @@ namespace MelnoLor.Sales
                             dataGridViewRow.Cells[0].Value = Product_combo.Text;
                             dataGridViewRow.Cells[1].Value = Category_Combo.Text;
                             dataGridViewRow.Cells[2].Value = Type_combo.Text;
-                            // The HSN cell is blanked on update, and column 18 is left unchanged
-                            // so the row keeps its id.
-                            dataGridViewRow.Cells[3].Value = "";
+                            // The HSN cell takes the HSN field, as on add, and column 18 is left
+                            // unchanged so the row keeps its id.
+                            dataGridViewRow.Cells[3].Value = HSN_txt.Text;
                             dataGridViewRow.Cells[4].Value = Qty_txt.Text;
                             dataGridViewRow.Cells[5].Value = PerAmount_txt.Text;
                             dataGridViewRow.Cells[6].Value = Amount_txt.Text;
