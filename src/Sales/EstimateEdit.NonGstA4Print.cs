@@ -518,16 +518,18 @@ namespace MelnoLor.Sales
 
 
 
-                e.Graphics.DrawString("Sub Total ", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(350, 600));
-                e.Graphics.DrawString("(-)Discount", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(350, 615));
-                e.Graphics.DrawString("(+)Transport Charges", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(350, 631));
-                e.Graphics.DrawString("(+/-)Round Off", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(350, 647));
-                e.Graphics.DrawString("Final", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(350, 667));
-                // The totals block uses y = 600 to 667 and the amount x = 570. Both are fixed, so
-                // it is printed at the same place on every page whatever the number of rows.
-                e.Graphics.DrawString(Convert.ToString(Subatotal_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 600,format);
-                e.Graphics.DrawString(Convert.ToString(OtherDis_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 615,format);
-                e.Graphics.DrawString(Convert.ToString(Transport_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 631,format);
+                e.Graphics.DrawString("Sub Total ", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(480, 880));
+                e.Graphics.DrawString("(-)Discount", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(480, 903));
+                e.Graphics.DrawString("(+)Transport Charges", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(480, 925));
+                e.Graphics.DrawString("(+/-)Round Off", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(480, 950));
+                e.Graphics.DrawString("Final", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, new Point(480, 975));
+                // The totals block uses y = 880 to 975 and the amount x = 790, in the strip between
+                // the grand-total line at 870 and the bank details at 1005, below the item rows,
+                // as on the other A4 estimate pages. Both are fixed, so it is printed at the same
+                // place on every page whatever the number of rows.
+                e.Graphics.DrawString(Convert.ToString(Subatotal_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 880,format);
+                e.Graphics.DrawString(Convert.ToString(OtherDis_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 903,format);
+                e.Graphics.DrawString(Convert.ToString(Transport_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 925,format);
 
                 // Convert.ToDecimal throws on an empty string. A blank round-off is therefore
                 // written back to the textbox as "0" before it is parsed, and this change stays
@@ -546,13 +548,13 @@ namespace MelnoLor.Sales
                 {
                     string n = Convert.ToString(Others_txt.Text);
                     string numberStr = n.Substring(n.IndexOf('-') + 1);
-                    e.Graphics.DrawString(numberStr + "-", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 647,format);
+                    e.Graphics.DrawString(numberStr + "-", new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 950,format);
                 }
                 else
                 {
-                    e.Graphics.DrawString(Convert.ToString(Others_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 647,format);
+                    e.Graphics.DrawString(Convert.ToString(Others_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 950,format);
                 }
-                e.Graphics.DrawString(Convert.ToString(FinalAmount_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 570, 667,format);
+                e.Graphics.DrawString(Convert.ToString(FinalAmount_txt.Text), new Font("Cambria", 9, FontStyle.Bold), Brushes.Black, 790, 975,format);
 
 
                 // The footer band from 1005 to 1130 is split at x = 270 and x = 470 into bank
