@@ -9,10 +9,11 @@ namespace MelnoLor.Sales
     public partial class EstimateEdit : Form
     {
         /// <summary>
-        /// Removes the selected grid rows. When getid is "null" the rows are unsaved and only leave
-        /// the grid. Otherwise the saved line getid is marked Deleted, its quantity goes back to
-        /// stock when stockstatus is "Yes", and the deletion is logged. In both cases every total
-        /// and tax split is rebuilt from the rows that remain.
+        /// Removes the selected grid row; the grid selects one row at a time (MultiSelect is off),
+        /// as one saved line is deleted here. When getid is "null" the row is unsaved and only
+        /// leaves the grid. Otherwise the saved line getid is marked Deleted, its quantity goes
+        /// back to stock when stockstatus is "Yes", and the deletion is logged. In both cases every
+        /// total and tax split is rebuilt from the rows that remain.
         /// </summary>
         private void Delete_btn_Click(object sender, EventArgs e)
         {

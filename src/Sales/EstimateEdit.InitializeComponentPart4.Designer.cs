@@ -585,6 +585,7 @@ namespace MelnoLor.Sales
 			this.dataGridView1.DefaultCellStyle = gridViewCellStyle3;
 			this.dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
 			this.dataGridView1.Location = new Point(12, 256);
+			this.dataGridView1.MultiSelect = false;
 			this.dataGridView1.Name = "dataGridView1";
 			this.dataGridView1.ReadOnly = true;
 			this.dataGridView1.RowHeadersVisible = false;
