@@ -216,6 +216,74 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void EstimateEdit_keeps_the_hsn_of_a_saved_line_whose_quantity_is_changed()
+        {
+            Estimates.Item("EstK Hinge", 50, 10);
+            var day = new DateTime(2016, 1, 14);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string bill = Estimates.Save(Estimates.Entry(day, ("EstK Hinge", "2")), "Cash");
+                Assert.Equal("8302", Ui.Scalar("select hsn from EstimateDetails_tbl where billno=@b", "@b", bill));
+
+                EstimateEdit edit = Estimates.Edit(day, bill);
+                var grid = Ui.Get<DataGridView>(edit, "dataGridView1");
+                grid.Rows[0].Selected = true;
+                Ui.Call(edit, "dataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 0));
+                Ui.Set(edit, "Qty_txt", "3");
+                Ui.Call(edit, "Qty_txt_KeyDown", Ui.Get<Control>(edit, "Qty_txt"), Enter);
+                Ui.Click(edit, "Add_btn");
+                Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                Ui.Click(edit, "Save_btn");
+                edit.Close();
+
+                Assert.Equal(1, Ui.Scalar("select count(*) from EstimateDetails_tbl where billno=@b and status='Process' and qty=3 and hsn='8302'", "@b", bill));
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void EstimateEdit_draws_the_totals_of_a_fourteen_line_A4_page_without_GST_below_the_item_rows()
+        {
+            var lines = Enumerable.Range(1, 14).Select(i => ("EstL Item" + i.ToString("00"), "1")).ToArray();
+            foreach (var (item, qty) in lines)
+                Estimates.Item(item, 10, 10);
+            var day = new DateTime(2016, 2, 15);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string bill = Estimates.Save(Estimates.Entry(day, lines), "Cash");
+                EstimateEdit edit = Estimates.Edit(day, bill);
+                Assert.Equal(14, Ui.Get<DataGridView>(edit, "dataGridView1").Rows.Count);
+                // The page Print draws for an A4 estimate without GST, drawn on a white A4 sheet.
+                using (var page = new System.Drawing.Bitmap(827, 1169))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(page))
+                    {
+                        g.Clear(System.Drawing.Color.White);
+                        var sheet = new System.Drawing.Rectangle(0, 0, 827, 1169);
+                        Ui.Call(edit, "NongstA4print_PrintPage", Ui.Member(edit, "NongstA4print"),
+                            new System.Drawing.Printing.PrintPageEventArgs(g, sheet, sheet, new System.Drawing.Printing.PageSettings()));
+                    }
+                    edit.Close();
+                    // Rows 12 to 14 sit at 590, 615 and 640; their qty column left of the figures (x 350
+                    // to 400) holds no text of theirs, and the totals go below the grand-total line at 870.
+                    Assert.Equal(0, Ink(page, 350, 400, 590, 690));
+                    Assert.NotEqual(0, Ink(page, 480, 560, 875, 995));
+                }
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Invalid") || t.Contains("Exception"));
+            }
+        }
+
+        /// <summary>The dark pixels of a drawn page within x0..x1 and y0..y1.</summary>
+        static int Ink(System.Drawing.Bitmap page, int x0, int x1, int y0, int y1)
+        {
+            int n = 0;
+            for (int x = x0; x < x1; x++)
+                for (int y = y0; y < y1; y++)
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5f) n++;
+            return n;
+        }
+
+        [Fact]
         public void EstimateReport_lists_a_quotation_opens_its_details_and_converts_it_into_a_saved_sales_bill()
         {
             long hinge = Estimates.Item("EstC Hinge", 50, 10);
