@@ -1407,6 +1407,7 @@ namespace MelnoLor.Sales
             dataGridView1.DefaultCellStyle = dataGridViewCellStyle46;
             dataGridView1.GridColor = Color.FromArgb(231, 229, 255);
             dataGridView1.Location = new Point(10, 258);
+            dataGridView1.MultiSelect = false;
             dataGridView1.Name = "dataGridView1";
             dataGridView1.ReadOnly = true;
             dataGridView1.RowHeadersVisible = false;
