@@ -95,8 +95,8 @@ namespace MelnoLor.Report
 
         /// <summary>
         /// Loads everything before the form is shown: the estimate header and lines, then shop and
-        /// printer settings, bank details, and the GST method and terms. The order matters because
-        /// details() sets the subtotal from gstmethod, which is still empty until gststatus() runs.
+        /// printer settings, bank details, and the GST method and terms. details() takes gstmethod
+        /// from the estimate's header row itself, so its subtotal follows the saved GST method.
         /// </summary>
         public EstimateDetails(string docno,string dt,string login,string role,string username)
         {
@@ -114,9 +114,9 @@ namespace MelnoLor.Report
             // details() uses it to match the saved rows.
             DateTime dt1 = Convert.ToDateTime(dt);
             dt2 = dt1.ToString("yyyy-MM-dd");
-            // details() runs before gststatus(), so gstmethod is still "" here and details()
-            // always takes the non-IncludeGst branch. Subatotal_txt therefore shows the taxable
-            // amount when the form first opens.
+            // details() runs before gststatus(), so details() reads gstmethod from the header row
+            // it loads. An IncludeGst estimate then shows the sum of the line totals in
+            // Subatotal_txt when the form first opens.
             details();
             ShopInfo();
             BankDetails();
@@ -311,6 +311,7 @@ namespace MelnoLor.Report
                     Transport_txt.Text = dr["transport"].ToString();
                     DiscountTotal_txt.Text = dr["proddis"].ToString();
                     Taxable_txt.Text = dr["taxable"].ToString();
+                    gstmethod = dr["gstmethod"].ToString();
 
 
                 }
