@@ -343,6 +343,7 @@ namespace MelnoLor.Sales
                     Transport_txt.Text = dr["transport"].ToString();
                     DiscountTotal_txt.Text = dr["proddis"].ToString();
                     Taxable_txt.Text = dr["taxable"].ToString();
+                    gstmethod = dr["gstmethod"].ToString();
 
 
                 }
