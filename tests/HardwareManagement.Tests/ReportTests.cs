@@ -230,6 +230,41 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void Details_of_an_IncludeGst_bill_and_estimate_show_the_sum_of_the_line_totals_as_subtotal()
+        {
+            DateTime day = new DateTime(2015, 6, 7);
+            Bills.Sale("IG8-1", 8601, day, 118, "Cash", "@gstmethod", "IncludeGst", "@taxable", 100);
+            Bills.Line(8601, "IG8-1", day, 2, 50, 40, 9);
+            Estimates.Item("IncGst Hinge", 50, 10);
+            object method = Ui.Scalar("select method from GstSetting_tbl where type='Sales'");
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string estimate;
+                try
+                {
+                    Ui.Exec("update GstSetting_tbl set method='IncludeGst' where type='Sales'");
+                    estimate = Estimates.Save(Estimates.Entry(day, ("IncGst Hinge", "2")), "Cash");
+                }
+                finally
+                {
+                    Ui.Exec("update GstSetting_tbl set method=@m where type='Sales'", "@m", method ?? "ExcludeGst");
+                }
+                Assert.Equal("IncludeGst", Ui.Scalar("select gstmethod from EstimateRound_tbl where billno=@b", "@b", estimate));
+                string lines = Convert.ToDecimal(Ui.Scalar("select sum(total) from EstimateDetails_tbl where billno=@b", "@b", estimate)).ToString("0.00");
+                Assert.NotEqual(lines, Convert.ToDecimal(Ui.Scalar("select taxable from EstimateRound_tbl where billno=@b", "@b", estimate)).ToString("0.00"));
+
+                var sale = new SalesDetailsFrm("IG8-1", day.ToString(), "SHOP", "ADMIN", "ADMIN");
+                sale.Show();
+                var details = new EstimateDetails(estimate, day.ToString(), "SHOP", "ADMIN", "ADMIN");
+                details.Show();
+                Assert.Equal(("118.00", lines), (Screens.Text(sale, "Subatotal_txt"), Screens.Text(details, "Subatotal_txt")));
+                sale.Close();
+                details.Close();
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
         public void Graphs_plot_the_sales_and_purchase_totals_of_their_periods()
         {
             DateTime today = DateTime.Today;
