@@ -377,8 +377,8 @@ namespace MelnoLor.Sales
             string sgstgst2 = "6";
             string sgstgst3 = "9";
             string sgstgst4 = "14";
-            // When transport is enabled, the transport charge is added to the base of every
-            // non-empty slab before tax is applied.
+            // When transport is enabled, the transport charge is added to the base of the first
+            // non-empty slab, in the order below, before tax is applied, so it is taxed once.
             if (transportstatus == "True")
             {
                 if (gstmethod == "IncludeGst")
@@ -389,6 +389,7 @@ namespace MelnoLor.Sales
                         // rate). For example, 1050 × 2.5 / 105 = 25.
                         decimal yu = (Convert.ToDecimal(dtr4) + dtr2) * Convert.ToDecimal(sgstgst);
                         cv = yu / 105;
+                        dtr2 = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -399,6 +400,7 @@ namespace MelnoLor.Sales
                         // For exclusive amounts, the share is amount × half-rate / 100. For
                         // example, 1000 × 9 / 100 = 90 in the 18% slab.
                         cv = mn / 100;
+                        dtr2 = 0;
                     }
                 }
                 if (gstmethod == "IncludeGst")
@@ -407,6 +409,7 @@ namespace MelnoLor.Sales
                     {
                         decimal bn = (Convert.ToDecimal(dtr6) + dtr2) * Convert.ToDecimal(sgstgst2);
                         dv = bn / 112;
+                        dtr2 = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -415,6 +418,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ty = (Convert.ToDecimal(dtr6) + dtr2) * Convert.ToDecimal(sgstgst2);
                         dv = ty / 100;
+                        dtr2 = 0;
                     }
                 }
                 if (gstmethod == "IncludeGst")
@@ -423,6 +427,7 @@ namespace MelnoLor.Sales
                     {
                         decimal op4 = (Convert.ToDecimal(dtr18) + dtr2) * Convert.ToDecimal(sgstgst3);
                         kl = op4 / 118;
+                        dtr2 = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -431,6 +436,7 @@ namespace MelnoLor.Sales
                     {
                         decimal jn = (Convert.ToDecimal(dtr18) + dtr2) * Convert.ToDecimal(sgstgst3);
                         kl = jn / 100;
+                        dtr2 = 0;
                     }
                 }
                 if (gstmethod == "IncludeGst")
@@ -439,6 +445,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ui = (Convert.ToDecimal(dtr24) + dtr2) * Convert.ToDecimal(sgstgst4);
                         lkj = ui / 128;
+                        dtr2 = 0;
                     }
                 }
                 else if (gstmethod == "ExcludeGst")
@@ -447,6 +454,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ui = (Convert.ToDecimal(dtr24) + dtr2) * Convert.ToDecimal(sgstgst4);
                         lkj = ui / 100;
+                        dtr2 = 0;
                     }
                 }
             }

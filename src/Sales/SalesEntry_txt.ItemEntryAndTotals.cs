@@ -1252,6 +1252,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_1 = (Convert.ToDecimal(remaining_gst_1) + transport_value) * Convert.ToDecimal(gst_5_per);
                                 gst1_5_amt = transport_gst_1 / 105;
+                                transport_value = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -1260,6 +1261,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_1 = (Convert.ToDecimal(remaining_gst_1) + transport_value) * Convert.ToDecimal(gst_5_per);
                                 gst1_5_amt = transport_gst_1 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -1269,6 +1271,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_2 = (Convert.ToDecimal(remaining_gst_2) + transport_value) * Convert.ToDecimal(gst_12_per);
                                 gst1_7_amt = transport_gst_2 / 112;
+                                transport_value = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -1277,6 +1280,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_2 = (Convert.ToDecimal(remaining_gst_2) + transport_value) * Convert.ToDecimal(gst_12_per);
                                 gst1_7_amt = transport_gst_2 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -1286,6 +1290,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_3 = (Convert.ToDecimal(remaining_gst_3) + transport_value) * Convert.ToDecimal(gst_18_per);
                                 gst1_18_amt = transport_gst_3 / 118;
+                                transport_value = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -1294,6 +1299,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_3 = (Convert.ToDecimal(remaining_gst_3) + transport_value) * Convert.ToDecimal(gst_18_per);
                                 gst1_18_amt = transport_gst_3 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -1303,6 +1309,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_4 = (Convert.ToDecimal(remaining_gst_4) + transport_value) * Convert.ToDecimal(gst_28_per);
                                 gst1_28_amt = transport_gst_4 / 128;
+                                transport_value = 0;
                             }
                         }
                         else if (gstmethod == "ExcludeGst")
@@ -1311,6 +1318,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_4 = (Convert.ToDecimal(remaining_gst_4) + transport_value) * Convert.ToDecimal(gst_28_per);
                                 gst1_28_amt = transport_gst_4 / 100;
+                                transport_value = 0;
                             }
                         }
 

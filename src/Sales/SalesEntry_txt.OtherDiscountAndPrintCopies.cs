@@ -311,8 +311,8 @@ namespace MelnoLor.Sales
                     twelvegst = "6";
                     eighteengst = "9";
                     twoeightgst = "14";
-                    // With transport on, the whole transport amount is added to the base of every
-                    // non-empty slab. A bill with two slabs has transport taxed in each of them.
+                    // With transport on, the whole transport amount is added to the base of the
+                    // first non-empty slab, in the order below, so it is taxed just once.
                     if (transportstatus == "True")
                     {
                         if (gstmethod == "IncludeGst")
@@ -325,6 +325,7 @@ namespace MelnoLor.Sales
                                 // 1050 × 2.5 / 105 = 25 for each of the state and central shares,
                                 // 50 in all.
                                 fivetax = cgsttot / 105;
+                                transAmnt = 0;
 
                             }
                         }
@@ -336,6 +337,7 @@ namespace MelnoLor.Sales
                                 // Exclusive amounts are pre-tax, so the share is a plain
                                 // percentage. For example, 1000 × 2.5 / 100 = 25.
                                 fivetax = cgsttot / 100;
+                                transAmnt = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -346,6 +348,7 @@ namespace MelnoLor.Sales
                                 // The divisor is 100 plus the full slab rate (112 for 12%), while
                                 // the multiplier is the half rate 6.
                                 twelvetax = cgsttot / 112;
+                                transAmnt = 0;
 
                             }
                         }
@@ -355,6 +358,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal igsttot = (Convert.ToDecimal(twelveC)+ transAmnt) * Convert.ToDecimal(twelvegst);
                                 twelvetax = igsttot / 100;
+                                transAmnt = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -363,6 +367,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal gsttot = (Convert.ToDecimal(eighteenC)+ transAmnt) * Convert.ToDecimal(eighteengst);
                                 eighteentax = gsttot / 118;
+                                transAmnt = 0;
 
                             }
                         }
@@ -372,6 +377,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal gsttot = (Convert.ToDecimal(eighteenC)+ transAmnt) * Convert.ToDecimal(eighteengst);
                                 eighteentax = gsttot / 100;
+                                transAmnt = 0;
                             }
                         }
                         if (gstmethod == "IncludeGst")
@@ -382,6 +388,7 @@ namespace MelnoLor.Sales
                                 // 128 = 100 + 28, and the half rate 14 gives one share of the 28%
                                 // slab.
                                 twoeighttax = cgsttot / 128;
+                                transAmnt = 0;
 
                             }
                         }
@@ -391,6 +398,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal cgsttot = (Convert.ToDecimal(twoeightC) + transAmnt) * Convert.ToDecimal(twoeightgst);
                                 twoeighttax = cgsttot / 100;
+                                transAmnt = 0;
                             }
                         }
                     }
