@@ -552,9 +552,9 @@ namespace MelnoLor.Sales
                 // displayed tax to the paisa.
                 decimal length1 = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                 FinalTaxable_txt.Text = length1.ToString("0.00");
-                // The discount is removed again here, giving Taxable_txt as the pre-discount
-                // taxable figure.
-                decimal length2 = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                // TotalFin_txt already has the discount taken off, so Taxable_txt takes the
+                // same taxable figure.
+                decimal length2 = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = length2.ToString("0.00");
             }
             else

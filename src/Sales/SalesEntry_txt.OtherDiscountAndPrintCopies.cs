@@ -501,9 +501,9 @@ namespace MelnoLor.Sales
                         // point.
                         decimal taxblfin = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                         FinalTaxable_txt.Text = taxblfin.ToString("0.00");
-                        // The flat discount is taken off once more when filling Taxable_txt, on
-                        // top of the discount already removed from TotalFin_txt.
-                        decimal taxbl = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        // Taxable_txt takes the same value, as TotalFin_txt already has the flat
+                        // discount taken off.
+                        decimal taxbl = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = taxbl.ToString("0.00");
 
                     }
