@@ -529,8 +529,8 @@ namespace MelnoLor.Sales
         }
      
         /// <summary>
-        /// Applies the round-off or other charges to the bill total. It has no catch, so a
-        /// non-numeric box throws straight to the caller.
+        /// Applies the round-off or other charges to the bill total. A round-off that is not a
+        /// number (a lone '-' or '.') is refused with a warning.
         /// </summary>
         private void Others_txt_KeyDown(object sender, KeyEventArgs e)
         {
@@ -544,9 +544,15 @@ namespace MelnoLor.Sales
                 {
                     TotalFin_txt.Text = "0";
                 }
+                decimal roundoff;
+                if (!decimal.TryParse(Others_txt.Text, out roundoff))
+                {
+                    MessageBox.Show("Kindly check your roundoff amount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // The final amount is worked from TotalFin_txt, not from FinalAmount_txt. Pressing
                 // Enter again replaces the round-off instead of adding it twice.
-                decimal amount = Convert.ToDecimal(TotalFin_txt.Text) + Convert.ToDecimal(Others_txt.Text);
+                decimal amount = Convert.ToDecimal(TotalFin_txt.Text) + roundoff;
                 FinalAmount_txt.Text = amount.ToString("0.00");
                 Save_btn.Focus();
             }
