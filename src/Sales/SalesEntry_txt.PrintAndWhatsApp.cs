@@ -226,8 +226,8 @@ namespace MelnoLor.Sales
                         using (PdfSharp.Pdf.PdfDocument pdfDocument = new PdfSharp.Pdf.PdfDocument())
                         {
                             // A PDF is produced only for the A4 and A5 layouts. The 3Inch and
-                            // 4Inch layouts have no export here. Both GST branches export the same
-                            // A4 document.
+                            // 4Inch layouts have no export here. A non-GST bill exports the non-GST
+                            // document it was printed with.
                             if (printstatus == "A4")
                             {
                                 if (gstmethod == "NonGst")
@@ -235,7 +235,7 @@ namespace MelnoLor.Sales
                                     PdfSharp.Pdf.PdfPage page = pdfDocument.AddPage();
 
                                     RFusionExport.RFusionExport ex = new RFusionExport.RFusionExport();
-                                    ex.ToPDF(A4Print, outputFilePath);
+                                    ex.ToPDF(NongstA4print, outputFilePath);
 
                                 }
                                 else
@@ -252,7 +252,7 @@ namespace MelnoLor.Sales
                                 PdfSharp.Pdf.PdfPage page = pdfDocument.AddPage();
 
                                 RFusionExport.RFusionExport ex = new RFusionExport.RFusionExport();
-                                ex.ToPDF(A5Print, outputFilePath);
+                                ex.ToPDF(gstmethod == "NonGst" ? NongstA5print : A5Print, outputFilePath);
 
                             }
                         }
