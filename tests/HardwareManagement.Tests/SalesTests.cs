@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -237,6 +239,135 @@ namespace HardwareManagement.Tests
             Assert.Equal((10.0, 10.0), StockOf("SaleLicNut"));
         }
 
+        [Fact]
+        public void Transport_is_taxed_once_over_two_GST_rates_whichever_total_box_Enter_is_pressed_in()
+        {
+            Stock("SaleTransHinge", 100, 18);
+            Stock("SaleTransWasher", 100, 5);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            using (GstDetails("Gst", "ExcludeGst", "True"))
+            using (Licence(30))
+            {
+                // 100 at 18% and 100 at 5%, 20 off (10%) and 100 transport: 280 taxable, and the
+                // transport is taxed in the 5% slab only: 2 x (190 x 2.5% + 90 x 9%) = 25.70.
+                SalesEntry_txt form = Bill(("SaleTransHinge", "1"), ("SaleTransWasher", "1"));
+                Ui.Set(form, "Transport_txt", "100");
+                Ui.Set(form, "OtherDis_txt", "20");
+                Ui.Call(form, "OtherDis_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(("12.85", "305.70"), (Ui.Get<Control>(form, "SGSTTotal_txt").Text, Ui.Get<Control>(form, "TotalFin_txt").Text));
+                Ui.Set(form, "DiscountPerc_txt", "10");
+                Ui.Call(form, "DiscountPerc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("305.70", Ui.Get<Control>(form, "TotalFin_txt").Text);
+                Ui.Call(form, "Transport_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("305.70", Ui.Get<Control>(form, "TotalFin_txt").Text);
+                SaveBill(form, "Transport Buyer");
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Invalid") || t.Contains("Exception"));
+            }
+            Assert.Equal(new object[] { "12.85", "12.85", "280", "305.7" }, Round("Transport Buyer", "sgstamount", "cgstamount", "finaltaxable", "final"));
+        }
+
+        [Fact]
+        public void A_tax_inclusive_bill_keeps_its_taxable_value_with_the_flat_discount_taken_once()
+        {
+            Stock("SaleInclHinge", 100, 18);
+            Stock("SaleInclWasher", 100, 5);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            using (GstDetails("Gst", "IncludeGst", "False"))
+            using (Licence(30))
+            {
+                // 100 at 18% and 100 at 5%, both with the tax in, less 20: 180, of which
+                // 2 x (90 x 9 / 118 + 90 x 2.5 / 105) = 2 x 9.01 is tax and 161.98 taxable.
+                SalesEntry_txt form = Bill(("SaleInclHinge", "1"), ("SaleInclWasher", "1"));
+                Ui.Set(form, "OtherDis_txt", "20");
+                Ui.Call(form, "OtherDis_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(("180.00", "161.98", "161.98"), (Ui.Get<Control>(form, "TotalFin_txt").Text,
+                    Ui.Get<Control>(form, "FinalTaxable_txt").Text, Ui.Get<Control>(form, "Taxable_txt").Text));
+                Ui.Set(form, "DiscountPerc_txt", "10");
+                Ui.Call(form, "DiscountPerc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("161.98", Ui.Get<Control>(form, "Taxable_txt").Text);
+                Ui.Call(form, "Transport_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("161.98", Ui.Get<Control>(form, "Taxable_txt").Text);
+                SaveBill(form, "Inclusive Buyer");
+            }
+            Assert.Equal(new object[] { "161.98", "161.98", "180" }, Round("Inclusive Buyer", "taxable", "finaltaxable", "final"));
+        }
+
+        [Fact]
+        public void A_round_off_of_a_lone_minus_sign_or_dot_is_refused_with_the_programs_message()
+        {
+            Stock("SaleRoundNut", 100, 18);
+            using (var boxes = new MessageBoxes())
+            {
+                SalesEntry_txt form = Bill(("SaleRoundNut", "1"));
+                foreach (string typed in new[] { "-", "." })
+                {
+                    Ui.Set(form, "Others_txt", typed);
+                    Ui.Call(form, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    Assert.Equal("Kindly check your roundoff amount..", boxes.Texts.Last());
+                }
+                Ui.Set(form, "Others_txt", "-0.5");
+                Ui.Call(form, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("117.50", Ui.Get<Control>(form, "FinalAmount_txt").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void A_non_GST_bill_is_exported_to_pdf_as_the_non_GST_document_in_A4_and_A5()
+        {
+            Stock("SaleNonGstBolt", 10, 18);
+            string file = Path.Combine(Path.GetTempPath(), "sales-nongst-" + Guid.NewGuid().ToString("N") + ".pdf");
+            object was = Ui.Scalar("select status from Default_tbl where type='PDF'");
+            Ui.Exec("update Default_tbl set status='True' where type='PDF'");
+            try
+            {
+                using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+                using (GstDetails("NonGst", "NonGst", "False"))
+                using (Licence(30))
+                    foreach (string size in new[] { "A4", "A5" })
+                    {
+                        Ui.Exec("update KitchenPrinter_tbl set size=@size where type='Sales'", "@size", size);
+                        SalesEntry_txt form = NewSale();
+                        var drawn = new List<string>();
+                        foreach (string document in new[] { "A4Print", "A5Print", "NongstA4print", "NongstA5print" })
+                            Ui.Get<PrintDocument>(form, document).PrintPage += (s, e) => drawn.Add(document);
+                        using (new Dialogs(file))
+                            SaveBill(form, "NonGst Buyer " + size, ("SaleNonGstBolt", "1", "0"));
+                        Assert.True(File.Exists(file));
+                        Assert.Equal(new[] { "Nongst" + size + "print" }, drawn.Distinct());
+                        File.Delete(file);
+                    }
+            }
+            finally
+            {
+                Ui.Exec("update KitchenPrinter_tbl set size='A4' where type='Sales'");
+                Ui.Exec("update Default_tbl set status=@s where type='PDF'", "@s", was ?? "False");
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void Printing_without_a_sales_printer_row_says_saved_once()
+        {
+            Stock("SaleNoPrinterNut", 10, 18);
+            object[] printer = new[] { "name", "printer", "count", "size" }.Select(c => Ui.Scalar("select " + c + " from KitchenPrinter_tbl where type='Sales'")).ToArray();
+            Ui.Exec("delete from KitchenPrinter_tbl where type='Sales'");
+            try
+            {
+                using (var boxes = new MessageBoxes()) // Yes to "Do you want print ..?"
+                using (Licence(30))
+                {
+                    SaveBill("No Printer Buyer", ("SaleNoPrinterNut", "1", "0"));
+                    Assert.Single(boxes.Texts, "Successfully saved your sales details..");
+                }
+            }
+            finally
+            {
+                Ui.Exec("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales',@n,@p,@c,@s)", "@n", printer[0], "@p", printer[1], "@c", printer[2], "@s", printer[3]);
+            }
+            Assert.Equal(1, Ui.Scalar("select count(*) from SalesRound_tbl where name='No Printer Buyer'"));
+        }
+
         /// <summary>An item with its stock, written with the item master's and the purchase screen's inserts
         /// (src/Setting/SearchProduct_check.cs, src/Purchase/EntryFrm.SaveAndDelete.cs).</summary>
         static void Stock(string item, double rate, double gst)
@@ -281,6 +412,38 @@ namespace HardwareManagement.Tests
             var stock = Ui.Get<DataGridView>(form, "dataGridView3");
             stock.Rows[0].Cells[0].Selected = true;
             Ui.Call(form, "dataGridView3_KeyDown", stock, new KeyEventArgs(Keys.Return));
+        }
+
+        /// <summary>A new bill with the given lines (no line discount) added as a user adds them.</summary>
+        static SalesEntry_txt Bill(params (string item, string qty)[] lines)
+        {
+            SalesEntry_txt form = NewSale();
+            foreach (var (item, qty) in lines)
+            {
+                PickItem(form, item);
+                Ui.Set(form, "Qty_txt", qty);
+                Ui.Call(form, "Qty_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Set(form, "Disperc_txt", "0");
+                Ui.Call(form, "Disperc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Click(form, "Add_btn");
+            }
+            return form;
+        }
+
+        /// <summary>Saves the Sales row on GST Details (GSTNEW) as a user does; Dispose puts the row's old values back.</summary>
+        static IDisposable GstDetails(string status, string method, string transport)
+        {
+            object[] was = new[] { "status", "method", "transportstatus", "gstprint" }.Select(c => Ui.Scalar("select " + c + " from GstSetting_tbl where type='Sales'")).ToArray();
+            var gst = new MelnoLor.Setting.GSTNEW("SHOP", "ADMIN", "ADMIN");
+            Ui.Get<ComboBox>(gst, "Type_combo").SelectedItem = "Sales";
+            Ui.Get<ComboBox>(gst, "Status_combo").SelectedItem = status;
+            Ui.Get<ComboBox>(gst, "Method_combo").SelectedItem = method;
+            Ui.Get<ComboBox>(gst, "Transport_combo").SelectedItem = transport;
+            if (Ui.Get<ComboBox>(gst, "GstPrint_combo").Text == "") Ui.Get<ComboBox>(gst, "GstPrint_combo").SelectedItem = "True";
+            Ui.Click(gst, "Save_btn");
+            gst.Dispose();
+            return new Cleanup(() => Ui.Exec("update GstSetting_tbl set status=@s,method=@m,transportstatus=@t,gstprint=@g where type='Sales'",
+                "@s", was[0], "@m", was[1], "@t", was[2], "@g", was[3]));
         }
 
         /// <summary>Makes a cash bill through the new sales screen and saves it; returns its bill number.</summary>
