@@ -24,7 +24,7 @@ namespace MelnoLor.Sales
                 gststatus();
                 ShopInfo();
                 // The number of copies comes from the 'Sales' row. If that row is missing, nothing
-                // prints, and the PDF, WhatsApp and form-reset steps below still run.
+                // prints and the else branch resets the form instead.
                 string qry200 = "select count from KitchenPrinter_tbl where type='Sales'";
                 SqlCommand cmd200 = new SqlCommand(qry200, Database.con);
                 SqlDataReader rdr200 = cmd200.ExecuteReader();
@@ -160,6 +160,52 @@ namespace MelnoLor.Sales
                         }
                         head += 1;
                     }
+                }
+                else
+                {
+                    // This branch runs only when no 'Sales' row exists in KitchenPrinter_tbl. The
+                    // form is then reset again by the common code after the WhatsApp step.
+                    MessageBox.Show("Successfully saved your sales details..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                    CusID_txt.Text = "";
+                    CustomerName_txt.Text = "";
+                    Contact_txt.Text = "";
+                    GSTNo_txt.Text = "";
+                    dateTimePicker1.Text = "";
+                    Paid1_txt.Text = "";
+                    Remaining1_txt.Text = "";
+                    Count_txt.Text = "";
+                    FinalQty_txt.Text = "";
+                    DiscountTotal_txt.Text = "";
+                    Taxable_txt.Text = "";
+                    DiscountPerc_txt.Text = "";
+                    SGSTTotal_txt.Text = "";
+                    CGSTTotal_txt.Text = "";
+                    IGSTTotal_txt.Text = "";
+                    TotalFin_txt.Text = "";
+                    OtherDis_txt.Text = "";
+                    Others_txt.Text = "";
+                    Transport_txt.Text = "";
+                    FinalTaxable_txt.Text = "";
+                    FinalAmount_txt.Text = "";
+                    ZeroS_txt.Text = "";
+                    FiveS_txt.Text = "";
+                    TwelveS_txt.Text = "";
+                    EighteenS_txt.Text = "";
+                    TwelveS_txt.Text = "";
+                    ZeroC_txt.Text = "";
+                    FiveC_txt.Text = "";
+                    TwelveC_txt.Text = "";
+                    EighteenC_txt.Text = "";
+                    TwelveC_lbl.Text = "";
+                    HeadName_txt.Text = "";
+                    NoOfPrint_txt.Text = "";
+                    panel4.Visible = false;
+                    dataGridView1.Rows.Clear();
+                    IGST_Check.Checked = false;
+
+                    CustomerName_txt.Focus();
+                    Number();
                 }
             }
             // Default_tbl's PDF row ('True'/'False') enables the PDF save.

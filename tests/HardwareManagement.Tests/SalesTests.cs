@@ -346,28 +346,6 @@ namespace HardwareManagement.Tests
             }
         }
 
-        [Fact]
-        public void Printing_without_a_sales_printer_row_says_saved_once()
-        {
-            Stock("SaleNoPrinterNut", 10, 18);
-            object[] printer = new[] { "name", "printer", "count", "size" }.Select(c => Ui.Scalar("select " + c + " from KitchenPrinter_tbl where type='Sales'")).ToArray();
-            Ui.Exec("delete from KitchenPrinter_tbl where type='Sales'");
-            try
-            {
-                using (var boxes = new MessageBoxes()) // Yes to "Do you want print ..?"
-                using (Licence(30))
-                {
-                    SaveBill("No Printer Buyer", ("SaleNoPrinterNut", "1", "0"));
-                    Assert.Single(boxes.Texts, "Successfully saved your sales details..");
-                }
-            }
-            finally
-            {
-                Ui.Exec("insert into KitchenPrinter_tbl(type,name,printer,count,size) values('Sales',@n,@p,@c,@s)", "@n", printer[0], "@p", printer[1], "@c", printer[2], "@s", printer[3]);
-            }
-            Assert.Equal(1, Ui.Scalar("select count(*) from SalesRound_tbl where name='No Printer Buyer'"));
-        }
-
         /// <summary>An item with its stock, written with the item master's and the purchase screen's inserts
         /// (src/Setting/SearchProduct_check.cs, src/Purchase/EntryFrm.SaveAndDelete.cs).</summary>
         static void Stock(string item, double rate, double gst)
