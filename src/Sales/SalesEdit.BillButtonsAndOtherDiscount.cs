@@ -476,8 +476,8 @@ namespace MelnoLor.Sales
 					string twelveRate = "6";
 					string eighteenRate = "9";
 					string twentyEightRate = "14";
-					// With transport taxable, the whole transport amount is added to every bucket
-					// whose net is above zero.
+					// With transport taxable, the whole transport amount is added to the first
+					// bucket, in the order below, whose net is above zero, so it is taxed once.
 					if (TransportStatus_combo.Text == "True")
 					{
 						if (GSt_combo.Text == "IncludeGst")
@@ -489,6 +489,7 @@ namespace MelnoLor.Sales
 								// percent gives 1050 × 2.5 / 105 = 25 for each half.
 								decimal taxValue = (Convert.ToDecimal(fiveNet) + transport) * Convert.ToDecimal(fiveRate);
 								fiveTax = taxValue / 105m;
+								transport = 0m;
 							}
 						}
 						else if (GSt_combo.Text == "ExcludeGst" && fiveNet > 0m)
@@ -497,6 +498,7 @@ namespace MelnoLor.Sales
 							// Tax added on top of a net amount: 1000 at 5 percent gives 1000 × 2.5
 							// / 100 = 25 for each half.
 							fiveTax = taxValue / 100m;
+							transport = 0m;
 						}
 						if (GSt_combo.Text == "IncludeGst")
 						{
@@ -504,12 +506,14 @@ namespace MelnoLor.Sales
 							{
 								decimal taxValue = (Convert.ToDecimal(twelveNet) + transport) * Convert.ToDecimal(twelveRate);
 								twelveTax = taxValue / 112m;
+								transport = 0m;
 							}
 						}
 						else if (GSt_combo.Text == "ExcludeGst" && twelveNet > 0m)
 						{
 							decimal taxValue = (Convert.ToDecimal(twelveNet) + transport) * Convert.ToDecimal(twelveRate);
 							twelveTax = taxValue / 100m;
+							transport = 0m;
 						}
 						if (GSt_combo.Text == "IncludeGst")
 						{
@@ -517,12 +521,14 @@ namespace MelnoLor.Sales
 							{
 								decimal taxValue = (Convert.ToDecimal(eighteenNet) + transport) * Convert.ToDecimal(eighteenRate);
 								eighteenTax = taxValue / 118m;
+								transport = 0m;
 							}
 						}
 						else if (GSt_combo.Text == "ExcludeGst" && eighteenNet > 0m)
 						{
 							decimal taxValue = (Convert.ToDecimal(eighteenNet) + transport) * Convert.ToDecimal(eighteenRate);
 							eighteenTax = taxValue / 100m;
+							transport = 0m;
 						}
 						if (GSt_combo.Text == "IncludeGst")
 						{
@@ -530,12 +536,14 @@ namespace MelnoLor.Sales
 							{
 								decimal taxValue = (Convert.ToDecimal(twentyEightNet) + transport) * Convert.ToDecimal(twentyEightRate);
 								twentyEightTax = taxValue / 128m;
+								transport = 0m;
 							}
 						}
 						else if (GSt_combo.Text == "ExcludeGst" && twentyEightNet > 0m)
 						{
 							decimal taxValue = (Convert.ToDecimal(twentyEightNet) + transport) * Convert.ToDecimal(twentyEightRate);
 							twentyEightTax = taxValue / 100m;
+							transport = 0m;
 						}
 					}
 					else

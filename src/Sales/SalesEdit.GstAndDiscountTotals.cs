@@ -562,8 +562,8 @@ namespace MelnoLor.Sales
             // These are the half rates, one per slab. The tax computed with them is a single CGST
             // or SGST share.
             string qty1 = "2.5", qty2 = "6", qty3 = "9", qty4 = "14";
-            // When transport is taxable, the full transport charge is added to each non-empty slab
-            // before its tax is worked out.
+            // When transport is taxable, the full transport charge is added to the first non-empty
+            // slab, in the order below, before its tax is worked out, so it is taxed once.
             if (TransportStatus_combo.Text == "True")
             {
                 if (GSt_combo.Text == "IncludeGst")
@@ -574,6 +574,7 @@ namespace MelnoLor.Sales
                         // The divisor 105 is 100 plus the full 5% slab rate, which extracts one
                         // half-share from a gross figure. Example: 900 × 2.5 / 105 = 21.43.
                         cgstlabto1 = ml / 105;
+                        trans = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -584,6 +585,7 @@ namespace MelnoLor.Sales
                         // In exclude mode the half-share is simply a percentage of the net.
                         // Example: 900 × 2.5 / 100 = 22.50.
                         cgstlabto1 = ml1 / 100;
+                        trans = 0;
                     }
                 }
 
@@ -593,6 +595,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml2 = (Convert.ToDecimal(per6) + trans) * Convert.ToDecimal(qty2);
                         cgstlabto2 = ml2 / 112;
+                        trans = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -601,6 +604,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml3 = (Convert.ToDecimal(per6) + trans) * Convert.ToDecimal(qty2);
                         cgstlabto2 = ml3 / 100;
+                        trans = 0;
                     }
                 }
 
@@ -610,6 +614,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml4 = (Convert.ToDecimal(per9) + trans) * Convert.ToDecimal(qty3);
                         cgstlabto3 = ml4 / 118;
+                        trans = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -618,6 +623,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml5 = (Convert.ToDecimal(per9) + trans) * Convert.ToDecimal(qty3);
                         cgstlabto3 = ml5 / 100;
+                        trans = 0;
                     }
                 }
 
@@ -627,6 +633,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml6 = (Convert.ToDecimal(per12) + trans) * Convert.ToDecimal(qty4);
                         cgstlabto4 = ml6 / 128;
+                        trans = 0;
                     }
                 }
                 else if (GSt_combo.Text == "ExcludeGst")
@@ -635,6 +642,7 @@ namespace MelnoLor.Sales
                     {
                         decimal ml7 = (Convert.ToDecimal(per12) + trans) * Convert.ToDecimal(qty4);
                         cgstlabto4 = ml7 / 100;
+                        trans = 0;
                     }
                 }
             }

@@ -279,6 +279,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_1 = (Convert.ToDecimal(remaining_gst_1) + transport_value) * Convert.ToDecimal(gst_5_per);
                                 gst1_5_amt = transport_gst_1 / 105;
+                                transport_value = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -287,6 +288,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_1 = (Convert.ToDecimal(remaining_gst_1) + transport_value) * Convert.ToDecimal(gst_5_per);
                                 gst1_5_amt = transport_gst_1 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -297,6 +299,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_2 = (Convert.ToDecimal(remaining_gst_2) + transport_value) * Convert.ToDecimal(gst_12_per);
                                 gst1_7_amt = transport_gst_2 / 112;
+                                transport_value = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -305,6 +308,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_2 = (Convert.ToDecimal(remaining_gst_2) + transport_value) * Convert.ToDecimal(gst_12_per);
                                 gst1_7_amt = transport_gst_2 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -315,6 +319,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_3 = (Convert.ToDecimal(remaining_gst_3) + transport_value) * Convert.ToDecimal(gst_18_per);
                                 gst1_18_amt = transport_gst_3 / 118;
+                                transport_value = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -323,6 +328,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_3 = (Convert.ToDecimal(remaining_gst_3) + transport_value) * Convert.ToDecimal(gst_18_per);
                                 gst1_18_amt = transport_gst_3 / 100;
+                                transport_value = 0;
                             }
                         }
 
@@ -334,6 +340,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_4 = (Convert.ToDecimal(remaining_gst_4) + transport_value) * Convert.ToDecimal(gst_28_per);
                                 gst1_28_amt = transport_gst_4 / 128;
+                                transport_value = 0;
                             }
                         }
                         else if (GSt_combo.Text == "ExcludeGst")
@@ -342,6 +349,7 @@ namespace MelnoLor.Sales
                             {
                                 decimal transport_gst_4 = (Convert.ToDecimal(remaining_gst_4) + transport_value) * Convert.ToDecimal(gst_28_per);
                                 gst1_28_amt = transport_gst_4 / 100;
+                                transport_value = 0;
                             }
                         }
 
