@@ -620,10 +620,11 @@ namespace MelnoLor.Sales
 					if (GSt_combo.Text == "IncludeGst")
 					{
 						// In inclusive mode, the taxable value is the net gross less all tax
-						// shown. The extra discount is then taken off again for Taxable_txt.
+						// shown, which already has the extra discount taken off, and Taxable_txt
+						// takes the same value.
 						decimal finalTaxable = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
 						FinalTaxable_txt.Text = finalTaxable.ToString("0.00");
-						decimal taxable = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+						decimal taxable = Convert.ToDecimal(FinalTaxable_txt.Text);
 						Taxable_txt.Text = taxable.ToString("0.00");
 					}
 					else

@@ -456,7 +456,7 @@ namespace MelnoLor.Sales
                         decimal net_amt_adj = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                         FinalTaxable_txt.Text = net_amt_adj.ToString("0.00");
 
-                        decimal taxable_adj_amt = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                        decimal taxable_adj_amt = Convert.ToDecimal(FinalTaxable_txt.Text);
                         Taxable_txt.Text = taxable_adj_amt.ToString("0.00");
 
                     }
