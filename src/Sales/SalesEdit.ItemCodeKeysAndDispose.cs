@@ -39,26 +39,33 @@ namespace MelnoLor.Sales
         {
             if (e.KeyCode == Keys.Return)
             {
-                // Empty fields become "0" so the multiplication gives 0 instead of failing on
-                // blank input.
-                if (Box_txt.Text == "")
+                try
                 {
-                    Box_txt.Text = "0";
-                }
+                    // Empty fields become "0" so the multiplication gives 0 instead of failing on
+                    // blank input.
+                    if (Box_txt.Text == "")
+                    {
+                        Box_txt.Text = "0";
+                    }
 
-                if (caseqty_txt.Text == "")
+                    if (caseqty_txt.Text == "")
+                    {
+                        caseqty_txt.Text = "0";
+                    }
+
+                    // Quantity is boxes times case size, e.g. 3 boxes of 12 gives 36.
+                    // Convert.ToDecimal throws on non-numeric text, since only empty fields are
+                    // defaulted to "0"; the catch below shows the message.
+                    decimal ColorChangeAmt = Convert.ToDecimal(Box_txt.Text) * Convert.ToDecimal(caseqty_txt.Text);
+                    // Format "0" rounds away any fraction, so 2.5 boxes of 3 gives "8" rather than
+                    // 7.5.
+                    Qty_txt.Text = ColorChangeAmt.ToString("0");
+                    Qty_txt.Focus();
+                }
+                catch (Exception ep)
                 {
-                    caseqty_txt.Text = "0";
+                    MessageBox.Show(ep.Message);
                 }
-
-                // Quantity is boxes times case size, e.g. 3 boxes of 12 gives 36.
-                // Convert.ToDecimal throws on non-numeric text, since only empty fields are
-                // defaulted to "0".
-                decimal ColorChangeAmt = Convert.ToDecimal(Box_txt.Text) * Convert.ToDecimal(caseqty_txt.Text);
-                // Format "0" rounds away any fraction, so 2.5 boxes of 3 gives "8" rather than
-                // 7.5.
-                Qty_txt.Text = ColorChangeAmt.ToString("0");
-                Qty_txt.Focus();
             }
         }
 
