@@ -410,13 +410,15 @@ namespace MelnoLor.Sales
                            
                         }
                         // The grid is cleared even when no bill header matched, and the lines are
-                        // then loaded by bill number and date alone.
+                        // then loaded by bill number, date and the logged-in warehouse, as the
+                        // header is.
                         dataGridView1.Rows.Clear();
-                        string re = "select item as Item,category,subcategory,hsn,qty as Qty,rate as Rate,amount as Amount,disperc as DisPerc,disamnt as DisAmount,taxable,sgstperc,sgstamount,cgstperc,cgstamount,igstperc,igstamount,total,stocklocation,id,purrate,stockid,mrp,notes,box,caseqty from SalesDetails_tbl  where billno=@billno and dt=@dt and status= 'Process' order by id asc";
+                        string re = "select item as Item,category,subcategory,hsn,qty as Qty,rate as Rate,amount as Amount,disperc as DisPerc,disamnt as DisAmount,taxable,sgstperc,sgstamount,cgstperc,cgstamount,igstperc,igstamount,total,stocklocation,id,purrate,stockid,mrp,notes,box,caseqty from SalesDetails_tbl  where billno=@billno and dt=@dt and warehouse = @warehouse and status= 'Process' order by id asc";
 
                         SqlCommand cmd = new SqlCommand(re, Database.con);
                         cmd.Parameters.AddWithValue("@billno", SerialNo_txt.Text);
                         cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        cmd.Parameters.AddWithValue("@warehouse", login);
                         SqlDataReader dr = cmd.ExecuteReader();
                         while (dr.Read())
                         {
