@@ -237,6 +237,74 @@ namespace HardwareManagement.Tests
             Assert.Equal((10.0, 10.0), StockOf("SaleLicNut"));
         }
 
+        [Fact]
+        public void SalesEdit_taxes_the_transport_once_over_two_GST_rates_and_takes_the_bill_discount_once()
+        {
+            Stock("SaleTransNut", 118, 18);
+            Stock("SaleTransPin", 112, 12);
+            object method = Ui.Scalar("select method from GstSetting_tbl where type='Sales'");
+            object transport = Ui.Scalar("select transportstatus from GstSetting_tbl where type='Sales'");
+            Ui.Exec("update GstSetting_tbl set method='IncludeGst', transportstatus='True' where type='Sales'");
+            try
+            {
+                using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+                using (Licence(30))
+                {
+                    string billno = SaveBill("Transport Buyer", ("SaleTransNut", "1", "0"), ("SaleTransPin", "1", "0"));
+                    var edit = Open(billno);
+                    // 118 at 18% and 112 at 12%, tax included, 10% (23) off and 100 transport: the
+                    // transport is taxed in the 12% slab only: (100.80 + 100) x 6 / 112 + 106.20 x 9 / 118 = 18.86.
+                    Ui.Set(edit, "Transport_txt", "100");
+                    Ui.Set(edit, "DiscountPerc_txt", "10");
+                    Ui.Call(edit, "DiscountPerc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    Assert.Equal(("18.86", "18.86"), (Ui.Get<Control>(edit, "SGSTTotal_txt").Text, Ui.Get<Control>(edit, "CGSTTotal_txt").Text));
+                    // 230 - 23 + 100 = 307, less 37.72 tax: 269.28 taxable, the discount taken once.
+                    foreach (string box in new[] { "OtherDis_txt", "Transport_txt" })
+                    {
+                        Ui.Set(edit, "OtherDis_txt", "23");
+                        Ui.Call(edit, box + "_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                        Assert.Equal(new[] { "18.86", "18.86", "269.28", "269.28", "307.00" }, new[] { "SGSTTotal_txt", "CGSTTotal_txt",
+                            "FinalTaxable_txt", "Taxable_txt", "FinalAmount_txt" }.Select(t => Ui.Get<Control>(edit, t).Text).ToArray());
+                    }
+                    Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                    Ui.Click(edit, "Save_btn");
+                    edit.Close();
+                    Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Invalid") || t.Contains("Exception"));
+                }
+                Assert.Equal(new object[] { "18.86", "18.86", "269.28", "269.28", "307" }, Round("Transport Buyer",
+                    "sgstamount", "cgstamount", "taxable", "finaltaxable", "final"));
+            }
+            finally
+            {
+                Ui.Exec("update GstSetting_tbl set method=@m, transportstatus=@t where type='Sales'", "@m", method ?? "ExcludeGst", "@t", transport ?? "False");
+            }
+        }
+
+        [Fact]
+        public void SalesEdit_loads_no_lines_of_another_warehouses_bill_and_refuses_a_box_count_that_is_not_a_number()
+        {
+            Stock("SaleGodownNut", 100, 18);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                string billno;
+                using (Licence(30))
+                    billno = SaveBill("Shop Buyer", ("SaleGodownNut", "1", "0"));
+                var edit = new SalesEdit("GODOWN", "ADMIN", "ADMIN", "");
+                edit.Show();
+                Ui.Get<DateTimePicker>(edit, "dateTimePicker1").Value = DateTime.Today;
+                Ui.Set(edit, "SerialNo_txt", billno);
+                Ui.Call(edit, "SerialNo_txt_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Assert.Empty(Ui.Get<DataGridView>(edit, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+
+                int shown = boxes.Texts.Count;
+                Ui.Set(edit, "Box_txt", "two");
+                Ui.Set(edit, "caseqty_txt", "12");
+                Ui.Call(edit, "caseqty_txt_KeyDown", null, new KeyEventArgs(Keys.Return));
+                edit.Close();
+                Assert.Single(boxes.Texts.Skip(shown));
+            }
+        }
+
         /// <summary>An item with its stock, written with the item master's and the purchase screen's inserts
         /// (src/Setting/SearchProduct_check.cs, src/Purchase/EntryFrm.SaveAndDelete.cs).</summary>
         static void Stock(string item, double rate, double gst)
