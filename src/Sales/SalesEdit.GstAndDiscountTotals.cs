@@ -465,7 +465,7 @@ namespace MelnoLor.Sales
                 decimal mutlpi = amt - Convert.ToDecimal(OtherDis_txt.Text) + Convert.ToDecimal(Transport_txt.Text);
                 FinalAmount_txt.Text = mutlpi.ToString("0.00");
                 TotalFin_txt.Text = mutlpi.ToString("0.00");
-                TotalFin_txt.Text = amt.ToString("0.00");
+                TotalFin_txt.Text = mutlpi.ToString("0.00");
             }
             else
             {
@@ -736,11 +736,11 @@ namespace MelnoLor.Sales
             if (GSt_combo.Text == "IncludeGst")
             {
                 // Include mode backs the extracted tax out of the gross total to get the final
-                // taxable value. The overall discount is then taken off that figure, using the
-                // OtherDis_txt value set above.
+                // taxable value. That total already has the overall discount set above taken
+                // off, so Taxable_txt takes the same value.
                 decimal finaldas = Convert.ToDecimal(TotalFin_txt.Text) - (Convert.ToDecimal(CGSTTotal_txt.Text) + Convert.ToDecimal(SGSTTotal_txt.Text) + Convert.ToDecimal(IGSTTotal_txt.Text));
                 FinalTaxable_txt.Text = finaldas.ToString("0.00");
-                decimal finaltax = Convert.ToDecimal(FinalTaxable_txt.Text) - Convert.ToDecimal(OtherDis_txt.Text);
+                decimal finaltax = Convert.ToDecimal(FinalTaxable_txt.Text);
                 Taxable_txt.Text = finaltax.ToString("0.00");
             }
             else
