@@ -554,16 +554,14 @@ namespace MelnoLor.Sales
                     }
                     decimal d1 = Convert.ToDecimal(TotalFin_txt.Text);
                     decimal d2 = Convert.ToDecimal(OtherDis_txt.Text);
-                    // The net amount is the total minus the other discount, rounded to a whole
-                    // unit with halves going up. Others is left out, as it is overwritten below.
-                    // For example, a total of 1234.40 with a discount of 10 gives 1224.40, which
-                    // rounds to 1224.
-                    decimal value = d1 - d2;
+                    // The net amount is the total, which already has the other discount taken
+                    // off, rounded to a whole unit with halves going up. Others is left out, as it
+                    // is overwritten below. For example, a total of 1224.40 rounds to 1224.
+                    decimal value = d1;
                     decimal roundvalue = Math.Round(value, MidpointRounding.AwayFromZero);
                     // Others is overwritten with the rounded amount minus the total, so it then
-                    // holds the whole adjustment including the discount. In the example that is
-                    // 1224 - 1234.40 = -10.40. Pressing the button again gives the same final
-                    // amount.
+                    // holds the round-off. In the example that is 1224 - 1224.40 = -0.40.
+                    // Pressing the button again gives the same final amount.
                     decimal bala = roundvalue - d1;
                     Others_txt.Text = bala.ToString();
                     FinalAmount_txt.Text = roundvalue.ToString("0.00");
