@@ -238,7 +238,7 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
-        public void SalesEdit_taxes_the_transport_once_over_two_GST_rates_and_takes_the_bill_discount_once()
+        public void SalesEdit_taxes_the_transport_once_over_two_GST_rates_and_takes_the_bill_discount_once_also_when_rounding()
         {
             Stock("SaleTransNut", 118, 18);
             Stock("SaleTransPin", 112, 12);
@@ -253,26 +253,26 @@ namespace HardwareManagement.Tests
                     string billno = SaveBill("Transport Buyer", ("SaleTransNut", "1", "0"), ("SaleTransPin", "1", "0"));
                     var edit = Open(billno);
                     // 118 at 18% and 112 at 12%, tax included, 10% (23) off and 100 transport: the
-                    // transport is taxed in the 12% slab only: (100.80 + 100) x 6 / 112 + 106.20 x 9 / 118 = 18.86.
-                    Ui.Set(edit, "Transport_txt", "100");
-                    Ui.Set(edit, "DiscountPerc_txt", "10");
-                    Ui.Call(edit, "DiscountPerc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                    Assert.Equal(("18.86", "18.86"), (Ui.Get<Control>(edit, "SGSTTotal_txt").Text, Ui.Get<Control>(edit, "CGSTTotal_txt").Text));
+                    // transport is taxed in the 12% slab only: (100.80 + 100) x 6 / 112 + 106.20 x 9 / 118 = 18.86;
                     // 230 - 23 + 100 = 307, less 37.72 tax: 269.28 taxable, the discount taken once.
-                    foreach (string box in new[] { "OtherDis_txt", "Transport_txt" })
+                    Ui.Set(edit, "Transport_txt", "100");
+                    foreach (string box in new[] { "DiscountPerc_txt", "OtherDis_txt", "Transport_txt" })
                     {
+                        Ui.Set(edit, "DiscountPerc_txt", "10");
                         Ui.Set(edit, "OtherDis_txt", "23");
                         Ui.Call(edit, box + "_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                        Assert.Equal(new[] { "18.86", "18.86", "269.28", "269.28", "307.00" }, new[] { "SGSTTotal_txt", "CGSTTotal_txt",
-                            "FinalTaxable_txt", "Taxable_txt", "FinalAmount_txt" }.Select(t => Ui.Get<Control>(edit, t).Text).ToArray());
+                        Assert.Equal(new[] { "18.86", "18.86", "269.28", "269.28", "307.00", "307.00" }, new[] { "SGSTTotal_txt", "CGSTTotal_txt",
+                            "FinalTaxable_txt", "Taxable_txt", "TotalFin_txt", "FinalAmount_txt" }.Select(t => Ui.Get<Control>(edit, t).Text).ToArray());
                     }
+                    Ui.Click(edit, "button2"); // the final amount, rounded
+                    Assert.Equal("307.00", Ui.Get<Control>(edit, "FinalAmount_txt").Text);
                     Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
                     Ui.Click(edit, "Save_btn");
                     edit.Close();
                     Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Invalid") || t.Contains("Exception"));
                 }
-                Assert.Equal(new object[] { "18.86", "18.86", "269.28", "269.28", "307" }, Round("Transport Buyer",
-                    "sgstamount", "cgstamount", "taxable", "finaltaxable", "final"));
+                Assert.Equal(new object[] { "18.86", "18.86", "269.28", "269.28", "307", "307", "0" }, Round("Transport Buyer",
+                    "sgstamount", "cgstamount", "taxable", "finaltaxable", "totamount", "final", "others"));
             }
             finally
             {
