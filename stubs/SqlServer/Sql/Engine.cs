@@ -47,6 +47,7 @@ namespace SqlServerStandIn.Sql
         readonly Dictionary<string, TableInfo> tables = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
         SqlServerError functionError;
+        object owner;   // the client connection whose transaction (BEGIN TRANSACTION) is open; others' batches wait for its end
 
         // Opens the database file; a missing file is created and the schema script (T-SQL, GO-separated) is run once.
         public Engine(string databaseFile, string schemaScriptPath)
@@ -92,18 +93,21 @@ namespace SqlServerStandIn.Sql
             c.ExecuteNonQuery();
         }
 
-        // Runs a T-SQL batch; every statement gives one result, in order. Statements before a failing one stay applied.
-        public List<StatementResult> Execute(string batch, IDictionary<string, object> parameters, bool keyInfo)
+        // Runs a T-SQL batch; every statement gives one result, in order. Statements before a failing one stay applied,
+        // committed at once unless the session's connection holds an open transaction.
+        public List<StatementResult> Execute(string batch, IDictionary<string, object> parameters, bool keyInfo, object session = null)
         {
             lock (gate)
             {
+                while (owner != null && owner != session) System.Threading.Monitor.Wait(gate);
+                bool own = owner == null;
                 var args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                 if (parameters != null)
                     foreach (var kv in parameters) args[kv.Key.TrimStart('@')] = kv.Value;
                 var results = new List<StatementResult>();
                 var statements = Lexer.Split(Lexer.Lex(batch ?? ""));
                 bool fmtOnly = false;
-                Exec("BEGIN");
+                if (own) Exec("BEGIN");
                 try
                 {
                     foreach (var st in statements)
@@ -116,9 +120,34 @@ namespace SqlServerStandIn.Sql
                 }
                 finally
                 {
-                    try { Exec("COMMIT"); } catch (SqliteException) { }
+                    if (own) try { Exec("COMMIT"); } catch (SqliteException) { }
                 }
                 return results;
+            }
+        }
+
+        // A transaction manager request's BEGIN: the connection's batches run in one SQLite transaction until End.
+        public void Begin(object session)
+        {
+            lock (gate)
+            {
+                while (owner != null && owner != session) System.Threading.Monitor.Wait(gate);
+                if (owner != null) return;
+                Exec("BEGIN");
+                owner = session;
+            }
+        }
+
+        // COMMIT or ROLLBACK of the connection's open transaction (nothing when it holds none).
+        public void End(object session, bool commit)
+        {
+            lock (gate)
+            {
+                if (owner != session) return;
+                owner = null;
+                try { Exec(commit ? "COMMIT" : "ROLLBACK"); }
+                catch (SqliteException) when (!commit) { }
+                finally { tables.Clear(); System.Threading.Monitor.PulseAll(gate); }
             }
         }
 

@@ -1,5 +1,6 @@
 // Part of the stand-in for Microsoft SQL Server: answers SQL batches, RPC (sp_executesql, sp_reset_connection),
-// transaction manager requests and attentions with the tokens SqlClient reads; all results come from the Engine.
+// transaction manager requests (a local transaction is one SQLite transaction in the Engine) and attentions with
+// the tokens SqlClient reads; all results come from the Engine.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -50,6 +51,9 @@ namespace SqlServerStandIn.Tds
             s.Reply(w);
         }
 
+        /// <summary>The client connection ended: a transaction it left open is rolled back.</summary>
+        public void Close() => engine.End(this, false);
+
         /// <summary>Runs one batch through the engine and writes its results; false when it ended in an error.</summary>
         bool Run(Session s, TdsWriter w, string text, IDictionary<string, object> parameters, bool inProc)
         {
@@ -67,7 +71,7 @@ namespace SqlServerStandIn.Tds
             SqlServerError error = null;
             try
             {
-                results = engine.Execute(fmtOnly ? "SET FMTONLY ON;\r\n" + text : text, parameters, keyInfo);
+                results = engine.Execute(fmtOnly ? "SET FMTONLY ON;\r\n" + text : text, parameters, keyInfo, this);
                 if (Trace) Console.WriteLine("[" + s.Id + "] done: " + results.Count + " results");
             }
             catch (SqlServerError e) { error = e; if (Trace) Console.WriteLine("[" + s.Id + "] error " + e.Number + ": " + e.Message); }
@@ -184,7 +188,7 @@ namespace SqlServerStandIn.Tds
             return names;
         }
 
-        // ---- transaction manager requests (answered plainly: a descriptor in ENVCHANGE, then DONE) ----
+        // ---- transaction manager requests (the Engine begins, commits or rolls back; a descriptor in ENVCHANGE, then DONE) ----
 
         void Transaction(TdsWriter w, byte[] payload)
         {
@@ -200,6 +204,7 @@ namespace SqlServerStandIn.Tds
                 {
                     var old = BitConverter.GetBytes(transaction);
                     transaction = 0;
+                    engine.End(this, request == 7);
                     w.EnvChangeBytes(request == 7 ? 9 : 10, new byte[0], old);
                     if (!r.AtEnd) { r.BVarChar(); if (!r.AtEnd && (r.Byte() & 1) != 0) Begin(w); }
                     break;
@@ -212,6 +217,7 @@ namespace SqlServerStandIn.Tds
 
         void Begin(TdsWriter w)
         {
+            engine.Begin(this);
             transaction = System.Threading.Interlocked.Increment(ref nextTransaction);
             w.EnvChangeBytes(8, BitConverter.GetBytes(transaction), new byte[0]);
         }

@@ -113,6 +113,7 @@ namespace SqlServerStandIn.Tds
             }
             finally
             {
+                requests?.Close();
                 try { client.Close(); } catch { }
             }
         }
