@@ -14,7 +14,8 @@ namespace MelnoLor.Sales
             // Applies an edit of a saved sales bill. For each grid line it puts the stored
             // quantity back into stock, takes the grid quantity out, then saves the line. After
             // that it rewrites the bill header and the payment and income records by cash or
-            // credit, writes a log entry, and can print the invoice.
+            // credit and writes a log entry, all in one transaction, and can print the invoice.
+            SqlTransaction tx = null;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -57,6 +58,10 @@ namespace MelnoLor.Sales
 
                         // Every grid cell is read through ToString(), so each column here must
                         // hold a value. The indexes must match the grid's column order.
+                        // The stock, line, header, payment and log writes below run in one transaction,
+                        // so a failing step (e.g. a blank transport box) leaves the bill as it was and a
+                        // second save after the correction applies the edit once.
+                        tx = Database.con.BeginTransaction();
                         foreach (DataGridViewRow row2 in dataGridView1.Rows)
                         {
                             string item = row2.Cells[0].Value.ToString();
@@ -109,6 +114,7 @@ namespace MelnoLor.Sales
                             {
                                 string q11 = "select * from SalesDetails_tbl where id=@id";
                                 SqlCommand cmd11 = new SqlCommand(q11, Database.con);
+                                cmd11.Transaction = tx;
                                 cmd11.Parameters.AddWithValue("@id", id);
                                 SqlDataReader dr11 = cmd11.ExecuteReader();
                                 if (dr11.Read())
@@ -126,6 +132,7 @@ namespace MelnoLor.Sales
 
                                     string q1q = "select * from ItemInfo_tbl where item=@item and category=@category and subcategory = @subcategory";
                                     SqlCommand cmd1q = new SqlCommand(q1q, Database.con);
+                                    cmd1q.Transaction = tx;
                                     cmd1q.Parameters.AddWithValue("@item", olditem);
                                     cmd1q.Parameters.AddWithValue("@category", oldcategory);
                                     cmd1q.Parameters.AddWithValue("@subcategory", oldsub);
@@ -142,6 +149,7 @@ namespace MelnoLor.Sales
                                         Double ttlq = Convert.ToDouble(curqty) + Convert.ToDouble(oldqty);
                                         string queryq = "update ItemInfo_tbl set qty=@qty where item=@item and category=@category and subcategory = @subcategory";
                                         SqlCommand cmdq = new SqlCommand(queryq, Database.con);
+                                        cmdq.Transaction = tx;
                                         cmdq.Parameters.AddWithValue("@qty", ttlq);
                                         cmdq.Parameters.AddWithValue("@item", olditem);
                                         cmdq.Parameters.AddWithValue("@category", oldcategory);
@@ -153,6 +161,7 @@ namespace MelnoLor.Sales
                                     // returned quantity goes to the batch the line points to now.
                                     string q111q = "select * from StockMng_tbl where id=@id";
                                     SqlCommand cmd111q = new SqlCommand(q111q, Database.con);
+                                    cmd111q.Transaction = tx;
                                     cmd111q.Parameters.AddWithValue("@id", fifowid);
                                     SqlDataReader dr111q = cmd111q.ExecuteReader();
                                     if (dr111q.Read())
@@ -166,6 +175,7 @@ namespace MelnoLor.Sales
 
                                         string queryq = "update StockMng_tbl set curqty=@curqty where id=@id";
                                         SqlCommand cmdq = new SqlCommand(queryq, Database.con);
+                                        cmdq.Transaction = tx;
                                         cmdq.Parameters.AddWithValue("@curqty", ttlq);
                                         cmdq.Parameters.AddWithValue("@id", fifowid);
                                         cmdq.ExecuteNonQuery();
@@ -178,6 +188,7 @@ namespace MelnoLor.Sales
 
                             string q1 = "select * from ItemInfo_tbl where item=@item and category=@category and subcategory = @subcategory";
                             SqlCommand cmd1 = new SqlCommand(q1, Database.con);
+                            cmd1.Transaction = tx;
                             cmd1.Parameters.AddWithValue("@item", item);
                             cmd1.Parameters.AddWithValue("@category", cat);
                             cmd1.Parameters.AddWithValue("@subcategory", sub);
@@ -196,6 +207,7 @@ namespace MelnoLor.Sales
                                 Double ttlq = Convert.ToDouble(curqty) - Convert.ToDouble(qty);
                                 string query = "update ItemInfo_tbl set qty=@qty where item=@item and category=@category and subcategory = @subcategory";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@qty", ttlq);
                                 cmd.Parameters.AddWithValue("@item", item);
                                 cmd.Parameters.AddWithValue("@category", cat);
@@ -206,6 +218,7 @@ namespace MelnoLor.Sales
                             //fifo stockinfo update code
                             string q111 = "select * from StockMng_tbl where id=@id";
                             SqlCommand cmd111 = new SqlCommand(q111, Database.con);
+                            cmd111.Transaction = tx;
                             cmd111.Parameters.AddWithValue("@id", fifowid);
                             SqlDataReader dr111 = cmd111.ExecuteReader();
                             // The batch quantity drops by the same amount as the item stock, so
@@ -221,6 +234,7 @@ namespace MelnoLor.Sales
 
                                 string query = "update StockMng_tbl set curqty=@curqty where  id=@id";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@curqty", ttlq);
                                 cmd.Parameters.AddWithValue("@id", fifowid);
                                 cmd.ExecuteNonQuery();
@@ -234,6 +248,7 @@ namespace MelnoLor.Sales
                                 //Insert sales details
                                 string query = "insert into SalesDetails_tbl values(@docno,@dt,@item,@category,@subcategory,@hsn,@qty,@rate,@amount,@disperc,@disamount,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@igstperc,@igstamount,@total,'Process',@warehouse,@location,'Pending',@billno,@purrate, @fifowid,@mrp,@note,@box,@caseqty)";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@docno", DocNo_txt.Text);
                                 cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd.Parameters.AddWithValue("@item", item);
@@ -270,6 +285,7 @@ namespace MelnoLor.Sales
                                 // fifowid are not rewritten here.
                                 string query = "Update  SalesDetails_tbl set dt=@dt,item=@item,category=@category,subcategory=@subcategory,hsn=@hsn,qty=@qty,rate=@rate,amount=@amount,disperc=@disperc,disamnt=@disamount,taxable=@taxable,sgstperc=@sgstperc,sgstamount=@sgstamount,cgstperc=@cgstperc,cgstamount=@cgstamount,igstperc=@igstperc,igstamount=@igstamount,total=@total,status='Process',warehouse=@warehouse,stocklocation=@location,deliverymode='Pending',purrate = @purrate,mrp=@mrp,notes=@note,box=@box,caseqty=@caseqty where id=@id";
                                 SqlCommand cmd = new SqlCommand(query, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd.Parameters.AddWithValue("@item", item);
                                 cmd.Parameters.AddWithValue("@category", cat);
@@ -320,6 +336,7 @@ namespace MelnoLor.Sales
                             //Cash Update
                             string q1 = "Update SalesRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=0,paid=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod ,finaltaxable=@finaltaxable,disperc=@disperc,proddis=@proddis,totqty=@qty,transport=@transport,gstno=@gstno where billno = @billno and dt=@olddt";
                             SqlCommand cmd = new SqlCommand(q1, Database.con);
+                            cmd.Transaction = tx;
                             cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cmd.Parameters.AddWithValue("@name", cname);
                             cmd.Parameters.AddWithValue("@cusid", CusID_txt.Text);
@@ -371,6 +388,7 @@ namespace MelnoLor.Sales
                             string tt = SerialNo_txt.Text + " , CustomerName:" + cname + " , CusID:" + CusID_txt.Text;
                             string q15 = "Update Income_tbl set dt=@dt,cat='Sales',des=@des,amount=@amount,role=@role,warehouse=@warehouse,username=@username  where des = @olddes and dt = @olddt  ";
                             SqlCommand cmd15 = new SqlCommand(q15, Database.con);
+                            cmd15.Transaction = tx;
                             cmd15.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cmd15.Parameters.AddWithValue("@des", "BillNo:" + tt);
                             cmd15.Parameters.AddWithValue("@amount", Convert.ToDecimal(FinalAmount_txt.Text));
@@ -387,6 +405,7 @@ namespace MelnoLor.Sales
 
                             string q10 = " Update SalesPayment_tbl set name=@name,cusid=@cusid,contact=@contact, amount=@amount ,dt=@dt where billno = @billno and dt=@olddt ";
                             SqlCommand cmd10 = new SqlCommand(q10, Database.con);
+                            cmd10.Transaction = tx;
                             cmd10.Parameters.AddWithValue("@name", cname);
                             cmd10.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                             cmd10.Parameters.AddWithValue("@contact", Contact_txt.Text);
@@ -407,6 +426,7 @@ namespace MelnoLor.Sales
 
                             string q11 = "select * from SalesCustomer_tbl where name=@name and cusid = @cusid and  mobile = @mobile ";
                             SqlCommand cmd11 = new SqlCommand(q11, Database.con);
+                            cmd11.Transaction = tx;
                             cmd11.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                             cmd11.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                             cmd11.Parameters.AddWithValue("@mobile", Contact_txt.Text);
@@ -417,6 +437,7 @@ namespace MelnoLor.Sales
                                 // derived value and the paid column is left as it was.
                                 string q1 = "Update SalesRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=@remaining,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod ,finaltaxable=@finaltaxable,disperc=@disperc,proddis=@proddis,totqty=@qty,transport=@transport,gstno=@gstno where billno = @billno and dt=@olddt";
                                 SqlCommand cmd = new SqlCommand(q1, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd.Parameters.AddWithValue("@name", cname);
                                 cmd.Parameters.AddWithValue("@cusid", CusID_txt.Text);
@@ -466,6 +487,7 @@ namespace MelnoLor.Sales
                                 // paid: nothing remains and paid equals the final amount.
                                 string q1 = "Update SalesRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=0,paid=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod ,finaltaxable=@finaltaxable,disperc=@disperc,proddis=@proddis,totqty=@qty,transport=@transport,gstno=@gstno where billno = @billno and dt=@olddt";
                                 SqlCommand cmd = new SqlCommand(q1, Database.con);
+                                cmd.Transaction = tx;
                                 cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd.Parameters.AddWithValue("@name", cname);
                                 cmd.Parameters.AddWithValue("@cusid", CusID_txt.Text);
@@ -518,11 +540,13 @@ namespace MelnoLor.Sales
                         // those updates did not throw.
                         string q6 = "insert into LogReport_tbl values(@log,'SalesEdit',@time,@details)";
                         SqlCommand cmd6 = new SqlCommand(q6, Database.con);
+                        cmd6.Transaction = tx;
                         cmd6.Parameters.AddWithValue("@log", sq6);
                         // The time is stored as text in the machine's current culture format.
                         cmd6.Parameters.AddWithValue("@time", DateTime.Now.ToString());
                         cmd6.Parameters.AddWithValue("@details", "DocNo:" + SerialNo_txt.Text + " , CusID:" + CusID_txt.Text + " , Name:" + CustomerName_txt.Text + " , Amount:" + FinalAmount_txt.Text + "_Updated");
                         cmd6.ExecuteNonQuery();
+                        tx.Commit();
 
                         //Asking Print Code
 
@@ -731,6 +755,11 @@ namespace MelnoLor.Sales
             }
             catch (Exception exp)
             {
+                // A save that fails before its commit is undone whole.
+                if (tx != null && tx.Connection != null)
+                {
+                    tx.Rollback();
+                }
                 MessageBox.Show(exp.Message);
             }
         }

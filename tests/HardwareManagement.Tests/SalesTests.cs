@@ -112,6 +112,41 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void A_SalesEdit_save_that_fails_on_a_cleared_transport_box_changes_nothing_and_saves_once_after_it_is_filled()
+        {
+            Stock("SaleTxNut", 100, 18);
+            Stock("SaleTxPin", 20, 0);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            using (Licence(30))
+            {
+                string billno = SaveBill("Tx Buyer", ("SaleTxNut", "2", "0"));
+                var edit = Open(billno);
+                PickItem(edit, "SaleTxPin");
+                Ui.Set(edit, "Qty_txt", "3");
+                Ui.Call(edit, "Qty_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Call(edit, "Disperc_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Click(edit, "Add_btn");
+                Ui.Click(edit, "button2"); // the final amount, rounded
+                Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                Ui.Set(edit, "Transport_txt", ""); // the transport cleared, Save pressed without Enter
+                Ui.Click(edit, "Save_btn");
+                Assert.Equal("Input string was not in a correct format.", boxes.Texts.Last());
+                Assert.Equal(0, Ui.Scalar("select count(*) from SalesDetails_tbl where item='SaleTxPin'"));
+                Assert.Equal((10.0, 10.0), StockOf("SaleTxPin"));
+                Assert.Equal((8.0, 8.0), StockOf("SaleTxNut"));
+
+                Ui.Set(edit, "Transport_txt", "0");
+                Ui.Click(edit, "Save_btn");
+                edit.Close();
+                Assert.Equal("Successfully updated your sales details..", boxes.Texts.Last());
+            }
+            Assert.Equal(1, Ui.Scalar("select count(*) from SalesDetails_tbl where item='SaleTxPin'"));
+            Assert.Equal((7.0, 7.0), StockOf("SaleTxPin"));
+            Assert.Equal((8.0, 8.0), StockOf("SaleTxNut"));
+            Assert.Equal(new object[] { "2", "5" }, Round("Tx Buyer", "count", "qty"));
+        }
+
+        [Fact]
         public void A_bill_at_5_percent_IGST_is_totalled_and_edited_keeping_its_hsn_and_a_rounding_pressed_twice()
         {
             Stock("SaleIgstNut", 106, 5);
