@@ -11,6 +11,7 @@ namespace MelnoLor.Sales
     {
         void save()
         {
+            SqlTransaction tx = null;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -45,10 +46,13 @@ namespace MelnoLor.Sales
                     string cusid2 = dr2["cusid"].ToString();
                     string contact2 = dr2["contact"].ToString();
                     string paid2 = dr2["paid"].ToString();
+                    // The stock, line, totals, income, payment and log writes below run in one
+                    // transaction, so a step that throws leaves the estimate and the stock as they were.
+                    tx = Database.con.BeginTransaction();
                     foreach (DataGridViewRow r in dataGridView1.Rows)
                     {
                         // Every listed cell must hold a value. A null cell throws here, and the
-                        // catch only shows the message.
+                        // catch undoes the earlier rows' writes and shows the message.
                         string item = r.Cells[0].Value.ToString();
                         string cat = r.Cells[1].Value.ToString();
                         string subcat = r.Cells[2].Value.ToString();
@@ -83,6 +87,7 @@ namespace MelnoLor.Sales
                         {
                             string sq = "select * from EstimateDetails_tbl where id=@id ";
                             SqlCommand cmd = new SqlCommand(sq, Database.con);
+                            cmd.Transaction = tx;
                             cmd.Parameters.AddWithValue("@id", detailsid);
                             SqlDataReader dr = cmd.ExecuteReader();
                             if (dr.Read())
@@ -107,6 +112,7 @@ namespace MelnoLor.Sales
                                     // SQL string literals.
                                     string sq1 = "select * from ItemInfo_tbl where item=N'" + item2.Replace("'", "''") + "' and category='" + cat2.Replace("'", "''") + "' and subcategory = '" + subcat2.Replace("'", "''") + "'";
                                     SqlCommand cmd1 = new SqlCommand(sq1, Database.con);
+                                    cmd1.Transaction = tx;
                                     SqlDataReader dr1 = cmd1.ExecuteReader();
                                     if (dr1.Read())
                                     {
@@ -124,6 +130,7 @@ namespace MelnoLor.Sales
                                         // number format.
                                         string stock1 = "update ItemInfo_tbl set qty=" + qty3.ToString() + " where item=N'" + item2.Replace("'", "''") + "' and category='" + cat2.Replace("'", "''") + "' and subcategory = '" + subcat2.Replace("'", "''") + "'";
                                         SqlCommand upd = new SqlCommand(stock1, Database.con);
+                                        upd.Transaction = tx;
                                         upd.ExecuteNonQuery();
                                        
 
@@ -135,6 +142,7 @@ namespace MelnoLor.Sales
                                     // shown on the row.
                                     string sq3 = "select * from StockMng_tbl where  id=@id ";
                                     SqlCommand cmd3 = new SqlCommand(sq3, Database.con);
+                                    cmd3.Transaction = tx;
                                     cmd3.Parameters.AddWithValue("@id", stockid);
                                     SqlDataReader dr3 = cmd3.ExecuteReader();
                                     if (dr3.Read())
@@ -147,6 +155,7 @@ namespace MelnoLor.Sales
                                         double qry1 =  Convert.ToDouble(curqunan) + Convert.ToDouble(qty2);
                                         string cur1 = "update StockMng_tbl set curqty=" + qry1.ToString() + " where  id=@id";
                                         SqlCommand cm = new SqlCommand(cur1, Database.con);
+                                        cm.Transaction = tx;
                                         cm.Parameters.AddWithValue("@id", stockid);
                                         cm.ExecuteNonQuery();
                                         
@@ -172,6 +181,7 @@ namespace MelnoLor.Sales
 
                             string sq1 = "select * from ItemInfo_tbl where item=N'" + item.Replace("'", "''") + "' and category='" + cat.Replace("'", "''") + "' and subcategory = '" + subcat.Replace("'", "''") + "'";
                             SqlCommand cmd1 = new SqlCommand(sq1, Database.con);
+                            cmd1.Transaction = tx;
                             SqlDataReader dr1 = cmd1.ExecuteReader();
                             if (dr1.Read())
                             {
@@ -185,12 +195,14 @@ namespace MelnoLor.Sales
                                 double qty1 = Convert.ToDouble(stock) - Convert.ToDouble(qty);
                                 string qry = "update ItemInfo_tbl set qty=" + qty1.ToString() + " where item=N'" + item.Replace("'", "''") + "' and category='" + cat.Replace("'", "''") + "' and subcategory = '" + subcat.Replace("'", "''") + "'";
                                 SqlCommand upd = new SqlCommand(qry, Database.con);
+                                upd.Transaction = tx;
                                 upd.ExecuteNonQuery();
                                
                             }
 
                             string sq = "select * from StockMng_tbl where id=@id";
                             SqlCommand cmd = new SqlCommand(sq, Database.con);
+                            cmd.Transaction = tx;
                             cmd.Parameters.AddWithValue("@id", stockid);
                             SqlDataReader dr = cmd.ExecuteReader();
                             if (dr.Read())
@@ -203,6 +215,7 @@ namespace MelnoLor.Sales
                                 double qry1 = Convert.ToDouble(curqunan) - Convert.ToDouble(qty);
                                 string cur1 = "update StockMng_tbl set curqty=" + qry1.ToString() + " where id=@id";
                                 SqlCommand cm = new SqlCommand(cur1, Database.con);
+                                cm.Transaction = tx;
                                 cm.Parameters.AddWithValue("@id", stockid);
                                 cm.ExecuteNonQuery();
 
@@ -220,6 +233,7 @@ namespace MelnoLor.Sales
                             // and status and delivery mode start as 'Process' and 'Pending'.
                             string q1 = "insert into EstimateDetails_tbl values(@docno,@dt,@item,@category,@subcategory,@hsn,@qty,@rate,@amount,@disperc,@disamnt,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@igstperc,@igstamount,@total,'Process',@warehouse,@stocklocation,'Pending',@billno,@purrate,@stockid,@brand,@mrp,@notes,0,0)";
                             SqlCommand cm1 = new SqlCommand(q1, Database.con);
+                            cm1.Transaction = tx;
                             cm1.Parameters.AddWithValue("@docno", docno + "");
                             cm1.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cm1.Parameters.AddWithValue("@item", item);
@@ -253,6 +267,7 @@ namespace MelnoLor.Sales
                         {
                             string q2 = "Update  EstimateDetails_tbl set dt=@dt,item=@item,category=@category,subcategory=@subcategory,hsn=@hsn,qty=@qty,rate=@rate,amount=@amount,disperc=@disperc,disamnt=@disamnt,taxable=@taxable,sgstperc=@sgstperc,sgstamount=@sgstamount,cgstperc=@cgstperc,cgstamount=@cgstamount,igstperc=@igstperc,igstamount=@igstamount,total=@total,status='Process',warehouse=@warehouse,stocklocation=@stocklocation,deliverymode='Pending',purrate = @purrate,brand=@brand,mrp=@mrp,notes=@notes where id=@id";
                             SqlCommand cm2 = new SqlCommand(q2, Database.con);
+                            cm2.Transaction = tx;
                             cm2.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cm2.Parameters.AddWithValue("@item", item);
                             cm2.Parameters.AddWithValue("@category", cat);
@@ -299,6 +314,7 @@ namespace MelnoLor.Sales
                     {
                         string q = "Update EstimateRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=0,paid=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod where billno = @billno";
                         SqlCommand cm = new SqlCommand(q, Database.con);
+                        cm.Transaction = tx;
                         AddRoundParameters(cm, name);
                         cm.ExecuteNonQuery();
                         // The income and payment records are only rewritten when stock tracking is
@@ -317,6 +333,7 @@ namespace MelnoLor.Sales
                             // the date change is carried over as well.
                             string q11 = "Update Income_tbl set dt=@dt,cat='Estimate',des=@todes,amount=@amount,role=@role,warehouse=@warehouse,username=@username  where des = @fromdes and dt = @olddt ";
                             SqlCommand cm1 = new SqlCommand(q11, Database.con);
+                            cm1.Transaction = tx;
                             cm1.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cm1.Parameters.AddWithValue("@todes", "BillNo:" + todes);
                             cm1.Parameters.AddWithValue("@amount", FinalAmount_txt.Text);
@@ -332,6 +349,7 @@ namespace MelnoLor.Sales
                         // amount is replaced by the new final amount.
                         string q2 = " Update EstimatePayment_tbl set amount=@amount ,dt=@dt where billno = @billno and dt=@olddt ";
                         SqlCommand cm3 = new SqlCommand(q2, Database.con);
+                        cm3.Transaction = tx;
                         cm3.Parameters.AddWithValue("@amount", FinalAmount_txt.Text);
                         cm3.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                         cm3.Parameters.AddWithValue("@billno", SerialNo_txt.Text);
@@ -349,6 +367,7 @@ namespace MelnoLor.Sales
                         {
                             string q11 = "select * from SalesCustomer_tbl where name=@name and cusid = @cusid and  mobile = @mobile ";
                             SqlCommand cm1 = new SqlCommand(q11, Database.con);
+                            cm1.Transaction = tx;
                             cm1.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                             cm1.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                             cm1.Parameters.AddWithValue("@mobile", Contact_txt.Text);
@@ -362,6 +381,7 @@ namespace MelnoLor.Sales
                                 // added separately for this statement only.
                                 string q = "Update EstimateRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=@remaining,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod where billno = @billno";
                                 SqlCommand cm = new SqlCommand(q, Database.con);
+                                cm.Transaction = tx;
                                 AddRoundParameters(cm, name);
                                 cm.Parameters.AddWithValue("@remaining", credit.ToString());
                                 cm.ExecuteNonQuery();
@@ -375,6 +395,7 @@ namespace MelnoLor.Sales
 
                                 string q = "Update EstimateRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=0,paid=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod where billno = @billno";
                                 SqlCommand cm = new SqlCommand(q, Database.con);
+                                cm.Transaction = tx;
                                 AddRoundParameters(cm, name);
                                 cm.ExecuteNonQuery();
 
@@ -386,6 +407,7 @@ namespace MelnoLor.Sales
                         {
                             string q11 = "select * from SalesCustomer_tbl where name=@name and cusid = @cusid and  mobile = @mobile ";
                             SqlCommand cm1 = new SqlCommand(q11, Database.con);
+                            cm1.Transaction = tx;
                             cm1.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                             cm1.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                             cm1.Parameters.AddWithValue("@mobile", Contact_txt.Text);
@@ -396,6 +418,7 @@ namespace MelnoLor.Sales
                             {
                                 string q = "Update EstimateRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod where billno = @billno";
                                 SqlCommand cm = new SqlCommand(q, Database.con);
+                                cm.Transaction = tx;
                                 AddRoundParameters(cm, name);
                                 cm.ExecuteNonQuery();
 
@@ -406,6 +429,7 @@ namespace MelnoLor.Sales
 
                                 string q = "Update EstimateRound_tbl set dt=@dt,name=@name,cusid=@cusid,contact=@contact,count=@count,qty=@qty,taxable=@taxable,sgstamount=@sgstamount,cgstamount=@cgstamount,igstamount=@igstamount,totamount=@totamount,othersdis=@othersdis,others=@others,final=@final,remaining=0,paid=@final,status='Process',role=@role,warehouse=@warehouse,username=@username,sgst0=@sgst0,sgst5=@sgst5,sgst12=@sgst12,sgst18=@sgst18,sgst28=@sgst28,cgst0=@cgst0,cgst5=@cgst5,cgst12=@cgst12,cgst18=@cgst18,cgst28=@cgst28,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,gstmethod=@gstmethod where billno = @billno";
                                 SqlCommand cm = new SqlCommand(q, Database.con);
+                                cm.Transaction = tx;
                                 AddRoundParameters(cm, name);
                                 cm.ExecuteNonQuery();
 
@@ -418,10 +442,12 @@ namespace MelnoLor.Sales
                     string desc = "Role:" + role + " , Warehouse:" + login.ToString() + " , UserName:" + username + "";
                     string q2000 = "insert into LogReport_tbl values(@desc,'SalesEdit',@logdate,@details)";
                     SqlCommand cm2000 = new SqlCommand(q2000, Database.con);
+                    cm2000.Transaction = tx;
                     cm2000.Parameters.AddWithValue("@desc", desc);
                     cm2000.Parameters.AddWithValue("@logdate", DateTime.Now.ToString());
                     cm2000.Parameters.AddWithValue("@details", "DocNo:" + SerialNo_txt.Text + " , CusID:" + CusID_txt.Text + " , Name:" + CustomerName_txt.Text + " , Amount:" + FinalAmount_txt.Text + "_Updated");
                     cm2000.ExecuteNonQuery();
+                    tx.Commit();
 
                     DialogResult dr4 = MessageBox.Show("Do you want print the document?", "Information..!!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                     if (dr4 == DialogResult.Yes)
@@ -614,8 +640,12 @@ namespace MelnoLor.Sales
             }
             catch(Exception ex)
             {
-                // Each command runs on its own connection call, so statements that ran before an
-                // exception stay written while the rest are skipped.
+                // Statements that ran before an exception are rolled back with the transaction,
+                // unless it was already committed (a print error after the save).
+                if (tx != null && tx.Connection != null)
+                {
+                    tx.Rollback();
+                }
                 MessageBox.Show(ex.Message);
             }
         }

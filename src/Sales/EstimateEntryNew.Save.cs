@@ -12,6 +12,9 @@ namespace MelnoLor.Sales
 {
     public partial class EstimateEntryNew : Form
     {
+        // The transaction of the save in progress; InsertRow's commands run in it.
+        SqlTransaction tx;
+
         /// <summary>
         /// Saves the estimate in this order: item rows and stock changes, then the totals row with
         /// any income and payment, then the serial and log rows, then optional printing and
@@ -44,13 +47,14 @@ namespace MelnoLor.Sales
                         Number();
                         string CustomerCode = "";
 
-                        // None of these writes share a transaction. If any later step throws, the
-                        // rows already inserted and the stock already reduced stay in place, and
-                        // only the message at the catch is shown.
+                        // All of these writes share one transaction (InsertRow's too). If any later
+                        // step throws, the catch rolls back the rows already inserted and the stock
+                        // already reduced, and shows the message.
+                        tx = Database.con.BeginTransaction();
                         foreach (DataGridViewRow row in dataGridView1.Rows)
                         {
                             // Every listed cell must hold a value. A null cell throws inside
-                            // ToString, which stops the save partway through the rows.
+                            // ToString, which stops the save and undoes the rows written so far.
                             string Product = row.Cells[0].Value.ToString();
                             String Category = row.Cells[1].Value.ToString();
                             String Subcategory = row.Cells[2].Value.ToString();
@@ -96,6 +100,7 @@ namespace MelnoLor.Sales
                                 // one that was read.
                                 string sql2 = "select * from ItemInfo_tbl where item=@item and category=@category and subcategory=@subcategory";
                                 SqlCommand cmd2 = new SqlCommand(sql2, Database.con);
+                                cmd2.Transaction = tx;
                                 cmd2.Parameters.AddWithValue("@item", Product);
                                 cmd2.Parameters.AddWithValue("@category", Category);
                                 cmd2.Parameters.AddWithValue("@subcategory", Subcategory);
@@ -113,6 +118,7 @@ namespace MelnoLor.Sales
                                     double Qty2 = Convert.ToDouble(BQQty2) - Convert.ToDouble(Quantity);
                                     string sql3 = "update ItemInfo_tbl set qty=@qty where item=@item and category=@category and subcategory=@subcategory";
                                     SqlCommand cmd3 = new SqlCommand(sql3, Database.con);
+                                    cmd3.Transaction = tx;
                                     cmd3.Parameters.AddWithValue("@qty", Qty2);
                                     cmd3.Parameters.AddWithValue("@item", Product);
                                     cmd3.Parameters.AddWithValue("@category", Category);
@@ -125,6 +131,7 @@ namespace MelnoLor.Sales
                                 // ItemInfo_tbl.
                                 string sql4 = "select * from StockMng_tbl where id=@id ";
                                 SqlCommand cmd4 = new SqlCommand(sql4, Database.con);
+                                cmd4.Transaction = tx;
                                 cmd4.Parameters.AddWithValue("@id", CatID);
                                 SqlDataReader dr4 = cmd4.ExecuteReader();
                                 if (dr4.Read())
@@ -139,6 +146,7 @@ namespace MelnoLor.Sales
                                     double Qty2 = Convert.ToDouble(BQQty2) - Convert.ToDouble(Quantity);
                                     string sql5 = "update StockMng_tbl set curqty=@qty where id=@id";
                                     SqlCommand cmd5 = new SqlCommand(sql5, Database.con);
+                                    cmd5.Transaction = tx;
                                     cmd5.Parameters.AddWithValue("@qty", Qty2);
                                     cmd5.Parameters.AddWithValue("@id", CatID);
                                     cmd5.ExecuteNonQuery();
@@ -191,6 +199,7 @@ namespace MelnoLor.Sales
                                 //SalesPay
                                 string sql29 = "select top 1 payno from EstimatePayNo_tbl order by payno desc";
                                 SqlCommand cmd29 = new SqlCommand(sql29, Database.con);
+                                cmd29.Transaction = tx;
                                 SqlDataReader dr29 = cmd29.ExecuteReader();
                                 if (dr29.Read())
                                 {
@@ -220,6 +229,7 @@ namespace MelnoLor.Sales
                             {
                                 string sql23 = "select * from SalesCustomer_tbl where name=@name and cusid = @cusid and  mobile = @mobile";
                                 SqlCommand cmd23 = new SqlCommand(sql23, Database.con);
+                                cmd23.Transaction = tx;
                                 cmd23.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                                 cmd23.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                                 cmd23.Parameters.AddWithValue("@mobile", Contact_txt.Text);
@@ -274,6 +284,7 @@ namespace MelnoLor.Sales
                         string log = "Role:" + role + " , Warehouse:" + login + " , UserName:" + username;
                         // The log entry uses local time in the current culture's default format.
                         InsertRow("LogReport_tbl", log, "EstimateEntry", DateTime.Now.ToString(), "DocNo:" + SerialNo_txt.Text + " , CusID:" + CusID_txt.Text + " , Name:" + CustomerName_txt.Text + " , Amount:" + FinalAmount_txt.Text + "_Inserted");
+                        tx.Commit();
 
                         DialogResult printResult = MessageBox.Show("Do you want print the document?", "Information..!!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                         if (printResult == DialogResult.Yes)
@@ -472,8 +483,12 @@ namespace MelnoLor.Sales
 
             catch (Exception ee)
             {
-                // Every failure ends here with only the exception text shown. Any partial writes
-                // above are not undone.
+                // Every failure ends here with the exception text shown. Writes above that were
+                // not yet committed are rolled back.
+                if (tx != null && tx.Connection != null)
+                {
+                    tx.Rollback();
+                }
                 MessageBox.Show(ee.Message);
             }
         }
@@ -487,6 +502,8 @@ namespace MelnoLor.Sales
             string[] names = new string[values.Length];
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = Database.con;
+            // The row goes into save()'s open transaction.
+            cmd.Transaction = tx;
             for (int k = 0; k < values.Length; k++)
             {
                 // Parameter names are positional. For example, three values become @p0, @p1 and

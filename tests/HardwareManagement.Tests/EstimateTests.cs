@@ -132,6 +132,58 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void A_save_that_fails_on_a_pasted_other_discount_changes_nothing_and_saves_once_when_corrected_on_a_new_and_an_edited_estimate()
+        {
+            long hinge = Estimates.Item("EstT Hinge", 5000, 10), latch = Estimates.Item("EstT Latch", 2000, 10);
+            var day = new DateTime(2015, 12, 13);
+            const string Refused = "Error converting data type nvarchar to float.";
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                try
+                {
+                    // The discount box filters typed keys only: a pasted "1,000" stays, and the server refuses it.
+                    Estimates.Setting(new StockReduce("SHOP", "ADMIN", "ADMIN"), "Yes");
+                    EstimateEntryNew form = Estimates.Entry(day, ("EstT Hinge", "2"));
+                    string bill = Screens.Text(form, "BillNo_txt");
+                    Ui.Set(form, "OtherDis_txt", "1,000");
+                    Ui.Get<ComboBox>(form, "Paytype_Combo").SelectedItem = "Cash";
+                    Ui.Click(form, "Save_btn");
+                    Assert.StartsWith(Refused, boxes.Texts.Last());
+                    Assert.Equal(0, Ui.Scalar("select count(*) from EstimateDetails_tbl where item='EstT Hinge'"));
+                    Assert.Equal(10.0, Estimates.Stock(hinge));
+
+                    Ui.Set(form, "OtherDis_txt", "1000");
+                    Ui.Click(form, "Save_btn");
+                    form.Close();
+                    Assert.Equal("Successfully saved your estimate details..", boxes.Texts.Last());
+                    Assert.Equal(1, Ui.Scalar("select count(*) from EstimateRound_tbl where billno=@b", "@b", bill));
+                    Assert.Equal(1, Ui.Scalar("select count(*) from EstimateDetails_tbl where item='EstT Hinge'"));
+                    Assert.Equal(8.0, Estimates.Stock(hinge));
+
+                    EstimateEdit edit = Estimates.Edit(day, bill);
+                    Estimates.Line(edit, "EstT Latch", "3");
+                    Ui.Set(edit, "OtherDis_txt", "1,000");
+                    Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                    Ui.Click(edit, "Save_btn");
+                    Assert.StartsWith(Refused, boxes.Texts.Last());
+                    Assert.Equal(0, Ui.Scalar("select count(*) from EstimateDetails_tbl where item='EstT Latch'"));
+                    Assert.Equal((8.0, 10.0), (Estimates.Stock(hinge), Estimates.Stock(latch)));
+
+                    Ui.Set(edit, "OtherDis_txt", "1000");
+                    Ui.Click(edit, "Save_btn");
+                    edit.Close();
+                    Assert.Equal("Successfully updated your estimate details..", boxes.Texts.Last());
+                }
+                finally
+                {
+                    Ui.Exec("update EstimateStockAdjust_tbl set status='No'");
+                }
+            }
+            Assert.Equal(1, Ui.Scalar("select count(*) from EstimateDetails_tbl where item='EstT Latch' and status='Process'"));
+            Assert.Equal((8.0, 7.0), (Estimates.Stock(hinge), Estimates.Stock(latch)));
+        }
+
+        [Fact]
         public void Transport_is_taxed_once_and_discounts_are_taken_once_on_a_new_and_an_edited_estimate()
         {
             Estimates.Item("EstH Hinge", 100, 10);
