@@ -648,7 +648,7 @@ namespace MelnoLor.Sales
 
 		/// <summary>
 		/// On Enter, adds the other charges on top of the total after tax. Empty fields count as
-		/// zero.
+		/// zero. A round-off that is not a number (a lone '-' or '.') is refused with a warning.
 		/// </summary>
 		private void Others_txt_KeyDown(object sender, KeyEventArgs e)
 		{
@@ -662,8 +662,14 @@ namespace MelnoLor.Sales
 				{
 					TotalFin_txt.Text = "0";
 				}
+				decimal roundoff;
+				if (!decimal.TryParse(Others_txt.Text, out roundoff))
+				{
+					MessageBox.Show("Kindly check your roundoff amount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				// For example, a total of 1180.00 plus 20 other charges gives 1200.00.
-				decimal finalAmount = Convert.ToDecimal(TotalFin_txt.Text) + Convert.ToDecimal(Others_txt.Text);
+				decimal finalAmount = Convert.ToDecimal(TotalFin_txt.Text) + roundoff;
 				FinalAmount_txt.Text = finalAmount.ToString("0.00");
 				Save_btn.Focus();
 			}
