@@ -1788,19 +1788,26 @@ namespace MelnoLor.Sales
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (Box_txt.Text == "")
+                try
                 {
-                    Box_txt.Text = "0";
-                }
+                    if (Box_txt.Text == "")
+                    {
+                        Box_txt.Text = "0";
+                    }
 
-                if (caseqty_txt.Text == "")
+                    if (caseqty_txt.Text == "")
+                    {
+                        caseqty_txt.Text = "0";
+                    }
+
+                    decimal ColorChangeAmt = Convert.ToDecimal(Box_txt.Text) * Convert.ToDecimal(caseqty_txt.Text);
+                    Qty_txt.Text = ColorChangeAmt.ToString("0");
+                    Qty_txt.Focus();
+                }
+                catch (Exception ex)
                 {
-                    caseqty_txt.Text = "0";
+                    MessageBox.Show(ex.Message);
                 }
-
-                decimal ColorChangeAmt = Convert.ToDecimal(Box_txt.Text) * Convert.ToDecimal(caseqty_txt.Text);
-                Qty_txt.Text = ColorChangeAmt.ToString("0");
-                Qty_txt.Focus();
             }
         }
 
