@@ -883,7 +883,7 @@ namespace MelnoLor.Sales
                     }
                     decimal d1 = Convert.ToDecimal(TotalFin_txt.Text);
                     decimal d2 = Convert.ToDecimal(OtherDis_txt.Text);
-                    decimal value = d1 - d2;
+                    decimal value = d1;
                     decimal roundvalue = Math.Round(value, MidpointRounding.AwayFromZero);
                     decimal bala = roundvalue - d1;
                     Others_txt.Text = bala.ToString();
