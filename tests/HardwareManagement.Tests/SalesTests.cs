@@ -267,7 +267,7 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
-        public void A_tax_inclusive_bill_keeps_its_taxable_value_with_the_flat_discount_taken_once()
+        public void A_tax_inclusive_bill_keeps_its_taxable_value_with_the_flat_discount_taken_once_also_when_rounding()
         {
             Stock("SaleInclHinge", 100, 18);
             Stock("SaleInclWasher", 100, 5);
@@ -287,28 +287,36 @@ namespace HardwareManagement.Tests
                 Assert.Equal("161.98", Ui.Get<Control>(form, "Taxable_txt").Text);
                 Ui.Call(form, "Transport_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
                 Assert.Equal("161.98", Ui.Get<Control>(form, "Taxable_txt").Text);
+                Ui.Click(form, "button2"); // the final amount, rounded
+                Assert.Equal("180.00", Ui.Get<Control>(form, "FinalAmount_txt").Text);
                 SaveBill(form, "Inclusive Buyer");
             }
-            Assert.Equal(new object[] { "161.98", "161.98", "180" }, Round("Inclusive Buyer", "taxable", "finaltaxable", "final"));
+            Assert.Equal(new object[] { "161.98", "161.98", "180", "0" }, Round("Inclusive Buyer", "taxable", "finaltaxable", "final", "others"));
         }
 
         [Fact]
         public void A_round_off_of_a_lone_minus_sign_or_dot_is_refused_with_the_programs_message()
         {
             Stock("SaleRoundNut", 100, 18);
-            using (var boxes = new MessageBoxes())
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
             {
+                string billno;
+                using (Licence(30))
+                    billno = SaveBill("Round Buyer", ("SaleRoundNut", "1", "0"));
                 SalesEntry_txt form = Bill(("SaleRoundNut", "1"));
-                foreach (string typed in new[] { "-", "." })
+                foreach (Form screen in new Form[] { form, Open(billno) })
                 {
-                    Ui.Set(form, "Others_txt", typed);
-                    Ui.Call(form, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                    Assert.Equal("Kindly check your roundoff amount..", boxes.Texts.Last());
+                    foreach (string typed in new[] { "-", "." })
+                    {
+                        Ui.Set(screen, "Others_txt", typed);
+                        Ui.Call(screen, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                        Assert.Equal("Kindly check your roundoff amount..", boxes.Texts.Last());
+                    }
+                    Ui.Set(screen, "Others_txt", "-0.5");
+                    Ui.Call(screen, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    Assert.Equal("117.50", Ui.Get<Control>(screen, "FinalAmount_txt").Text);
+                    screen.Close();
                 }
-                Ui.Set(form, "Others_txt", "-0.5");
-                Ui.Call(form, "Others_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                Assert.Equal("117.50", Ui.Get<Control>(form, "FinalAmount_txt").Text);
-                form.Close();
             }
         }
 
@@ -390,7 +398,7 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
-        public void SalesEdit_loads_no_lines_of_another_warehouses_bill_and_refuses_a_box_count_that_is_not_a_number()
+        public void SalesEdit_loads_no_lines_of_another_warehouses_bill_and_both_bill_screens_refuse_a_box_count_that_is_not_a_number()
         {
             Stock("SaleGodownNut", 100, 18);
             using (var boxes = new MessageBoxes { Answer = DialogResult.No })
@@ -411,6 +419,13 @@ namespace HardwareManagement.Tests
                 Ui.Call(edit, "caseqty_txt_KeyDown", null, new KeyEventArgs(Keys.Return));
                 edit.Close();
                 Assert.Single(boxes.Texts.Skip(shown));
+
+                var form = NewSale();
+                Ui.Set(form, "Box_txt", "two");
+                Ui.Set(form, "caseqty_txt", "12");
+                Ui.Call(form, "caseqty_txt_KeyDown", null, new KeyEventArgs(Keys.Return));
+                form.Close();
+                Assert.Equal(2, boxes.Texts.Skip(shown).Count());
             }
         }
 
