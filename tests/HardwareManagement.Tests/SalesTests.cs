@@ -367,7 +367,7 @@ namespace HardwareManagement.Tests
                 using (var boxes = new MessageBoxes { Answer = DialogResult.No })
                 using (Licence(30))
                 {
-                    string billno = SaveBill("Transport Buyer", ("SaleTransNut", "1", "0"), ("SaleTransPin", "1", "0"));
+                    string billno = SaveBill("Edit Transport Buyer", ("SaleTransNut", "1", "0"), ("SaleTransPin", "1", "0"));
                     var edit = Open(billno);
                     // 118 at 18% and 112 at 12%, tax included, 10% (23) off and 100 transport: the
                     // transport is taxed in the 12% slab only: (100.80 + 100) x 6 / 112 + 106.20 x 9 / 118 = 18.86;
@@ -388,7 +388,7 @@ namespace HardwareManagement.Tests
                     edit.Close();
                     Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Invalid") || t.Contains("Exception"));
                 }
-                Assert.Equal(new object[] { "18.86", "18.86", "269.28", "269.28", "307", "307", "0" }, Round("Transport Buyer",
+                Assert.Equal(new object[] { "18.86", "18.86", "269.28", "269.28", "307", "307", "0" }, Round("Edit Transport Buyer",
                     "sgstamount", "cgstamount", "taxable", "finaltaxable", "totamount", "final", "others"));
             }
             finally
