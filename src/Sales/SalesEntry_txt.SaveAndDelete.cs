@@ -73,10 +73,11 @@ namespace MelnoLor.Sales
         /// Writes a new bill: one SalesDetails_tbl row per grid line (stock taken from ItemInfo_tbl
         /// and the picked StockMng_tbl row, as SalesEdit's update does), the SalesRound_tbl row, the
         /// income and cash payment rows and the serial numbers (as EstimateEntryNew's save does),
-        /// then prints through print().
+        /// all in one transaction, then prints through print().
         /// </summary>
         private void save()
         {
+            SqlTransaction tx = null;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -99,6 +100,10 @@ namespace MelnoLor.Sales
                     string cname = CustomerName_txt.Text;
                     string dt = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
 
+                    // The stock, line, totals, income, payment, serial and log writes below run in one
+                    // transaction, so a step that throws (e.g. a pasted "1,000" in the discount or
+                    // transport box) leaves the stock as it was and a second save writes the bill once.
+                    tx = Database.con.BeginTransaction();
                     foreach (DataGridViewRow row2 in dataGridView1.Rows)
                     {
                         string item = row2.Cells[0].Value.ToString();
@@ -141,6 +146,7 @@ namespace MelnoLor.Sales
 
                         string q1 = "select * from ItemInfo_tbl where item=@item and category=@category and subcategory = @subcategory";
                         SqlCommand cmd1 = new SqlCommand(q1, Database.con);
+                        cmd1.Transaction = tx;
                         cmd1.Parameters.AddWithValue("@item", item);
                         cmd1.Parameters.AddWithValue("@category", cat);
                         cmd1.Parameters.AddWithValue("@subcategory", sub);
@@ -155,6 +161,7 @@ namespace MelnoLor.Sales
                             Double ttlq = Convert.ToDouble(curqty) - Convert.ToDouble(qty);
                             string query = "update ItemInfo_tbl set qty=@qty where item=@item and category=@category and subcategory = @subcategory";
                             SqlCommand cmd = new SqlCommand(query, Database.con);
+                            cmd.Transaction = tx;
                             cmd.Parameters.AddWithValue("@qty", ttlq);
                             cmd.Parameters.AddWithValue("@item", item);
                             cmd.Parameters.AddWithValue("@category", cat);
@@ -164,6 +171,7 @@ namespace MelnoLor.Sales
 
                         string q111 = "select * from StockMng_tbl where id=@id";
                         SqlCommand cmd111 = new SqlCommand(q111, Database.con);
+                        cmd111.Transaction = tx;
                         cmd111.Parameters.AddWithValue("@id", fifowid);
                         SqlDataReader dr111 = cmd111.ExecuteReader();
                         if (dr111.Read())
@@ -177,6 +185,7 @@ namespace MelnoLor.Sales
 
                             string query = "update StockMng_tbl set curqty=@curqty where  id=@id";
                             SqlCommand cmd = new SqlCommand(query, Database.con);
+                            cmd.Transaction = tx;
                             cmd.Parameters.AddWithValue("@curqty", ttlq);
                             cmd.Parameters.AddWithValue("@id", fifowid);
                             cmd.ExecuteNonQuery();
@@ -184,6 +193,7 @@ namespace MelnoLor.Sales
 
                         string qd = "insert into SalesDetails_tbl values(@docno,@dt,@item,@category,@subcategory,@hsn,@qty,@rate,@amount,@disperc,@disamount,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@igstperc,@igstamount,@total,'Process',@warehouse,@location,'Pending',@billno,@purrate, @fifowid,@mrp,@note,@box,@caseqty)";
                         SqlCommand cmdd = new SqlCommand(qd, Database.con);
+                        cmdd.Transaction = tx;
                         cmdd.Parameters.AddWithValue("@docno", getserial);
                         cmdd.Parameters.AddWithValue("@dt", dt);
                         cmdd.Parameters.AddWithValue("@item", item);
@@ -230,6 +240,7 @@ namespace MelnoLor.Sales
                     {
                         string q11 = "select * from SalesCustomer_tbl where name=@name and cusid = @cusid and  mobile = @mobile ";
                         SqlCommand cmd11 = new SqlCommand(q11, Database.con);
+                        cmd11.Transaction = tx;
                         cmd11.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                         cmd11.Parameters.AddWithValue("@cusid", CusID_txt.Text);
                         cmd11.Parameters.AddWithValue("@mobile", Contact_txt.Text);
@@ -243,6 +254,7 @@ namespace MelnoLor.Sales
 
                     string qr = "insert into SalesRound_tbl values(@docno,@dt,@name,@cusid,@contact,@count,@qty,@taxable,@sgstamount,@cgstamount,@igstamount,@totamount,@othersdis,@others,@final,@remaining,@paid,'Process',@role,@warehouse,@username,@sgst0,@sgst5,@sgst12,@sgst18,@sgst28,@cgst0,@cgst5,@cgst12,@cgst18,@cgst28,@igst0,@igst5,@igst12,@igst18,@igst28,@gstmethod,@billno,@paytype,@finaltaxable,@disperc,@proddis,@qty,@transportstatus,@transport,@gstno)";
                     SqlCommand cmdr = new SqlCommand(qr, Database.con);
+                    cmdr.Transaction = tx;
                     AddBillAmounts(cmdr);
                     cmdr.Parameters.AddWithValue("@docno", getserial);
                     cmdr.Parameters.AddWithValue("@dt", dt);
@@ -265,6 +277,7 @@ namespace MelnoLor.Sales
                     {
                         string q15 = "insert into Income_tbl values(@dt,'Sales',@des,@amount,@role,@warehouse,@username)";
                         SqlCommand cmd15 = new SqlCommand(q15, Database.con);
+                        cmd15.Transaction = tx;
                         cmd15.Parameters.AddWithValue("@dt", dt);
                         cmd15.Parameters.AddWithValue("@des", "BillNo:" + BillNo_txt.Text + " , CustomerName:" + cname + " , CusID:" + CusID_txt.Text);
                         cmd15.Parameters.AddWithValue("@amount", Convert.ToDecimal(FinalAmount_txt.Text));
@@ -277,6 +290,7 @@ namespace MelnoLor.Sales
                     {
                         string q10 = "insert into SalesPayment_tbl values(@dt,@name,'',@amount,'','',@dt,@docno,@docno,@warehouse,@cusid,@contact,@billno,'Cash-Sales')";
                         SqlCommand cmd10 = new SqlCommand(q10, Database.con);
+                        cmd10.Transaction = tx;
                         cmd10.Parameters.AddWithValue("@dt", dt);
                         cmd10.Parameters.AddWithValue("@name", cname);
                         cmd10.Parameters.AddWithValue("@amount", Convert.ToDecimal(FinalAmount_txt.Text));
@@ -290,15 +304,18 @@ namespace MelnoLor.Sales
 
                     string s78 = "insert into SalesSno_tbl values(" + getserial.ToString() + ")";
                     SqlCommand cmd4 = new SqlCommand(s78, Database.con);
+                    cmd4.Transaction = tx;
                     cmd4.ExecuteNonQuery();
                     string s5 = "insert into [Sales" + System_txt.Text.Replace("]", "]]") + "Serial_tbl] values(" + opno21.ToString() + ")";
                     SqlCommand cmd2 = new SqlCommand(s5, Database.con);
+                    cmd2.Transaction = tx;
                     cmd2.ExecuteNonQuery();
 
                     if (recno != "")
                     {
                         string qt = "delete from StoreTempSalesDetails_tbl where billno=@billno; delete from StoreTempSalesRound_tbl where billno=@billno";
                         SqlCommand cmdt = new SqlCommand(qt, Database.con);
+                        cmdt.Transaction = tx;
                         cmdt.Parameters.AddWithValue("@billno", recno);
                         cmdt.ExecuteNonQuery();
                         recno = "";
@@ -307,16 +324,23 @@ namespace MelnoLor.Sales
                     string sq6 = "Role:" + role + " , Warehouse:" + login + " , UserName:" + username;
                     string q6 = "insert into LogReport_tbl values(@log,'SalesEntry',@time,@details)";
                     SqlCommand cmd6 = new SqlCommand(q6, Database.con);
+                    cmd6.Transaction = tx;
                     cmd6.Parameters.AddWithValue("@log", sq6);
                     cmd6.Parameters.AddWithValue("@time", DateTime.Now.ToString());
                     cmd6.Parameters.AddWithValue("@details", "DocNo:" + SerialNo_txt.Text + " , CusID:" + CusID_txt.Text + " , Name:" + CustomerName_txt.Text + " , Amount:" + FinalAmount_txt.Text + "_Inserted");
                     cmd6.ExecuteNonQuery();
+                    tx.Commit();
 
                     print();
                 }
             }
             catch (Exception exp)
             {
+                // A save that fails before its commit is undone whole.
+                if (tx != null && tx.Connection != null)
+                {
+                    tx.Rollback();
+                }
                 MessageBox.Show(exp.Message);
             }
         }

@@ -149,6 +149,36 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
+        public void A_new_bill_save_that_fails_on_a_pasted_other_discount_changes_nothing_and_saves_once_when_corrected()
+        {
+            Stock("SaleTxBolt", 1000, 18);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            using (Licence(30))
+            {
+                // The discount box filters typed keys only: a pasted "1,000" stays, and the server refuses it.
+                SalesEntry_txt form = Bill(("SaleTxBolt", "2"));
+                Ui.Set(form, "CustomerName_txt", "Tx New Buyer");
+                Ui.Set(form, "OtherDis_txt", "1,000");
+                Ui.Call(form, "OtherDis_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Ui.Get<ComboBox>(form, "Paytype_Combo").Text = "Cash";
+                Ui.Click(form, "Save_btn");
+                Assert.StartsWith("Error converting data type nvarchar to float.", boxes.Texts.Last());
+                Assert.Equal(0, Ui.Scalar("select count(*) from SalesDetails_tbl where item='SaleTxBolt'"));
+                Assert.Equal(0, Ui.Scalar("select count(*) from SalesRound_tbl where name='Tx New Buyer'"));
+                Assert.Equal((10.0, 10.0), StockOf("SaleTxBolt"));
+
+                Ui.Set(form, "OtherDis_txt", "1000");
+                Ui.Call(form, "OtherDis_txt_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                SaveBill(form, "Tx New Buyer");
+                Assert.Equal("Successfully saved your sales details..", boxes.Texts.Last());
+            }
+            Assert.Equal(1, Ui.Scalar("select count(*) from SalesDetails_tbl where item='SaleTxBolt'"));
+            Assert.Equal(1, Ui.Scalar("select count(*) from SalesRound_tbl where name='Tx New Buyer'"));
+            Assert.Equal((8.0, 8.0), StockOf("SaleTxBolt"));
+            Assert.Equal(new object[] { "1000", "1180" }, Round("Tx New Buyer", "othersdis", "final"));
+        }
+
+        [Fact]
         public void A_bill_at_5_percent_IGST_is_totalled_and_edited_keeping_its_hsn_and_a_rounding_pressed_twice()
         {
             Stock("SaleIgstNut", 106, 5);
