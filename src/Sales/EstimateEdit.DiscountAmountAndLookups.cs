@@ -407,11 +407,12 @@ namespace MelnoLor.Sales
                         dataGridView1.Rows.Clear();
                         // The column order of this select fixes the grid positions 0 to 20 filled
                         // below. It is ordered by id so that lines appear in the order they were
-                        // saved.
-                        string a1 = "select item as Item,category,subcategory,hsn,qty as Qty,rate as Rate,amount as Amount,disperc as DisPerc,disamnt as DisAmount,taxable,sgstperc,sgstamount,cgstperc,cgstamount,igstperc,igstamount,total,stocklocation,id,purrate,stockid,brand,mrp,notes from EstimateDetails_tbl  where billno=@billno and dt=@dt and status= 'Process' order by id asc";
+                        // saved. The lines are read for the logged-in warehouse, as the header is.
+                        string a1 = "select item as Item,category,subcategory,hsn,qty as Qty,rate as Rate,amount as Amount,disperc as DisPerc,disamnt as DisAmount,taxable,sgstperc,sgstamount,cgstperc,cgstamount,igstperc,igstamount,total,stocklocation,id,purrate,stockid,brand,mrp,notes from EstimateDetails_tbl  where billno=@billno and dt=@dt and warehouse = @warehouse and status= 'Process' order by id asc";
                         SqlCommand cmd = new SqlCommand(a1, Database.con);
                         cmd.Parameters.AddWithValue("@billno", SerialNo_txt.Text);
                         cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        cmd.Parameters.AddWithValue("@warehouse", Convert.ToString(login) ?? "");
                         SqlDataReader dr1 = cmd.ExecuteReader();
                         while (dr1.Read())
                         {
