@@ -651,10 +651,17 @@ namespace MelnoLor.Sales
                 {
                     TotalFin_txt.Text = "0";
                 }
+                // A round-off that is not a number (a lone '-' or '.') is refused with a warning.
+                decimal roundoff;
+                if (!decimal.TryParse(Others_txt.Text, out roundoff))
+                {
+                    MessageBox.Show("Kindly check your roundoff amount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // Others_txt is added to TotalFin_txt but never stored back into it. Pressing
                 // Enter again recomputes the amount from the same base instead of adding the
                 // charge twice.
-                Decimal ooo = Convert.ToDecimal(TotalFin_txt.Text) + Convert.ToDecimal(Others_txt.Text);
+                Decimal ooo = Convert.ToDecimal(TotalFin_txt.Text) + roundoff;
                 FinalAmount_txt.Text = ooo.ToString("0.00");
                 Save_btn.Focus();
             }

@@ -565,9 +565,16 @@ namespace MelnoLor.Sales
 
 
                 if (TotalFin_txt.Text == "") { TotalFin_txt.Text = "0"; }
+                // A round-off that is not a number (a lone '-' or '.') is refused with a warning.
+                decimal roundoff;
+                if (!decimal.TryParse(Others_txt.Text, out roundoff))
+                {
+                    MessageBox.Show("Kindly check your roundoff amount..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // Others_txt may be negative, because its key filter accepts '-'. For example,
                 // 1000.40 + -0.40 gives 1000.00.
-                decimal FinalOut = Convert.ToDecimal(TotalFin_txt.Text) + Convert.ToDecimal(Others_txt.Text);
+                decimal FinalOut = Convert.ToDecimal(TotalFin_txt.Text) + roundoff;
                 FinalAmount_txt.Text = FinalOut.ToString("0.00");
                 Save_btn.Focus();
 
