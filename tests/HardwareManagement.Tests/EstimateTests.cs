@@ -132,12 +132,15 @@ namespace HardwareManagement.Tests
         }
 
         [Fact]
-        public void Transport_is_taxed_once_and_discounts_are_taken_once_on_a_new_and_an_edited_estimate()
+        public void Transport_is_taxed_once_and_discounts_are_taken_once_on_a_new_and_an_edited_estimate_also_by_the_discount_percent_key_and_rounding()
         {
             Estimates.Item("EstH Hinge", 100, 10);
             Estimates.Item("EstH Washer", 100, 10, half: 2.5);
+            Estimates.Item("EstH Nut", 118, 10);
+            Estimates.Item("EstH Pin", 112, 10, half: 6);
             var day = new DateTime(2015, 10, 11);
             object transport = Ui.Scalar("select transportstatus from GstSetting_tbl where type='Sales'");
+            object method = Ui.Scalar("select method from GstSetting_tbl where type='Sales'");
             using (var boxes = new MessageBoxes { Answer = DialogResult.No })
             {
                 try
@@ -179,12 +182,111 @@ namespace HardwareManagement.Tests
                     Ui.Click(edit, "Save_btn");
                     edit.Close();
                     Assert.Equal("295.14", Estimates.Final(bill));
+
+                    // 118 at 18% and 112 at 12%, tax included, 10% (23) off by the discount-% key and
+                    // 100 transport: 230 - 23 + 100 = 307, the transport taxed in the 12% slab only:
+                    // (100.80 + 100) x 6 / 112 + 106.20 x 9 / 118 = 18.86; less 37.72 tax: 269.28
+                    // taxable, the discount taken once, and the rounding button keeps 307.
+                    Ui.Exec("update GstSetting_tbl set method='IncludeGst' where type='Sales'");
+                    form = Estimates.Entry(day);
+                    Estimates.Line(form, "EstH Nut", "1", discountKey: true);
+                    Estimates.Line(form, "EstH Pin", "1", discountKey: true);
+                    Ui.Set(form, "Transport_txt", "100");
+                    foreach (Form screen in new Form[] { form, null })
+                    {
+                        Form f = screen ?? (edit = Estimates.Edit(day, bill = Estimates.Save(form, "Cash")));
+                        Ui.Set(f, "DiscountPerc_txt", "10");
+                        Ui.Call(f, "DiscountPerc_txt_KeyDown", Ui.Get<Control>(f, "DiscountPerc_txt"), Enter);
+                        Ui.Click(f, "button2");
+                        Assert.Equal(new[] { "18.86", "18.86", "269.28", "269.28", "307.00", "307.00" }, new[] { "SGSTTotal_txt", "CGSTTotal_txt",
+                            "FinalTaxable_txt", "Taxable_txt", "TotalFin_txt", "FinalAmount_txt" }.Select(t => Screens.Text(f, t)).ToArray());
+                    }
+                    Ui.Get<ComboBox>(edit, "Paytype_Combo").Text = "Cash";
+                    Ui.Click(edit, "Save_btn");
+                    edit.Close();
+                    Assert.Equal(new[] { "269.28", "269.28", "307.00", "307.00", "0.00" }, new[] { "taxable", "finaltaxable", "totamount", "final", "others" }
+                        .Select(c => Convert.ToDecimal(Ui.Scalar("select " + c + " from EstimateRound_tbl where billno=@b", "@b", bill)).ToString("0.00")).ToArray());
                 }
                 finally
                 {
-                    Ui.Exec("update GstSetting_tbl set transportstatus=@t where type='Sales'", "@t", transport);
+                    Ui.Exec("update GstSetting_tbl set transportstatus=@t, method=@m where type='Sales'", "@t", transport, "@m", method);
                 }
                 Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kin") || t.StartsWith("Invalid") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void EstimateEdit_loads_only_its_own_warehouses_lines_of_an_estimate_number_and_day_another_warehouse_has_too()
+        {
+            Estimates.Item("EstM Hinge", 50, 10);
+            Estimates.Item("EstM Latch", 20, 10);
+            var day = new DateTime(2016, 3, 16);
+            string machine = Environment.MachineName;
+            object pc = Ui.Scalar("select id from PcSetting_tbl where machine=@m", "@m", machine) ?? 0L;
+            var bills = new System.Collections.Generic.List<string>();
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                try
+                {
+                    // A godown PC and a shop PC set up with the same bill code both number their
+                    // estimates from W1; this machine stands for each in turn.
+                    foreach (var (name, warehouse, item) in new[] { ("ESTPCG", "GODOWN", "EstM Latch"), ("ESTPCS", "SHOP", "EstM Hinge") })
+                    {
+                        Ui.Exec("update PcSetting_tbl set machine='ANOTHERPC' where machine=@m", "@m", machine);
+                        var setup = new SystemSetup("SHOP", "ADMIN", "ADMIN");
+                        Ui.Set(setup, "PcName_txt", name);
+                        Ui.Set(setup, "Code_txt", "W");
+                        Ui.Click(setup, "Save_btn");
+                        setup.Dispose();
+                        var form = new EstimateEntryNew(warehouse, "ADMIN", "ADMIN");
+                        form.Show();
+                        Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = day;
+                        Estimates.Line(form, item, "1");
+                        bills.Add(Screens.Text(form, "BillNo_txt"));
+                        Ui.Get<ComboBox>(form, "Paytype_Combo").SelectedItem = "Cash";
+                        Ui.Click(form, "Save_btn");
+                        form.Close();
+                    }
+                }
+                finally
+                {
+                    Ui.Exec("update PcSetting_tbl set machine='ANOTHERPC' where machine=@m", "@m", machine);
+                    Ui.Exec("update PcSetting_tbl set machine=@m where id=@id", "@m", machine, "@id", pc);
+                }
+                Assert.Equal(new[] { "W1", "W1" }, bills);
+                Assert.Equal(2, Ui.Scalar("select count(*) from EstimateRound_tbl where billno='W1'"));
+
+                EstimateEdit edit = Estimates.Edit(day, "W1");
+                Assert.Equal(new[] { "EstM Hinge" }, Ui.Get<DataGridView>(edit, "dataGridView1").Rows.Cast<DataGridViewRow>()
+                    .Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()));
+                edit.Close();
+                Assert.DoesNotContain(boxes.Texts, t => t.StartsWith("Kindly") || t.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void A_round_off_of_a_lone_minus_sign_or_dot_is_refused_on_a_new_and_an_edited_estimate()
+        {
+            Estimates.Item("EstN Hinge", 100, 10);
+            var day = new DateTime(2016, 4, 17);
+            using (var boxes = new MessageBoxes { Answer = DialogResult.No })
+            {
+                EstimateEntryNew form = Estimates.Entry(day, ("EstN Hinge", "1"));
+                foreach (Form screen in new Form[] { form, null })
+                {
+                    Form f = screen ?? Estimates.Edit(day, Estimates.Save(form, "Cash"));
+                    foreach (string typed in new[] { "-", "." })
+                    {
+                        Ui.Set(f, "Others_txt", typed);
+                        Ui.Call(f, "Others_txt_KeyDown", Ui.Get<Control>(f, "Others_txt"), Enter);
+                        Assert.Equal("Kindly check your roundoff amount..", boxes.Texts.Last());
+                    }
+                    // 100 with 18% tax is 118.00, less a round-off of 0.50.
+                    Ui.Set(f, "Others_txt", "-0.5");
+                    Ui.Call(f, "Others_txt_KeyDown", Ui.Get<Control>(f, "Others_txt"), Enter);
+                    Assert.Equal("117.50", Screens.Text(f, "FinalAmount_txt"));
+                    if (screen == null) f.Close();
+                }
             }
         }
 
@@ -481,8 +583,9 @@ namespace HardwareManagement.Tests
             return form;
         }
 
-        /// <summary>Types the item, picks it and its stock row with Enter, enters the quantity and presses Add.</summary>
-        public static void Line(Form form, string item, string qty)
+        /// <summary>Types the item, picks it and its stock row with Enter, enters the quantity (and, when told, presses
+        /// Enter in the line's discount-% box, which takes a tax-included rate's tax out) and presses Add.</summary>
+        public static void Line(Form form, string item, string qty, bool discountKey = false)
         {
             Ui.Get<ComboBox>(form, "Product_combo").Text = item;
             foreach (string name in new[] { "guna2DataGridView1", "dataGridView3" })
@@ -494,6 +597,8 @@ namespace HardwareManagement.Tests
             }
             Ui.Set(form, "Qty_txt", qty);
             Ui.Call(form, "Qty_txt_KeyDown", Ui.Get<Control>(form, "Qty_txt"), new KeyEventArgs(Keys.Enter));
+            if (discountKey)
+                Ui.Call(form, "Disperc_txt_KeyDown", Ui.Get<Control>(form, "Disperc_txt"), new KeyEventArgs(Keys.Enter));
             Ui.Click(form, "Add_btn");
         }
 
