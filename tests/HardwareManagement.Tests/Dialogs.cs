@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,6 +25,9 @@ namespace HardwareManagement.Tests
         public Dialogs(string path)
         {
             Path = path;
+            // Mono's dialog opens the desktop when the folder it last used is gone (an earlier clone's), and stops
+            // on a message box when the desktop folder is missing too.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             timer.Tick += (s, e) => Answer();
             timer.Start();
         }
